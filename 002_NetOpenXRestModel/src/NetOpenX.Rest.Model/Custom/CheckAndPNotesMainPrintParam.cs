@@ -1,0 +1,13 @@
+using NetOpenX.Rest.Model.Enums;
+using Newtonsoft.Json;
+
+namespace NetOpenX.Rest.Model.Custom
+{
+    public class CheckAndPNotesMainPrintParam : CheckAndPNotesMainParam
+    {
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public int DesignNumber { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public bool StreamSupport { get; set; }
+    }
+}

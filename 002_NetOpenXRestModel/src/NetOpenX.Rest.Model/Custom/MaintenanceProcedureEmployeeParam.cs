@@ -1,0 +1,30 @@
+using Newtonsoft.Json;
+
+namespace NetOpenX.Rest.Model.Custom
+{
+    public class MaintenanceProcedureEmployeeParam
+    {
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string MaintenanceOrderNumber { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string MaintenanceProcedureOrderNo { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        public string MaintenanceProcedureEmployeeOrderNo { get; set; }
+
+        public void SetParam(string[] parameters)
+        {
+            if (parameters.Length > 0)
+            {
+                MaintenanceOrderNumber = parameters[0];
+            }
+            if (parameters.Length > 1)
+            {
+                MaintenanceProcedureOrderNo = parameters[1];
+            }
+            if (parameters.Length > 2)
+            {
+                MaintenanceProcedureEmployeeOrderNo = parameters[2];
+            }
+        }
+    }
+}

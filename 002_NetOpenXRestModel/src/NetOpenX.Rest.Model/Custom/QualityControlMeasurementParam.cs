@@ -1,0 +1,8 @@
+using Newtonsoft.Json;
+
+namespace NetOpenX.Rest.Model.Custom
+{
+    public class QualityControlMeasurementParam : QualityControlParam
+    {
+    }
+}

@@ -1,0 +1,150 @@
+using NetOpenX.Rest.Core.Extention;
+using NetOpenX.Rest.Core.Interface;
+using NetOpenX.Rest.Utils;
+using NetOpenX50;
+
+using System;
+
+namespace NetOpenX.Rest.Model.NetOpenX
+{
+    public partial class ItemsPrimInfo : IModel
+    {
+        public void ToCom(ref StokTemelBilgi dal)
+        {
+            if (Stok_Kodu.isAssigned()) dal.Stok_Kodu = Stok_Kodu;
+            if (Sube_Kodu != null) dal.Sube_Kodu = Sube_Kodu.Value;
+            if (ISLETME_KODU != null) dal.ISLETME_KODU = ISLETME_KODU.Value;
+            if (Stok_Adi.isAssigned()) dal.Stok_Adi = Stok_Adi;
+            if (Uretici_Kodu.isAssigned()) dal.Uretici_Kodu = Uretici_Kodu;
+            if (Grup_Kodu.isAssigned()) dal.Grup_Kodu = Grup_Kodu;
+            if (Kod_1.isAssigned()) dal.Kod_1 = Kod_1;
+            if (Kod_2.isAssigned()) dal.Kod_2 = Kod_2;
+            if (Kod_3.isAssigned()) dal.Kod_3 = Kod_3;
+            if (Kod_4.isAssigned()) dal.Kod_4 = Kod_4;
+            if (Kod_5.isAssigned()) dal.Kod_5 = Kod_5;
+            if (Satici_Kodu.isAssigned()) dal.Satici_Kodu = Satici_Kodu;
+            if (Olcu_Br1.isAssigned()) dal.Olcu_Br1 = Olcu_Br1;
+            if (Olcu_Br2.isAssigned()) dal.Olcu_Br2 = Olcu_Br2;
+            if (Pay_1 != null) dal.Pay_1 = Pay_1.Value;
+            if (Payda_1 != null) dal.Payda_1 = Payda_1.Value;
+            if (Olcu_Br3.isAssigned()) dal.Olcu_Br3 = Olcu_Br3;
+            if (Pay2 != null) dal.Pay2 = Pay2.Value;
+            if (Payda2 != null) dal.Payda2 = Payda2.Value;
+            if (Fiat_birimi.isAssigned()) dal.Fiat_birimi = Fiat_birimi;
+            if (Azami_Stok != null) dal.Azami_Stok = Azami_Stok.Value;
+            if (Asgari_Stok != null) dal.Asgari_Stok = Asgari_Stok.Value;
+            if (Temin_Suresi != null) dal.Temin_Suresi = Temin_Suresi.Value;
+            if (Kul_Mik != null) dal.Kul_Mik = Kul_Mik.Value;
+            if (Risk_Suresi != null) dal.Risk_Suresi = Risk_Suresi.Value;
+            if (Zaman_Birimi.isAssigned()) dal.Zaman_Birimi = Zaman_Birimi;
+            if (Satis_Fiat1 != null) dal.Satis_Fiat1 = Satis_Fiat1.Value;
+            if (Satis_Fiat2 != null) dal.Satis_Fiat2 = Satis_Fiat2.Value;
+            if (Satis_Fiat3 != null) dal.Satis_Fiat3 = Satis_Fiat3.Value;
+            if (Satis_Fiat4 != null) dal.Satis_Fiat4 = Satis_Fiat4.Value;
+            if (Sat_Dov_Tip != null) dal.Sat_Dov_Tip = Sat_Dov_Tip.Value;
+            if (Dov_Alis_Fiat != null) dal.Dov_Alis_Fiat = Dov_Alis_Fiat.Value;
+            if (Dov_Satis_Fiat != null) dal.Dov_Satis_Fiat = Dov_Satis_Fiat.Value;
+            if (Dov_Mal_Fiat != null) dal.Dov_Mal_Fiat = Dov_Mal_Fiat.Value;
+            if (Muh_DetayKodu != null) dal.Muh_DetayKodu = Muh_DetayKodu.Value;
+            if (Birim_Agirlik != null) dal.Birim_Agirlik = Birim_Agirlik.Value;
+            if (Nakliyet_Tut != null) dal.Nakliyet_Tut = Nakliyet_Tut.Value;
+            if (KDV_Orani != null) dal.KDV_Orani = KDV_Orani.Value;
+            if (Alis_Dov_Tip != null) dal.Alis_Dov_Tip = Alis_Dov_Tip.Value;
+            if (DEPO_KODU != null) dal.DEPO_KODU = DEPO_KODU.Value;
+            if (DOV_TUR != null) dal.DOV_TUR = DOV_TUR.Value;
+            if (Uret_Olcu_Br != null) dal.Uret_Olcu_Br = Uret_Olcu_Br.Value;
+            if (Bilesenmi.isAssigned()) dal.Bilesenmi = Bilesenmi;
+            if (Mamulmu.isAssigned()) dal.Mamulmu = Mamulmu;
+            if (Formul_Toplami != null) dal.Formul_Toplami = Formul_Toplami.Value;
+            if (Update_Kodu.isAssigned()) dal.Update_Kodu = Update_Kodu;
+            if (Max_Iskonto != null) dal.Max_Iskonto = Max_Iskonto.Value;
+            if (Eczaci_Kari != null) dal.Eczaci_Kari = Eczaci_Kari.Value;
+            if (Miktar != null) dal.Miktar = Miktar.Value;
+            if (Mal_Fazlasi != null) dal.Mal_Fazlasi = Mal_Fazlasi.Value;
+            if (Kdv_Tenzil_Oran != null) dal.Kdv_Tenzil_Oran = Kdv_Tenzil_Oran.Value;
+            if (Kilit.isAssigned()) dal.Kilit = Kilit;
+            if (Onceki_Kod.isAssigned()) dal.Onceki_Kod = Onceki_Kod;
+            if (Sonraki_Kod.isAssigned()) dal.Sonraki_Kod = Sonraki_Kod;
+            if (Barkod1.isAssigned()) dal.Barkod1 = Barkod1;
+            if (Barkod2.isAssigned()) dal.Barkod2 = Barkod2;
+            if (Barkod3.isAssigned()) dal.Barkod3 = Barkod3;
+            if (Alis_Kdv_Kodu != null) dal.Alis_Kdv_Kodu = Alis_Kdv_Kodu.Value;
+            if (Alis_Fiat1 != null) dal.Alis_Fiat1 = Alis_Fiat1.Value;
+            if (Alis_Fiat2 != null) dal.Alis_Fiat2 = Alis_Fiat2.Value;
+            if (Alis_Fiat3 != null) dal.Alis_Fiat3 = Alis_Fiat3.Value;
+            if (Alis_Fiat4 != null) dal.Alis_Fiat4 = Alis_Fiat4.Value;
+            if (Lot_Size != null) dal.Lot_Size = Lot_Size.Value;
+            if (Min_Sip_Miktar != null) dal.Min_Sip_Miktar = Min_Sip_Miktar.Value;
+            if (Sabit_Sip_Aralik != null) dal.Sabit_Sip_Aralik = Sabit_Sip_Aralik.Value;
+            if (Sip_Politikasi.isAssigned()) dal.Sip_Politikasi = Sip_Politikasi;
+            if (Ozellik_Kodu1 != null) dal.Ozellik_Kodu1 = Ozellik_Kodu1.Value;
+            if (Ozellik_Kodu2 != null) dal.Ozellik_Kodu2 = Ozellik_Kodu2.Value;
+            if (Ozellik_Kodu3 != null) dal.Ozellik_Kodu3 = Ozellik_Kodu3.Value;
+            if (Ozellik_Kodu4 != null) dal.Ozellik_Kodu4 = Ozellik_Kodu4.Value;
+            if (Ozellik_Kodu5 != null) dal.Ozellik_Kodu5 = Ozellik_Kodu5.Value;
+            if (Opsiyon_Kodu1 != null) dal.Opsiyon_Kodu1 = Opsiyon_Kodu1.Value;
+            if (Opsiyon_Kodu2 != null) dal.Opsiyon_Kodu2 = Opsiyon_Kodu2.Value;
+            if (Opsiyon_Kodu3 != null) dal.Opsiyon_Kodu3 = Opsiyon_Kodu3.Value;
+            if (Opsiyon_Kodu4 != null) dal.Opsiyon_Kodu4 = Opsiyon_Kodu4.Value;
+            if (Opsiyon_Kodu5 != null) dal.Opsiyon_Kodu5 = Opsiyon_Kodu5.Value;
+            if (Bilesen_Op_Kodu != null) dal.Bilesen_Op_Kodu = Bilesen_Op_Kodu.Value;
+            if (Sip_Ver_Mal != null) dal.Sip_Ver_Mal = Sip_Ver_Mal.Value;
+            if (Elde_Bul_Mal != null) dal.Elde_Bul_Mal = Elde_Bul_Mal.Value;
+            if (Yil_Tah_Kul_Mik != null) dal.Yil_Tah_Kul_Mik = Yil_Tah_Kul_Mik.Value;
+            if (Ekon_Sip_Miktar != null) dal.Ekon_Sip_Miktar = Ekon_Sip_Miktar.Value;
+            if (Eski_Recete.isAssigned()) dal.Eski_Recete = Eski_Recete;
+            if (Otomatik_Uretim.isAssigned()) dal.Otomatik_Uretim = Otomatik_Uretim;
+            if (Alfkod.isAssigned()) dal.Alfkod = Alfkod;
+            if (SafKod.isAssigned()) dal.SafKod = SafKod;
+            if (Kodturu.isAssigned()) dal.Kodturu = Kodturu;
+            if (S_Yedek1.isAssigned()) dal.S_Yedek1 = S_Yedek1;
+            if (S_Yedek2.isAssigned()) dal.S_Yedek2 = S_Yedek2;
+            if (F_Yedek3 != null) dal.F_Yedek3 = F_Yedek3.Value;
+            if (F_Yedek4 != null) dal.F_Yedek4 = F_Yedek4.Value;
+            if (C_Yedek5.isAssigned()) dal.C_Yedek5 = C_Yedek5;
+            if (C_Yedek6.isAssigned()) dal.C_Yedek6 = C_Yedek6;
+            if (B_Yedek7 != null) dal.B_Yedek7 = B_Yedek7.Value;
+            if (I_Yedek8 != null) dal.I_Yedek8 = I_Yedek8.Value;
+            if (L_Yedek9 != null) dal.L_Yedek9 = L_Yedek9.Value;
+            if (D_YEDEK10 != null)
+                try { dal.D_YEDEK10 = (DateTime)D_YEDEK10; }
+                catch { D_YEDEK10 = DateTime.MinValue; }
+            if (Giris_Seri.isAssigned()) dal.Giris_Seri = Giris_Seri;
+            if (Cikis_Seri.isAssigned()) dal.Cikis_Seri = Cikis_Seri;
+            if (Seri_Bak.isAssigned()) dal.Seri_Bak = Seri_Bak;
+            if (Seri_Mik.isAssigned()) dal.Seri_Mik = Seri_Mik;
+            if (Seri_Gir_Ot.isAssigned()) dal.Seri_Gir_Ot = Seri_Gir_Ot;
+            if (Seri_Cik_Ot.isAssigned()) dal.Seri_Cik_Ot = Seri_Cik_Ot;
+            if (Seri_Baslangic.isAssigned()) dal.Seri_Baslangic = Seri_Baslangic;
+            if (FiyatKodu.isAssigned()) dal.FiyatKodu = FiyatKodu;
+            if (FiyatSirasi != null) dal.FiyatSirasi = FiyatSirasi.Value;
+            if (PLANLANACAK.isAssigned()) dal.PLANLANACAK = PLANLANACAK;
+            if (LOT_SIZECUSTOMER != null) dal.LOT_SIZECUSTOMER = LOT_SIZECUSTOMER.Value;
+            if (MIN_SIP_MIKTARCUSTOMER != null) dal.MIN_SIP_MIKTARCUSTOMER = MIN_SIP_MIKTARCUSTOMER.Value;
+            if (GUMRUKTARIFEKODU.isAssigned()) dal.GUMRUKTARIFEKODU = GUMRUKTARIFEKODU;
+            if (ABCKODU.isAssigned()) dal.ABCKODU = ABCKODU;
+            if (PERFORMANSKODU.isAssigned()) dal.PERFORMANSKODU = PERFORMANSKODU;
+            if (SATICISIPKILIT.isAssigned()) dal.SATICISIPKILIT = SATICISIPKILIT;
+            if (MUSTERISIPKILIT.isAssigned()) dal.MUSTERISIPKILIT = MUSTERISIPKILIT;
+            if (SATINALMAKILIT.isAssigned()) dal.SATINALMAKILIT = SATINALMAKILIT;
+            if (SatisKilit.isAssigned()) dal.SatisKilit = SatisKilit;
+            if (EN != null) dal.EN = EN.Value;
+            if (BOY != null) dal.BOY = BOY.Value;
+            if (GENISLIK != null) dal.GENISLIK = GENISLIK.Value;
+            if (SIPLIMITVAR.isAssigned()) dal.SIPLIMITVAR = SIPLIMITVAR;
+            if (SONSTOKKODU.isAssigned()) dal.SONSTOKKODU = SONSTOKKODU;
+            if (OnayTipi.isAssigned()) dal.OnayTipi = OnayTipi;
+            if (OnayNum != null) dal.OnayNum = OnayNum.Value;
+            if (FIKTIF_MAM.isAssigned()) dal.FIKTIF_MAM = FIKTIF_MAM;
+            if (YAPILANDIR.isAssigned()) dal.YAPILANDIR = YAPILANDIR;
+            if (SBOMVARMI.isAssigned()) dal.SBOMVARMI = SBOMVARMI;
+            if (BAGLISTOKKOD.isAssigned()) dal.BAGLISTOKKOD = BAGLISTOKKOD;
+            if (YapKod.isAssigned()) dal.YapKod = YapKod;
+            if (ALISTALTEKKILIT.isAssigned()) dal.ALISTALTEKKILIT = ALISTALTEKKILIT;
+            if (SATISTALTEKKILIT.isAssigned()) dal.SATISTALTEKKILIT = SATISTALTEKKILIT;
+            if (S_Yedek3.isAssigned()) dal.S_Yedek3 = S_Yedek3;
+            if (StokMevzuat != null) dal.StokMevzuat = (TStokMevzuatTipi)StokMevzuat.Value.ToJEnum();
+            if (OTVTEVKIFAT.isAssigned()) dal.OTVTEVKIFAT = OTVTEVKIFAT;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace NetOpenX.Rest.Client.Model
+{
+    public enum SortParamType
+    {
+        ASC,
+        DESC
+    }
+}

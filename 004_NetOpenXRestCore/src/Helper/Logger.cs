@@ -1,0 +1,9 @@
+namespace NetOpenX.Rest.Core.Helper
+{
+    public enum LogType
+    {
+        Error = 0,
+        Info = 1,
+        Trace = 2,
+    }
+}

@@ -68,7 +68,7 @@ namespace NetOpenX.Rest.Service.Controllers
                     AddTransaction(
                         new TransactionItem()
                         {
-                            ClassName = "NetOpenX.Rest.Netsis.CekSenetAnaBll,NetOpenX.Rest.Netsis",
+                            ClassName = "NetOpenX.Rest.Dorlevel.CekSenetAnaBll,NetOpenX.Rest.Dorlevel",
                             FunctionName = "PostInternal",
                             Param = _param,
                             ReturnValue = "TResult<CheckAndPNotesMain>"
@@ -107,7 +107,7 @@ namespace NetOpenX.Rest.Service.Controllers
                     AddTransaction(
                         new TransactionItem()
                         {
-                            ClassName = "NetOpenX.Rest.Netsis.CekSenetAnaBll,NetOpenX.Rest.Netsis",
+                            ClassName = "NetOpenX.Rest.Dorlevel.CekSenetAnaBll,NetOpenX.Rest.Dorlevel",
                             FunctionName = "DeleteInternal",
                             Param = _param,
                             ReturnValue = "TResult<CheckAndPNotesMain>"
@@ -133,7 +133,7 @@ namespace NetOpenX.Rest.Service.Controllers
             {
                 try
                 {
-                    return Request.CreateResponse(HttpStatusCode.OK, new Netsis.CekSenetAnaBll(_param).GetInternalById());
+                    return Request.CreateResponse(HttpStatusCode.OK, new NetOpenX.Rest.Dorlevel.CekSenetAnaBll(_param).GetInternalById());
                 }
                 catch (Exception ex)
                 {
@@ -152,7 +152,7 @@ namespace NetOpenX.Rest.Service.Controllers
             {
                 try
                 {                    
-                  return Request.CreateResponse(HttpStatusCode.OK, new Netsis.CekSenetAnaBll(_param).PostInternal());
+                  return Request.CreateResponse(HttpStatusCode.OK, new NetOpenX.Rest.Dorlevel.CekSenetAnaBll(_param).PostInternal());
                 }
                 catch (Exception ex)
                 {
@@ -171,7 +171,7 @@ namespace NetOpenX.Rest.Service.Controllers
             {
                 try
                 {
-                    return Request.CreateResponse(HttpStatusCode.OK, new Netsis.CekSenetAnaBll(_param).DeleteInternal());
+                    return Request.CreateResponse(HttpStatusCode.OK, new NetOpenX.Rest.Dorlevel.CekSenetAnaBll(_param).DeleteInternal());
                 }
                 catch (Exception ex)
                 {
@@ -291,7 +291,7 @@ namespace NetOpenX.Rest.Service.Controllers
             {
                 try
                 {
-                    return Request.CreateResponse(HttpStatusCode.OK, new Netsis.CekSenetAnaBll(_param).GetInternalById());
+                    return Request.CreateResponse(HttpStatusCode.OK, new NetOpenX.Rest.Dorlevel.CekSenetAnaBll(_param).GetInternalById());
                 }
                 catch (Exception ex)
                 {
@@ -336,7 +336,7 @@ namespace NetOpenX.Rest.Service.Controllers
             {
                 try
                 {
-                    return Request.CreateResponse(HttpStatusCode.OK, new Netsis.CekSenetAnaBll(_param).DeleteInternal());
+                    return Request.CreateResponse(HttpStatusCode.OK, new NetOpenX.Rest.Dorlevel.CekSenetAnaBll(_param).DeleteInternal());
                 }
                 catch (Exception ex)
                 {
@@ -379,7 +379,7 @@ namespace NetOpenX.Rest.Service.Controllers
             {
                 try
                 {
-                    return Request.CreateResponse(HttpStatusCode.OK, new Netsis.CekSenetAnaBll(_param).GetInternal());
+                    return Request.CreateResponse(HttpStatusCode.OK, new NetOpenX.Rest.Dorlevel.CekSenetAnaBll(_param).GetInternal());
                 }
                 catch (Exception ex)
                 {

@@ -123,7 +123,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 p.Add("dto", restRecord);
                 if (this.IsTransactionBegin)
                 {
-                    this.AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Netsis.CariHareketBll,NetOpenX.Rest.Netsis", FunctionName = "PostInternal", Param = p, ReturnValue = "TResult<ARPTransactions>" });
+                    this.AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Dorlevel.CariHareketBll,NetOpenX.Rest.Dorlevel", FunctionName = "PostInternal", Param = p, ReturnValue = "TResult<ARPTransactions>" });
                     return this.Request.CreateResponse(HttpStatusCode.OK, new TResult<ARPTransactions>(ErrorHelper.ErrorCode.TRANSACTION_BEGIN));
                 }
                 else
@@ -176,7 +176,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 p.Add("dto", restRecord);
                 if (this.IsTransactionBegin)
                 {
-                    this.AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Netsis.CariHareketBll,NetOpenX.Rest.Netsis", FunctionName = "PutInternal", Param = p, ReturnValue = "TResult<ARPTransactions>" });
+                    this.AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Dorlevel.CariHareketBll,NetOpenX.Rest.Dorlevel", FunctionName = "PutInternal", Param = p, ReturnValue = "TResult<ARPTransactions>" });
                     return this.Request.CreateResponse(HttpStatusCode.OK, new TResult<ARPTransactions>(ErrorHelper.ErrorCode.TRANSACTION_BEGIN));
                 }
                 else
@@ -228,7 +228,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 p.Add("id", id);
                 if (this.IsTransactionBegin)
                 {
-                    this.AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Netsis.CariHareketBll,NetOpenX.Rest.Netsis", FunctionName = "DeleteInternal", Param = p, ReturnValue = "TResult<ARPTransactions>" });
+                    this.AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Dorlevel.CariHareketBll,NetOpenX.Rest.Dorlevel", FunctionName = "DeleteInternal", Param = p, ReturnValue = "TResult<ARPTransactions>" });
                     return this.Request.CreateResponse(HttpStatusCode.OK, new TResult<ARPTransactions>(ErrorHelper.ErrorCode.TRANSACTION_BEGIN));
                 }
                 else

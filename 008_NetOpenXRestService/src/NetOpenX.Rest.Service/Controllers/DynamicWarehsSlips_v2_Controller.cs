@@ -36,7 +36,7 @@ namespace NetOpenX.Rest.Service.Controllers
 				TaskParams taskParameters = GetTaskParam;
 				taskParameters.Add("dto", restRecord);
 				if (IsTransactionBegin) {
-					AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Netsis.DinamikDepoBll,NetOpenX.Rest.Netsis", FunctionName = "PostInternal", Param = taskParameters, ReturnValue = "TResult<DynamicWarehsSlips>" });
+					AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.DinamikDepoBll,NetOpenX.Rest.Dorlevel", FunctionName = "PostInternal", Param = taskParameters, ReturnValue = "TResult<DynamicWarehsSlips>" });
 					return Request.CreateResponse(HttpStatusCode.OK, new TResult<DynamicWarehsSlips>(ErrorHelper.ErrorCode.TransactionWaitForInput, null));
 				}
 				return(HttpResponseMessage)((IWorkItemResult<object>)ThreadPoolManager.Self.QueueWorkItem(PostInternal, taskParameters, taskParameters.Get("auth") as NetOpenX.Rest.Core.Models.OAuth.JLogin, false)).GetResult();

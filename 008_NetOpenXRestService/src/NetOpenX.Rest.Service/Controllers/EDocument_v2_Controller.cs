@@ -36,7 +36,7 @@ namespace NetOpenX.Rest.Service.Controllers
 				TaskParams taskParameters = GetTaskParam;
 				taskParameters.Add("dto", restRecord);
 				if (IsTransactionBegin) {
-					AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Netsis.EBelgeBll,NetOpenX.Rest.Netsis", FunctionName = "PostInternal", Param = taskParameters, ReturnValue = "TResult<EDocument>" });
+					AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.EBelgeBll,NetOpenX.Rest.Dorlevel", FunctionName = "PostInternal", Param = taskParameters, ReturnValue = "TResult<EDocument>" });
 					return Request.CreateResponse(HttpStatusCode.OK, new TResult<EDocument>(ErrorHelper.ErrorCode.TransactionWaitForInput, null));
 				}
 				return(HttpResponseMessage)((IWorkItemResult<object>)ThreadPoolManager.Self.QueueWorkItem(PostInternal, taskParameters, taskParameters.Get("auth") as NetOpenX.Rest.Core.Models.OAuth.JLogin, false)).GetResult();

@@ -81,7 +81,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 taskParameters.Add("dto", restRecord);
                 if (base.IsTransactionBegin)
                 {
-                    base.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Netsis.KaliteKontrolBll,NetOpenX.Rest.Netsis", FunctionName = "PostInternal", Param = taskParameters, ReturnValue = "TResult<QualityControl>" });
+                    base.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.KaliteKontrolBll,NetOpenX.Rest.Dorlevel", FunctionName = "PostInternal", Param = taskParameters, ReturnValue = "TResult<QualityControl>" });
                     return Request.CreateResponse(HttpStatusCode.OK, new TResult<QualityControl>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.REST_SERVIS_SADECE_ISLEM_KAYDI_ATILDI, null));
                 }
                 return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem(PostInternal, taskParameters, taskParameters.Get("auth") as JLogin, false).GetResult();
@@ -112,7 +112,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 taskParameters.Add("dto", restRecord);
                 if (base.IsTransactionBegin)
                 {
-                    base.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Netsis.KaliteKontrolBll,NetOpenX.Rest.Netsis", FunctionName = "PutInternal", Param = taskParameters, ReturnValue = "TResult<QualityControl>" });
+                    base.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.KaliteKontrolBll,NetOpenX.Rest.Dorlevel", FunctionName = "PutInternal", Param = taskParameters, ReturnValue = "TResult<QualityControl>" });
                     return Request.CreateResponse(HttpStatusCode.OK, new TResult<QualityControl>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.REST_SERVIS_SADECE_ISLEM_KAYDI_ATILDI, null));
                 }
                 return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem(PutInternal, taskParameters, taskParameters.Get("auth") as JLogin, false).GetResult();
@@ -142,7 +142,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 taskParameters.Add("id", id);
                 if (base.IsTransactionBegin)
                 {
-                    base.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Netsis.KaliteKontrolBll,NetOpenX.Rest.Netsis", FunctionName = "DeleteInternal", Param = taskParameters, ReturnValue = "TResult<QualityControl>" });
+                    base.AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.KaliteKontrolBll,NetOpenX.Rest.Dorlevel", FunctionName = "DeleteInternal", Param = taskParameters, ReturnValue = "TResult<QualityControl>" });
                     return Request.CreateResponse(HttpStatusCode.OK, new TResult<QualityControl>(NetOpenX.Rest.Core.Helper.ErrorHelper.ErrorCode.REST_SERVIS_SADECE_ISLEM_KAYDI_ATILDI, null));
                 }
                 return (HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem(DeleteInternal, taskParameters, taskParameters.Get("auth") as JLogin, false).GetResult();

@@ -123,7 +123,7 @@ namespace NetOpenX.Rest.Service.Controllers
                     {
                         AddTransaction(new TransactionItem
                         {
-                            ClassName = "NetOpenX.Rest.Netsis.FisAnaBll,NetOpenX.Rest.Netsis",
+                            ClassName = "NetOpenX.Rest.Dorlevel.FisAnaBll,NetOpenX.Rest.Dorlevel",
                             FunctionName = "PostInternal",
                             Param = taskParams,
                             ReturnValue = "TResult<GLSlips>"
@@ -164,7 +164,7 @@ namespace NetOpenX.Rest.Service.Controllers
                     {
                         AddTransaction(new TransactionItem
                         {
-                            ClassName = "NetOpenX.Rest.Netsis.FisAnaBll,NetOpenX.Rest.Netsis",
+                            ClassName = "NetOpenX.Rest.Dorlevel.FisAnaBll,NetOpenX.Rest.Dorlevel",
                             FunctionName = "DeleteInternal",
                             Param = taskParams,
                             ReturnValue = "TResult<GLSlips>"

@@ -90,7 +90,7 @@ namespace NetOpenX.Rest.Service.Controllers
 
                 if (IsTransactionBegin)
                 {
-                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Netsis.DovizBll,NetOpenX.Rest.Netsis", FunctionName = "PostInternal", Param = taskParameter, ReturnValue = "TResult<ForExs>" });
+                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.DovizBll,NetOpenX.Rest.Dorlevel", FunctionName = "PostInternal", Param = taskParameter, ReturnValue = "TResult<ForExs>" });
                     return Request.CreateResponse(HttpStatusCode.OK, new TResult<NetOpenX.Rest.Model.NetOpenX.ForExs>(ErrorHelper.ErrorCode.IslemBeklemede));
                 }
 
@@ -124,7 +124,7 @@ namespace NetOpenX.Rest.Service.Controllers
 
                 if (IsTransactionBegin)
                 {
-                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Netsis.DovizBll,NetOpenX.Rest.Netsis", FunctionName = "PutInternal", Param = taskParameter, ReturnValue = "TResult<ForExs>" });
+                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.DovizBll,NetOpenX.Rest.Dorlevel", FunctionName = "PutInternal", Param = taskParameter, ReturnValue = "TResult<ForExs>" });
                     return Request.CreateResponse(HttpStatusCode.OK, new TResult<NetOpenX.Rest.Model.NetOpenX.ForExs>(ErrorHelper.ErrorCode.IslemBeklemede));
                 }
 
@@ -157,7 +157,7 @@ namespace NetOpenX.Rest.Service.Controllers
 
                 if (IsTransactionBegin)
                 {
-                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Netsis.DovizBll,NetOpenX.Rest.Netsis", FunctionName = "DeleteInternal", Param = taskParameter, ReturnValue = "TResult<ForExs>" });
+                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.DovizBll,NetOpenX.Rest.Dorlevel", FunctionName = "DeleteInternal", Param = taskParameter, ReturnValue = "TResult<ForExs>" });
                     return Request.CreateResponse(HttpStatusCode.OK, new TResult<NetOpenX.Rest.Model.NetOpenX.ForExs>(ErrorHelper.ErrorCode.IslemBeklemede));
                 }
 

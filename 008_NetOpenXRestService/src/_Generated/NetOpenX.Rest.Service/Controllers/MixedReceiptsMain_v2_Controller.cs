@@ -64,7 +64,7 @@ namespace NetOpenX.Rest.Service.Controllers
 
                 if (IsTransactionBegin)
                 {
-                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Netsis.HizliTahsilatAnaBll,NetOpenX.Rest.Netsis", FunctionName = "PostInternal", Param = @params, ReturnValue = "TResult<MixedReceiptsMain>" });
+                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.HizliTahsilatAnaBll,NetOpenX.Rest.Dorlevel", FunctionName = "PostInternal", Param = @params, ReturnValue = "TResult<MixedReceiptsMain>" });
                     return Request.CreateResponse(System.Net.HttpStatusCode.OK, new TResult<MixedReceiptsMain>(ErrorHelper.ErrorCode.TransactionStageSuccess, null));
                 }
                 return (System.Net.Http.HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem(PostInternal, @params, @params.Get("auth") as JLogin).GetResult();
@@ -92,7 +92,7 @@ namespace NetOpenX.Rest.Service.Controllers
 
                 if (IsTransactionBegin)
                 {
-                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Netsis.HizliTahsilatAnaBll,NetOpenX.Rest.Netsis", FunctionName = "DeleteInternal", Param = @params, ReturnValue = "TResult<MixedReceiptsMain>" });
+                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.HizliTahsilatAnaBll,NetOpenX.Rest.Dorlevel", FunctionName = "DeleteInternal", Param = @params, ReturnValue = "TResult<MixedReceiptsMain>" });
                     return Request.CreateResponse(System.Net.HttpStatusCode.OK, new TResult<MixedReceiptsMain>(ErrorHelper.ErrorCode.TransactionStageSuccess, null));
                 }
                 return (System.Net.Http.HttpResponseMessage)ThreadPoolManager.Self.QueueWorkItem(DeleteInternal, @params, @params.Get("auth") as JLogin).GetResult();

@@ -142,7 +142,7 @@ namespace  NetOpenX.Rest.Service.Controllers
           
                 if (IsTransactionBegin) {
                     TransactionItem item = new TransactionItem();
-                    item.ClassName= "NetOpenX.Rest.Netsis.DekomasBll,NetOpenX.Rest.Netsis";
+                    item.ClassName= "NetOpenX.Rest.Dorlevel.DekomasBll,NetOpenX.Rest.Dorlevel";
                     item.FunctionName= "PostInternal";
                     item.Param = taskParams;
                     item.ReturnValue= "TResult<StatementsHeader>";
@@ -178,7 +178,7 @@ namespace  NetOpenX.Rest.Service.Controllers
           
                 if (IsTransactionBegin) {
                     TransactionItem item = new TransactionItem();
-                    item.ClassName= "NetOpenX.Rest.Netsis.DekomasBll,NetOpenX.Rest.Netsis";
+                    item.ClassName= "NetOpenX.Rest.Dorlevel.DekomasBll,NetOpenX.Rest.Dorlevel";
                     item.FunctionName= "PutInternal";
                     item.Param = taskParams;
                     item.ReturnValue= "TResult<StatementsHeader>";
@@ -262,7 +262,7 @@ namespace  NetOpenX.Rest.Service.Controllers
           
                 if (IsTransactionBegin) {
                     TransactionItem item = new TransactionItem();
-                    item.ClassName= "NetOpenX.Rest.Netsis.DekomasBll,NetOpenX.Rest.Netsis";
+                    item.ClassName= "NetOpenX.Rest.Dorlevel.DekomasBll,NetOpenX.Rest.Dorlevel";
                     item.FunctionName= "DeleteInternal";
                     item.Param = taskParams;
                     item.ReturnValue= "TResult<StatementsHeader>";

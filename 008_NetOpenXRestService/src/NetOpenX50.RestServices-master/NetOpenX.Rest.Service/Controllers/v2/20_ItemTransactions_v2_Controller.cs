@@ -78,7 +78,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 {
                     AddTransaction(new TransactionItem
                     {
-                        ClassName = "NetOpenX.Rest.Netsis.StokHareketBll,NetOpenX.Rest.Netsis",
+                        ClassName = "NetOpenX.Rest.Dorlevel.StokHareketBll,NetOpenX.Rest.Dorlevel",
                         FunctionName = nameof(PostInternal),
                         Param = task,
                         ReturnValue = "TResult<ItemTransactions>"
@@ -113,7 +113,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 {
                     AddTransaction(new TransactionItem
                     {
-                        ClassName = "NetOpenX.Rest.Netsis.StokHareketBll,NetOpenX.Rest.Netsis",
+                        ClassName = "NetOpenX.Rest.Dorlevel.StokHareketBll,NetOpenX.Rest.Dorlevel",
                         FunctionName = nameof(PutInternal),
                         Param = task,
                         ReturnValue = "TResult<ItemTransactions>"
@@ -147,7 +147,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 {
                     AddTransaction(new TransactionItem
                     {
-                        ClassName = "NetOpenX.Rest.Netsis.StokHareketBll,NetOpenX.Rest.Netsis",
+                        ClassName = "NetOpenX.Rest.Dorlevel.StokHareketBll,NetOpenX.Rest.Dorlevel",
                         FunctionName = nameof(DeleteInternal),
                         Param = task,
                         ReturnValue = "TResult<ItemTransactions>"

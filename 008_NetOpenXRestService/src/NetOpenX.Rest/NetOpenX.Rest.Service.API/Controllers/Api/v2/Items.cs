@@ -99,7 +99,7 @@ namespace NetOpenX.Rest.Service.Controllers
 
                 if (IsTransactionBegin)
                 {
-                   AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Netsis.StokBll,NetOpenX.Rest.Netsis", FunctionName = "PostInternal", Param = taskParameters, ReturnValue = "TResult<Items>" });
+                   AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Dorlevel.StokBll,NetOpenX.Rest.Dorlevel", FunctionName = "PostInternal", Param = taskParameters, ReturnValue = "TResult<Items>" });
                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<Items>(ErrorHelper.ErrorCode.Transaction, null));
                 }
 
@@ -134,7 +134,7 @@ namespace NetOpenX.Rest.Service.Controllers
 
                 if (IsTransactionBegin)
                 {
-                   AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Netsis.StokBll,NetOpenX.Rest.Netsis", FunctionName = "PutInternal", Param = taskParameters, ReturnValue = "TResult<Items>" });
+                   AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Dorlevel.StokBll,NetOpenX.Rest.Dorlevel", FunctionName = "PutInternal", Param = taskParameters, ReturnValue = "TResult<Items>" });
                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<Items>(ErrorHelper.ErrorCode.Transaction, null));
                 }
 
@@ -168,7 +168,7 @@ namespace NetOpenX.Rest.Service.Controllers
 
                 if (IsTransactionBegin)
                 {
-                   AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Netsis.StokBll,NetOpenX.Rest.Netsis", FunctionName = "DeleteInternal", Param = taskParameters, ReturnValue = "TResult<Items>" });
+                   AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Dorlevel.StokBll,NetOpenX.Rest.Dorlevel", FunctionName = "DeleteInternal", Param = taskParameters, ReturnValue = "TResult<Items>" });
                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<Items>(ErrorHelper.ErrorCode.Transaction, null));
                 }
 

@@ -91,7 +91,7 @@ namespace NetOpenX.Rest.Service.Controllers
 
                 if (IsTransactionBegin)
                 {
-                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Netsis.MuPlanBll,NetOpenX.Rest.Netsis", FunctionName = "PostInternal", Param = parameters, ReturnValue = "TResult<GLAccounts>" });
+                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.MuPlanBll,NetOpenX.Rest.Dorlevel", FunctionName = "PostInternal", Param = parameters, ReturnValue = "TResult<GLAccounts>" });
                     return Request.CreateResponse(HttpStatusCode.OK, new TResult<GLAccounts>(Core.Helper.ErrorHelper.ErrorCode.PostSuccessButInTransaction));
                 }
 
@@ -125,7 +125,7 @@ namespace NetOpenX.Rest.Service.Controllers
 
                 if (IsTransactionBegin)
                 {
-                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Netsis.MuPlanBll,NetOpenX.Rest.Netsis", FunctionName = "PutInternal", Param = parameters, ReturnValue = "TResult<GLAccounts>" });
+                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.MuPlanBll,NetOpenX.Rest.Dorlevel", FunctionName = "PutInternal", Param = parameters, ReturnValue = "TResult<GLAccounts>" });
                     return Request.CreateResponse(HttpStatusCode.OK, new TResult<GLAccounts>(Core.Helper.ErrorHelper.ErrorCode.PostSuccessButInTransaction));
                 }
 
@@ -158,7 +158,7 @@ namespace NetOpenX.Rest.Service.Controllers
 
                 if (IsTransactionBegin)
                 {
-                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Netsis.MuPlanBll,NetOpenX.Rest.Netsis", FunctionName = "DeleteInternal", Param = parameters, ReturnValue = "TResult<GLAccounts>" });
+                    AddTransaction(new TransactionItem() { ClassName = "NetOpenX.Rest.Dorlevel.MuPlanBll,NetOpenX.Rest.Dorlevel", FunctionName = "DeleteInternal", Param = parameters, ReturnValue = "TResult<GLAccounts>" });
                     return Request.CreateResponse(HttpStatusCode.OK, new TResult<GLAccounts>(Core.Helper.ErrorHelper.ErrorCode.PostSuccessButInTransaction));
                 }
 

@@ -122,7 +122,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 taskParam.Add("dto",restRecord);
 					if (IsTransactionBegin)
 					{
-						 AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Netsis.ProsesKontrolBll,NetOpenX.Rest.Netsis", FunctionName = "PostInternal", Param =taskParam, ReturnValue="TResult<ProcessControl>"  });
+						 AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Dorlevel.ProsesKontrolBll,NetOpenX.Rest.Dorlevel", FunctionName = "PostInternal", Param =taskParam, ReturnValue="TResult<ProcessControl>"  });
 						return Request.CreateResponse(HttpStatusCode.OK,new TResult<ProcessControl>(ErrorHelper.ErrorCode.ERR_CHANGED,null));
  					}
 					else
@@ -163,7 +163,7 @@ namespace NetOpenX.Rest.Service.Controllers
               taskParam.Add("dto",restRecord);
 					if (IsTransactionBegin)
 					{
-						 AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Netsis.ProsesKontrolBll,NetOpenX.Rest.Netsis", FunctionName = "PutInternal", Param =taskParam, ReturnValue="TResult<ProcessControl>"  });
+						 AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Dorlevel.ProsesKontrolBll,NetOpenX.Rest.Dorlevel", FunctionName = "PutInternal", Param =taskParam, ReturnValue="TResult<ProcessControl>"  });
 						return Request.CreateResponse(HttpStatusCode.OK,new TResult<ProcessControl>(ErrorHelper.ErrorCode.ERR_CHANGED,null));
  					}
 					else
@@ -205,7 +205,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 taskParam.Add("id",id);
 					if (IsTransactionBegin)
 					{
-						 AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Netsis.ProsesKontrolBll,NetOpenX.Rest.Netsis", FunctionName = "DeleteInternal", Param =taskParam, ReturnValue="TResult<ProcessControl>"  });
+						 AddTransaction(new TransactionItem { ClassName = "NetOpenX.Rest.Dorlevel.ProsesKontrolBll,NetOpenX.Rest.Dorlevel", FunctionName = "DeleteInternal", Param =taskParam, ReturnValue="TResult<ProcessControl>"  });
 						return Request.CreateResponse(HttpStatusCode.OK,new TResult<ProcessControl>(ErrorHelper.ErrorCode.ERR_CHANGED,null));
  					}
 					else

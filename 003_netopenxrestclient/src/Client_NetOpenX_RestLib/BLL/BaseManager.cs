@@ -45,7 +45,7 @@ namespace NetOpenX.Rest.Client.BLL
         {
             if (useTransaction && TransactionId.isAssigned())
             {
-                uri = new Uri(uri, uri.ToString().Contains("?") ? "&" : "?transid=" + TransactionId);
+                uri = new Uri(uri, (uri.ToString().Contains("?") ? uri.PathAndQuery + "&" : "?") + "transid=" + TransactionId);
             }
             return uri;
         }

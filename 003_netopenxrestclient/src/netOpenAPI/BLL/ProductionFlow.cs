@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NetOpenX.RestManager;
 using NetOpenX.Rest.Client.Model;
 using NetOpenX.Rest.Client;
 using System.Threading.Tasks;

@@ -1,5 +1,4 @@
 using System;
-using NetOpenX.RestManager;
 using NetOpenX.Rest.Client.Model;
 using NetOpenX.Rest.Client;
 using System.Threading.Tasks;

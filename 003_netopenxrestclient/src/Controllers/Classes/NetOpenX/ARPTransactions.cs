@@ -1,4 +1,3 @@
-using NetOpenX.Rest.Client.Authentication;
 using NetOpenX.Rest.Client.Model.NetOpenX;
 using Newtonsoft.Json;
 using System;

@@ -1,4 +1,3 @@
-using NetOpenX.Rest.Client.Authentication;
 using NetOpenX.Rest.Client.Model.Enums;
 using NetOpenX.Rest.Client.Model.NetOpenX;
 using Newtonsoft.Json;

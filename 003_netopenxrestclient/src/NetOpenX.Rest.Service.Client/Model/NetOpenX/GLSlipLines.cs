@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 namespace NetOpenX.Rest.Client.Model.NetOpenX
 {
     using System;
-    using NetOpenX.Rest.Client.Model.Enums;
+    using global::NetOpenX.Rest.Client.Model.Enums;
 
     public class GLSlipLines
     {

@@ -3,9 +3,8 @@ namespace NetOpenX.Rest.Client.Model.NetOpenX
     using System;
     using System.Collections.Generic;
     using Newtonsoft.Json;
-    using NetOpenX.Rest.Client.Model.Helpers;
-    using NetOpenX.Rest.Client.Model.Enums;
-    using NetOpenX.Rest.Client.Helper;
+    using global::NetOpenX.Rest.Client.Model.Enums;
+    using global::NetOpenX.Rest.Client.Helper;
 
     public class GLSlips
     {

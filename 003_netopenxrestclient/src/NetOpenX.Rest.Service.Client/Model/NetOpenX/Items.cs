@@ -1,8 +1,7 @@
 namespace NetOpenX.Rest.Client.Model.NetOpenX
 {
     using Newtonsoft.Json;
-    using NetOpenX.Rest.Client.Model.Helpers;
-    using NetOpenX.Rest.Client.Helper;
+    using global::NetOpenX.Rest.Client.Helper;
     public class Items
     {
         public ItemsSuppInfo StokEkBilgi { get; set; }

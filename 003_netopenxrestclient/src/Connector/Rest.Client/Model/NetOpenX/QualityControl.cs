@@ -1,5 +1,4 @@
 using NetOpenX.Rest.Client.Model.Enums;
-using NetOpenX.Rest.Client.Model.Parser;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -9,7 +9,7 @@ namespace NetOpenX50
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("NetOpenX50.IStDovEnfCevirEvents\0\0")]
-    public class StDovEnfCevirClass : IStDovEnfCevir, StDovEnfCevir, IStDovEnfCevirEvents_Event
+    public partial class StDovEnfCevirClass : IStDovEnfCevir, StDovEnfCevir, IStDovEnfCevirEvents_Event
     {
         [DispId(204)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -34,11 +34,11 @@ namespace NetOpenX50
 
         [DispId(305)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DorlevelTransaction([In] TTransactionTipi TransactionTipi);
+        public virtual extern void NetsisTransaction([In] TTransactionTipi TransactionTipi);
 
         [DispId(306)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DorlevelLog([In][MarshalAs(UnmanagedType.BStr)] string Aciklama);
+        public virtual extern void NetsisLog([In][MarshalAs(UnmanagedType.BStr)] string Aciklama);
 
         [DispId(307)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -61,7 +61,7 @@ namespace NetOpenX50
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("9B59AAC8-70D9-435D-B8FE-8DE8C6877EB5")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class StokClass : IStok, Stok
+    public partial class StokClass : IStok, Stok
     {
         [DispId(204)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -86,11 +86,11 @@ namespace NetOpenX50
 
         [DispId(305)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DorlevelTransaction([In] TTransactionTipi TransactionTipi);
+        public virtual extern void NetsisTransaction([In] TTransactionTipi TransactionTipi);
 
         [DispId(306)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DorlevelLog([In][MarshalAs(UnmanagedType.BStr)] string Aciklama);
+        public virtual extern void NetsisLog([In][MarshalAs(UnmanagedType.BStr)] string Aciklama);
 
         [DispId(307)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -119,7 +119,7 @@ namespace NetOpenX50
     [Guid("4F76CFB9-45BF-4BA2-BCF4-21C78F67D39F")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class StokEkBilgiClass : IStokEkBilgi, StokEkBilgi
+    public partial class StokEkBilgiClass : IStokEkBilgi, StokEkBilgi
     {
         [DispId(204)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -131,7 +131,7 @@ namespace NetOpenX50
     [Guid("AD295779-D8A5-4912-A97C-B4CF66F05FDE")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class StokHareketClass : IStokHareket, StokHareket
+    public partial class StokHareketClass : IStokHareket, StokHareket
     {
         [DispId(204)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -156,11 +156,11 @@ namespace NetOpenX50
 
         [DispId(305)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DorlevelTransaction([In] TTransactionTipi TransactionTipi);
+        public virtual extern void NetsisTransaction([In] TTransactionTipi TransactionTipi);
 
         [DispId(306)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DorlevelLog([In][MarshalAs(UnmanagedType.BStr)] string Aciklama);
+        public virtual extern void NetsisLog([In][MarshalAs(UnmanagedType.BStr)] string Aciklama);
 
         [DispId(307)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -188,7 +188,7 @@ namespace NetOpenX50
     [ComSourceInterfaces("NetOpenX50.IStokMaliyetEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
-    public class StokMaliyetClass : IStokMaliyet, StokMaliyet, IStokMaliyetEvents_Event
+    public partial class StokMaliyetClass : IStokMaliyet, StokMaliyet, IStokMaliyetEvents_Event
     {
         [DispId(204)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -213,11 +213,11 @@ namespace NetOpenX50
 
         [DispId(305)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DorlevelTransaction([In] TTransactionTipi TransactionTipi);
+        public virtual extern void NetsisTransaction([In] TTransactionTipi TransactionTipi);
 
         [DispId(306)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DorlevelLog([In][MarshalAs(UnmanagedType.BStr)] string Aciklama);
+        public virtual extern void NetsisLog([In][MarshalAs(UnmanagedType.BStr)] string Aciklama);
 
         [DispId(307)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -240,7 +240,7 @@ namespace NetOpenX50
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("1E21A016-1AA8-4E7B-AE0F-016B1858BD2B")]
-    public class StokPHClass : IStokPH, StokPH
+    public partial class StokPHClass : IStokPH, StokPH
     {
         [DispId(204)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -265,11 +265,11 @@ namespace NetOpenX50
 
         [DispId(305)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DorlevelTransaction([In] TTransactionTipi TransactionTipi);
+        public virtual extern void NetsisTransaction([In] TTransactionTipi TransactionTipi);
 
         [DispId(306)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void DorlevelLog([In][MarshalAs(UnmanagedType.BStr)] string Aciklama);
+        public virtual extern void NetsisLog([In][MarshalAs(UnmanagedType.BStr)] string Aciklama);
 
         [DispId(307)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -288,7 +288,7 @@ namespace NetOpenX50
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("43F4164C-6A8C-4636-B098-556295EF3E98")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class StokTemelBilgiClass : IStokTemelBilgi, StokTemelBilgi
+    public partial class StokTemelBilgiClass : IStokTemelBilgi, StokTemelBilgi
     {
         [DispId(204)]
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace NetOpenX50
     [System.Runtime.InteropServices.Guid("3BB6D0B2-7969-4D2F-A5B0-420BE7EB8019")]
     [System.Runtime.InteropServices.TypeLibType((short)(2))]
     [System.Runtime.InteropServices.ClassInterface((short)(0))]
-    public class MuPlanClass : NetOpenX50.IMuPlan, NetOpenX50.MuPlan
+    public partial class MuPlanClass : NetOpenX50.IMuPlan, NetOpenX50.MuPlan
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(204)]
@@ -29,11 +29,11 @@ namespace NetOpenX50
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(305)]
-        public virtual extern void DorlevelTransaction([System.Runtime.InteropServices.In()] NetOpenX50.TTransactionTipi TransactionTipi);
+        public virtual extern void NetsisTransaction([System.Runtime.InteropServices.In()] NetOpenX50.TTransactionTipi TransactionTipi);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(306)]
-        public virtual extern void DorlevelLog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Aciklama);
+        public virtual extern void NetsisLog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Aciklama);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(307)]
@@ -62,7 +62,7 @@ namespace NetOpenX50
     [System.Runtime.InteropServices.Guid("D1A3536C-ABE3-49A0-8791-72E6819D06B7")]
     [System.Runtime.InteropServices.TypeLibType((short)(2))]
     [System.Runtime.InteropServices.ClassInterface((short)(0))]
-    public class MuplanTemelBilgiClass : NetOpenX50.IMuplanTemelBilgi, NetOpenX50.MuplanTemelBilgi
+    public partial class MuplanTemelBilgiClass : NetOpenX50.IMuplanTemelBilgi, NetOpenX50.MuplanTemelBilgi
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(204)]
@@ -74,7 +74,7 @@ namespace NetOpenX50
     [System.Runtime.InteropServices.Guid("E774DB02-1B6C-4C0F-8A30-4C68858AED50")]
     [System.Runtime.InteropServices.TypeLibType((short)(2))]
     [System.Runtime.InteropServices.ClassInterface((short)(0))]
-    public class MustahsilClass : NetOpenX50.IMustahsil, NetOpenX50.Mustahsil
+    public partial class MustahsilClass : NetOpenX50.IMustahsil, NetOpenX50.Mustahsil
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(204)]
@@ -99,11 +99,11 @@ namespace NetOpenX50
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(305)]
-        public virtual extern void DorlevelTransaction([System.Runtime.InteropServices.In()] NetOpenX50.TTransactionTipi TransactionTipi);
+        public virtual extern void NetsisTransaction([System.Runtime.InteropServices.In()] NetOpenX50.TTransactionTipi TransactionTipi);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(306)]
-        public virtual extern void DorlevelLog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Aciklama);
+        public virtual extern void NetsisLog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Aciklama);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(307)]
@@ -152,7 +152,7 @@ namespace NetOpenX50
     [System.Runtime.InteropServices.Guid("9E76EECD-C1C6-4607-BC1F-AB18DF398E8E")]
     [System.Runtime.InteropServices.TypeLibType((short)(2))]
     [System.Runtime.InteropServices.ClassInterface((short)(0))]
-    public class MustahsilKalemClass : NetOpenX50.IMustahsilKalem, NetOpenX50.MustahsilKalem
+    public partial class MustahsilKalemClass : NetOpenX50.IMustahsilKalem, NetOpenX50.MustahsilKalem
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(217)]
@@ -183,7 +183,7 @@ namespace NetOpenX50
     [System.Runtime.InteropServices.Guid("F5E9F410-EF12-4F99-8E62-876771DA5ECA")]
     [System.Runtime.InteropServices.TypeLibType((short)(2))]
     [System.Runtime.InteropServices.ClassInterface((short)(0))]
-    public class NetRSClass : NetOpenX50.INetRS, NetOpenX50.NetRS
+    public partial class NetRSClass : NetOpenX50.INetRS, NetOpenX50.NetRS
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(204)]
@@ -208,11 +208,11 @@ namespace NetOpenX50
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(305)]
-        public virtual extern void DorlevelTransaction([System.Runtime.InteropServices.In()] NetOpenX50.TTransactionTipi TransactionTipi);
+        public virtual extern void NetsisTransaction([System.Runtime.InteropServices.In()] NetOpenX50.TTransactionTipi TransactionTipi);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(306)]
-        public virtual extern void DorlevelLog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Aciklama);
+        public virtual extern void NetsisLog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Aciklama);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(307)]
@@ -294,7 +294,7 @@ namespace NetOpenX50
     [System.Runtime.InteropServices.Guid("FB23AC4E-3833-4249-9D24-C68B71B75BCE")]
     [System.Runtime.InteropServices.TypeLibType((short)(2))]
     [System.Runtime.InteropServices.ClassInterface((short)(0))]
-    public class NetStrListClass : NetOpenX50.INetStrList, NetOpenX50.NetStrList
+    public partial class NetStrListClass : NetOpenX50.INetStrList, NetOpenX50.NetStrList
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(204)]
@@ -305,7 +305,7 @@ namespace NetOpenX50
     [System.Runtime.InteropServices.Guid("BF83371B-B845-444D-99E3-13175CB9E743")]
     [System.Runtime.InteropServices.TypeLibType((short)(16))]
     [System.Runtime.InteropServices.ClassInterface((short)(0))]
-    public class DorlevelHataClass : NetOpenX50.IDorlevelHata, NetOpenX50.DorlevelHata
+    public partial class DorlevelHataClass : NetOpenX50.IDorlevelHata, NetOpenX50.DorlevelHata
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(201)]
@@ -350,7 +350,7 @@ namespace NetOpenX50
     [System.Runtime.InteropServices.Guid("1A5005D0-05F8-4EA0-A83C-040516FE238A")]
     [System.Runtime.InteropServices.TypeLibType((short)(2))]
     [System.Runtime.InteropServices.ClassInterface((short)(0))]
-    public class PlanBilDegClass : NetOpenX50.IPlanBilDeg, NetOpenX50.PlanBilDeg
+    public partial class PlanBilDegClass : NetOpenX50.IPlanBilDeg, NetOpenX50.PlanBilDeg
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(204)]
@@ -375,11 +375,11 @@ namespace NetOpenX50
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(305)]
-        public virtual extern void DorlevelTransaction([System.Runtime.InteropServices.In()] NetOpenX50.TTransactionTipi TransactionTipi);
+        public virtual extern void NetsisTransaction([System.Runtime.InteropServices.In()] NetOpenX50.TTransactionTipi TransactionTipi);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(306)]
-        public virtual extern void DorlevelLog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Aciklama);
+        public virtual extern void NetsisLog([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Aciklama);
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(307)]

@@ -6,7 +6,7 @@ namespace NetOpenX50
     using System.Runtime.InteropServices;
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("31D4115A-8EC3-4968-B8D7-7E7D2B9EFF51")]
-    public class DekomasClass : IDekomas, Dekomas
+    public partial class DekomasClass : IDekomas, Dekomas
     {
         [DispId(0xcc), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
@@ -45,7 +45,7 @@ namespace NetOpenX50
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("4E6297BE-FEE6-4228-A65D-916129AF7842")]
-    public class DekontClass : IDekont, Dekont
+    public partial class DekontClass : IDekont, Dekont
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc), TypeLibFunc((short) 0x41)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
@@ -80,7 +80,7 @@ namespace NetOpenX50
     }
 
     [ComImport, ComSourceInterfaces("NetOpenX50.IDepTransMuhEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("9D0E510B-7041-4CCE-B076-205E60B575BD")]
-    public class DepTransMuhClass : IDepTransMuh, DepTransMuh, IDepTransMuhEvents_Event
+    public partial class DepTransMuhClass : IDepTransMuh, DepTransMuh, IDepTransMuhEvents_Event
     {
         [DispId(0xcc), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
@@ -107,7 +107,7 @@ namespace NetOpenX50
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("0B1227DD-C005-4049-A5D0-2915A39A1376")]
-    public class DepoHareketClass : IDepoHareket, DepoHareket
+    public partial class DepoHareketClass : IDepoHareket, DepoHareket
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern HucreHareketKalem YeniHucreHareketKalem([In, MarshalAs(UnmanagedType.BStr)] string HucreKodu);
@@ -116,7 +116,7 @@ namespace NetOpenX50
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("6004B06C-08EE-4744-A76F-F675F67A467F")]
-    public class DinamikDepoClass : IDinamikDepo, DinamikDepo
+    public partial class DinamikDepoClass : IDinamikDepo, DinamikDepo
     {
         [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void KalemleriHazirla();
@@ -126,7 +126,7 @@ namespace NetOpenX50
         public virtual extern DepoHareket HareketGetir([In] int Index);
     }
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("E1D46479-9801-41E0-9535-543A836BAE19")]
-    public class DovizClass : IDoviz, Doviz
+    public partial class DovizClass : IDoviz, Doviz
     {
         [DispId(0xcc), TypeLibFunc(0x41), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
@@ -153,7 +153,7 @@ namespace NetOpenX50
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E608C100-FE09-47FA-874C-A1FE0DBDF13C")]
-    public class EBelgeClass : IEBelge, EBelge
+    public partial class EBelgeClass : IEBelge, EBelge
     {
         [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x41)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
@@ -188,7 +188,7 @@ namespace NetOpenX50
     }
 
     [ComImport, Guid("45317F0E-DE5D-4EDB-80A5-5DABF820CC55"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class EIhracatEkClass : IEIhracatEk, EIhracatEk
+    public partial class EIhracatEkClass : IEIhracatEk, EIhracatEk
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc), TypeLibFunc(0x41)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);

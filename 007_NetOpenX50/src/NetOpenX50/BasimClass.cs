@@ -8,7 +8,7 @@ namespace NetOpenX50
     [Guid("A4DD5FCF-ADB8-48B9-8B51-341ACBB40A2E")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
-    public class BasimClass : IBasim, Basim
+    public partial class BasimClass : IBasim, Basim
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]

@@ -8,7 +8,7 @@ namespace NetOpenX50
     [Guid("1A0A378C-C514-440E-BFA6-D358936470DF")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
-    public class BscGrafikRaporClass : IBscGrafikRapor, BscGrafikRapor
+    public partial class BscGrafikRaporClass : IBscGrafikRapor, BscGrafikRapor
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]

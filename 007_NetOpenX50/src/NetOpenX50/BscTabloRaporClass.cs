@@ -7,7 +7,7 @@ namespace NetOpenX50
     [Guid("371DE941-4FD8-473F-A3BE-8870E6DE307F"), ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
-    public class BscTabloRaporClass : IBscTabloRapor, BscTabloRapor
+    public partial class BscTabloRaporClass : IBscTabloRapor, BscTabloRapor
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]

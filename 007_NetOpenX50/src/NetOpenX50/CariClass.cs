@@ -8,7 +8,7 @@ namespace NetOpenX50
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("74479928-4329-4726-843A-44D1A978663E")]
     [ComImport]
-    public class CariClass : ICari, Cari
+    public partial class CariClass : ICari, Cari
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]

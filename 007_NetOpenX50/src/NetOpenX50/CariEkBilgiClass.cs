@@ -6,7 +6,7 @@ namespace NetOpenX50
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("A83358B8-D188-4838-9BBA-92D864AF8112"), ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    public class CariEkBilgiClass : ICariEkBilgi, CariEkBilgi
+    public partial class CariEkBilgiClass : ICariEkBilgi, CariEkBilgi
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]

@@ -6,7 +6,7 @@ namespace NetOpenX50
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("B356A989-CE2B-40CB-94F8-50B055BB4DD9"), ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    public class CariHareketClass : ICariHareket, CariHareket
+    public partial class CariHareketClass : ICariHareket, CariHareket
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]

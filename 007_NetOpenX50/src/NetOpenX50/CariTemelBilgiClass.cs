@@ -6,7 +6,7 @@ namespace NetOpenX50
 
     [ClassInterface(ClassInterfaceType.None), Guid("F4A74496-1C3D-4655-A897-9F51298AB61C"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
-    public class CariTemelBilgiClass : ICariTemelBilgi, CariTemelBilgi
+    public partial class CariTemelBilgiClass : ICariTemelBilgi, CariTemelBilgi
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]

@@ -6,7 +6,7 @@ namespace NetOpenX50
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("5832E96E-96E1-4450-A4C4-454D9E962C42"), ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    public class CekSenetAnaClass : ICekSenetAna, CekSenetAna
+    public partial class CekSenetAnaClass : ICekSenetAna, CekSenetAna
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]

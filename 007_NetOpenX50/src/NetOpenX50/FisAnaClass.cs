@@ -7,7 +7,7 @@ namespace NetOpenX50
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("9B55EC24-23E1-4A68-A94C-0F8E5AAD7CE4"), ClassInterface(ClassInterfaceType.None)]
-    public class FisAnaClass : IFisAna, FisAna
+    public partial class FisAnaClass : IFisAna, FisAna
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(204), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);

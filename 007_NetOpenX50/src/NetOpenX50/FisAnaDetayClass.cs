@@ -6,7 +6,7 @@ namespace NetOpenX50
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("71287146-8E4C-4C2E-83C7-169D2A1E7A08"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-    public class FisAnaDetayClass : IFisAnaDetay, FisAnaDetay
+    public partial class FisAnaDetayClass : IFisAnaDetay, FisAnaDetay
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(217)]
         [return: MarshalAs(UnmanagedType.Interface)]

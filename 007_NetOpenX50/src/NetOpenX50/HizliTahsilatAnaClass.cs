@@ -6,7 +6,7 @@ namespace NetOpenX50
     using System.Runtime.InteropServices;
 
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("0C7A9FB9-BD8E-4670-8939-4FBFC83D9491")]
-    public class HizliTahsilatAnaClass : IHizliTahsilatAna, HizliTahsilatAna
+    public partial class HizliTahsilatAnaClass : IHizliTahsilatAna, HizliTahsilatAna
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(411)]
         public virtual extern double BaglantiAcikTutar([In] int BaglantiNo);

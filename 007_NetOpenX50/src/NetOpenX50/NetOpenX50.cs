@@ -4,7 +4,7 @@ namespace NetOpenX50
     using System.Runtime.InteropServices;
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("D99A4C64-7852-4736-B5FD-0E46B5811582")]
-    public class BakimEmriIslemStoguClass : IBakimEmriIslemStogu, BakimEmriIslemStogu
+    public partial class BakimEmriIslemStoguClass : IBakimEmriIslemStogu, BakimEmriIslemStogu
     {
         [DispId(0xce)]
         public virtual extern bool Kaydet();
@@ -17,7 +17,7 @@ namespace NetOpenX50
     }
 
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("B249300D-660D-4CE7-9DAC-188CC9D582AF"), ComImport]
-    public class BakimEmriIslemiClass : IBakimEmriIslemi, BakimEmriIslemi
+    public partial class BakimEmriIslemiClass : IBakimEmriIslemi, BakimEmriIslemi
     {
         [DispId(0xcf)]
         public virtual extern bool Kaydet();
@@ -34,7 +34,7 @@ namespace NetOpenX50
     }
 
     [Guid("01691DE4-FC9E-4049-BDC0-475EC39749B7"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
-    public class BakimTalebiClass : IBakimTalebi, BakimTalebi
+    public partial class BakimTalebiClass : IBakimTalebi, BakimTalebi
     {
         [TypeLibFunc(0x41), DispId(0xcc)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
@@ -71,7 +71,7 @@ namespace NetOpenX50
     }
 
     [Guid("3C404350-A21D-4603-9123-9B217E454FCC"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-    public class BankaHavaleEftVirmanClass : IBankaHavaleEftVirman, BankaHavaleEftVirman
+    public partial class BankaHavaleEftVirmanClass : IBankaHavaleEftVirman, BankaHavaleEftVirman
     {
         [TypeLibFunc(0x41), DispId(0xcc)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
@@ -102,7 +102,7 @@ namespace NetOpenX50
     }
 
     [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("5118129F-DDEC-4078-9679-2E64D269A0F1")]
-    public class BankaHesSabitClass : IBankaHesSabit, BankaHesSabit
+    public partial class BankaHesSabitClass : IBankaHesSabit, BankaHesSabit
     {
         [DispId(0xcc), TypeLibFunc(0x41)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
@@ -127,7 +127,7 @@ namespace NetOpenX50
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("B182A6CF-77CE-407D-BB05-F88A06856947")]
-    public class BankaHesTraAnaClass : IBankaHesTraAna, BankaHesTraAna
+    public partial class BankaHesTraAnaClass : IBankaHesTraAna, BankaHesTraAna
     {
         [TypeLibFunc(0x41), DispId(0xcc)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
@@ -158,7 +158,7 @@ namespace NetOpenX50
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2B507720-0946-4ED2-9C50-606D5BA71A0F")]
-    public class BankaSabitClass : IBankaSabit, BankaSabit
+    public partial class BankaSabitClass : IBankaSabit, BankaSabit
     {
         [TypeLibFunc(0x41), DispId(0xcc)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);
@@ -183,7 +183,7 @@ namespace NetOpenX50
     }
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None), Guid("724F372C-9976-4047-BA5B-3D135800B2E0")]
-    public class BankaSubeSabitClass : IBankaSubeSabit, BankaSubeSabit
+    public partial class BankaSubeSabitClass : IBankaSubeSabit, BankaSubeSabit
     {
         [TypeLibFunc(0x41), DispId(0xcc)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);

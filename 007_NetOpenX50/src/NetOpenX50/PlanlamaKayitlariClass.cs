@@ -6,7 +6,7 @@ namespace NetOpenX50
     using System.Security.Permissions;
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("68142345-A4BB-4BFC-8FC0-0A4C3CF59663"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class PlanlamaKayitlariClass : IPlanlamaKayitlari, PlanlamaKayitlari
+    public partial class PlanlamaKayitlariClass : IPlanlamaKayitlari, PlanlamaKayitlari
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc), TypeLibFunc((short) 0x41)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [MarshalAs(UnmanagedType.BStr), In] string Detay);

@@ -6,7 +6,7 @@ namespace NetOpenX50
     using System.Security.Permissions;
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("31FD0AA4-B4F7-4D66-8C4E-9D54A696EC11"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class ProjeClass : IProje, Proje
+    public partial class ProjeClass : IProje, Proje
     {
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x41), DispId(0xcc)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);

@@ -6,7 +6,7 @@ namespace NetOpenX50
     using System.Security.Permissions;
 
     [ComImport, Guid("C1D1BFF9-EBA3-4D93-BFB1-38CBB1B575CC"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-    public class ProsesKontrolClass : IProsesKontrol, ProsesKontrol
+    public partial class ProsesKontrolClass : IProsesKontrol, ProsesKontrol
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd1)][return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string YeniKontrolNoUret();

@@ -6,7 +6,7 @@ namespace NetOpenX50
     using System.Security.Permissions;
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("36AC4961-90B6-48A0-A27E-BCE14D246CB2"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class SerbestUSKClass : ISerbestUSK, SerbestUSK
+    public partial class SerbestUSKClass : ISerbestUSK, SerbestUSK
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc), TypeLibFunc((short) 0x41)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);

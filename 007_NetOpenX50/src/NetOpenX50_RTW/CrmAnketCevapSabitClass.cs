@@ -5,7 +5,7 @@ namespace NetOpenX50
     using System.Runtime.CompilerServices;
 
     [ComImport, Guid("2F2E1CB9-36A4-421E-8855-9AD19DADC795"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-    public class CrmAnketCevapSabitClass : ICrmAnketCevapSabit, CrmAnketCevapSabit
+    public partial class CrmAnketCevapSabitClass : ICrmAnketCevapSabit, CrmAnketCevapSabit
     {
         [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x41)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);

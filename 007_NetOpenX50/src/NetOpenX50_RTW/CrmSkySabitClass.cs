@@ -5,7 +5,7 @@ namespace NetOpenX50
     using System.Runtime.CompilerServices;
 
     [ComImport, Guid("F26D1015-5B4D-4977-BEC1-0ED0D986B5B8"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-    public class CrmSkySabitClass : ICrmSkySabit, CrmSkySabit
+    public partial class CrmSkySabitClass : ICrmSkySabit, CrmSkySabit
     {
         [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x41)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);

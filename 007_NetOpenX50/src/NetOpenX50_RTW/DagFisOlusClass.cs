@@ -5,7 +5,7 @@ namespace NetOpenX50
     using System.Runtime.CompilerServices;
 
     [ComSourceInterfaces("NetOpenX50.IDagFisOlusEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport, Guid("EF5DF0BB-BFA6-44CD-A72D-4F24DE6C6FD5")]
-    public class DagFisOlusClass : IDagFisOlus, DagFisOlus, IDagFisOlusEvents_Event
+    public partial class DagFisOlusClass : IDagFisOlus, DagFisOlus, IDagFisOlusEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x41), DispId(0xcc)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);

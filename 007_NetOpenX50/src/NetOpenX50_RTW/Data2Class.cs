@@ -5,7 +5,7 @@ namespace NetOpenX50
     using System.Runtime.CompilerServices;
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport, Guid("D90481CA-F1D2-48E0-9A8C-1B73D70C3AAD")]
-    public class Data2Class : IData2, Data2
+    public partial class Data2Class : IData2, Data2
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x41), DispId(0xcc)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);

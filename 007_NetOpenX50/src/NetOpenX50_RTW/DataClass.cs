@@ -5,7 +5,7 @@ namespace NetOpenX50
     using System.Runtime.CompilerServices;
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("D4367994-2C38-4CBA-BAF7-3CCA0A4C05ED"), ClassInterface(ClassInterfaceType.None)]
-    public class DataClass : IData, Data
+    public partial class DataClass : IData, Data
     {
         [DispId(0xcc), TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HataVer([In] int Kod, [In, MarshalAs(UnmanagedType.BStr)] string Hata, [In, MarshalAs(UnmanagedType.BStr)] string Detay);

@@ -84,10 +84,10 @@ namespace NetOpenX50
         new bool kayitOku([In()] NetOpenX50.TOkumaTipi OkumaTipi, [In(), Optional(), DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] string Kisit);
         
         [DispId(305)]
-        new void DorlevelTransaction([In()] NetOpenX50.TTransactionTipi TransactionTipi);
+        new void NetsisTransaction([In()] NetOpenX50.TTransactionTipi TransactionTipi);
         
         [DispId(306)]
-        new void DorlevelLog([In(), MarshalAs(UnmanagedType.BStr)] string Aciklama);
+        new void NetsisLog([In(), MarshalAs(UnmanagedType.BStr)] string Aciklama);
         
         [DispId(307)]
         new int getirAktifNDS([In()] NetOpenX50.TNDSTip NDSTip);

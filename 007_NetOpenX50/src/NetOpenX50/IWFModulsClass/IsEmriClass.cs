@@ -8,7 +8,7 @@ namespace NetOpenX50
 	[TypeLibType(2)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("F2955C66-471D-4808-988B-786F81D25178")]
-	public class IsEmriClass : IIsEmri, IsEmri
+	public partial class IsEmriClass : IIsEmri, IsEmri
 	{
 		[DispId(204)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

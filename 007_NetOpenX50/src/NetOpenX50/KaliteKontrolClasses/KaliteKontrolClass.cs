@@ -8,7 +8,7 @@ namespace NetOpenX50
 	[TypeLibType(2)]
 	[Guid("58FC4E82-70B9-4477-94EE-6E4D094919EF")]
 	[ClassInterface(ClassInterfaceType.None)]
-	public class KaliteKontrolClass : IKaliteKontrol, KaliteKontrol
+	public partial class KaliteKontrolClass : IKaliteKontrol, KaliteKontrol
 	{
 		[DispId(426)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

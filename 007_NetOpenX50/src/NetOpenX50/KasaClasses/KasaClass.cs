@@ -8,7 +8,7 @@ namespace NetOpenX50
 	[TypeLibType(2)]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("C0014B64-F809-4DE9-8D5C-09A6E2FF71B4")]
-	public class KasaClass : IKasa, Kasa
+	public partial class KasaClass : IKasa, Kasa
 	{
 		[DispId(204)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -509,6 +509,8 @@ namespace NetOpenX50
         csMCEK,
         csMSEN,
         csBCEK,
-        csBSEN
+        csBSEN,
+        cstCek,
+        cstSenet
     }
 }

@@ -266,6 +266,9 @@ namespace NetOpenX50 {
         tpCari = 1,
         
         tpMusteriSatici = 2,
+        RFPlanKayitTipi_StokGun = tpStok,
+        RFPlanKayitTipi_CariGun = tpCari,
+        RFPlanKayitTipi_StokCariGun = tpMusteriSatici,
     }
     
     [System.Runtime.InteropServices.GuidAttribute("FAFD95A7-4246-4D15-B94B-28CB22D89895")]
@@ -734,6 +737,12 @@ namespace NetOpenX50 {
         tkKasaIptal = 4,
         
         tkBankaHareket = 5,
+        kiKaydet = 6,
+        kiFisBas = 7,
+        kiFisOnay = 8,
+        kiTeyitEt = 9,
+        kiBelgeIptal = 10,
+        kiIptal = 11,
     }
     
     [System.Runtime.InteropServices.GuidAttribute("BB7D239C-F365-4E62-AF3B-D60DE9EB29D0")]
@@ -834,6 +843,8 @@ namespace NetOpenX50 {
         usdAktif = 0,
         
         usdTum = 1,
+        alt_depo_kullan = 2,
+        alt_depo_kullanma = 3,
     }
     
     [System.Runtime.InteropServices.GuidAttribute("F71DE4AE-CB3C-4F57-A81E-AE64BD8F483B")]
@@ -910,6 +921,9 @@ namespace NetOpenX50 {
         ttBitir = 1,
         
         ttGeriAl = 2,
+        neTTBEGINTRANS = ttBaslat,
+        neTTCOMMITTRANS = ttBitir,
+        neTTROLLBACKTRANS = ttGeriAl,
     }
     
     [System.Runtime.InteropServices.GuidAttribute("D812DBDB-109B-46FF-8318-2F68AE08FB63")]
@@ -924,6 +938,21 @@ namespace NetOpenX50 {
         otSon = 3,
         
         otAc = 4,
+        oktIndeks1 = otAc,
+        gtfIndeks = otAc,
+        oktSingle = otAc,
+        oktFiltre = otAc,
+        tpFiltre = otAc,
+        noLock = otAc,
+        tiISEMRINO = otAc,
+        oku_TemelEkSubeDonemAyrik = otAc,
+        oktSonrakiIlk = otIlk,
+        gtfIlk = otIlk,
+        oktCurrent = otIlk,
+        oktBOF = otIlk,
+        tpIlk = otIlk,
+        normal = otIlk,
+        oku_Ilk = otIlk,
     }
     
     [System.Runtime.InteropServices.GuidAttribute("8D261F1A-D6DD-49DA-A570-E5C78B7A6B18")]

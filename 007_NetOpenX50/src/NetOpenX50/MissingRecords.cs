@@ -599,7 +599,7 @@ namespace NetOpenX50
         bool IsCallerAppNetsis { get; }
         TDorlevelAltSurum NetsisAltSurum { get; }
         TDorlevelAnaSurum NetsisAnaSurum { get; }
-        NetsisVCL_3_0.TIntNetsisAppEnv NetsisAppEnv { get; }
+        NetsisVCL_3_0.TIntNetsisAppEnv NetsisAppEnv { get; set; }
         string RegistryDBPassword { get; }
         string RegistryDBUser { get; }
         SirketList SirketListesi { get; }
@@ -822,11 +822,13 @@ namespace NetOpenX50
         string SirketAdi { get; }
         int SirketYili { get; }
         int SubeSayisi { get; }
+        SubeInfo get_SubeInfo(int Index);
     }
 
     public interface SirketList
     {
         int SirketSayisi { get; }
+        SirketInfo get_SirketInfo(int Index);
     }
 
     public interface SubeInfo

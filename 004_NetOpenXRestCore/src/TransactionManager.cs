@@ -238,7 +238,7 @@ namespace NetOpenX.Rest.Core.BLL
             }
             else
             {
-                throw new Exception("TransID is not valid. Try to open new transaction.");
+                return false;
             }
         }
 

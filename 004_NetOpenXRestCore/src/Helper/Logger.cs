@@ -5,5 +5,7 @@ namespace NetOpenX.Rest.Core.Helper
         Error = 0,
         Info = 1,
         Trace = 2,
+        Information = Info,
+        Debug = Trace,
     }
 }

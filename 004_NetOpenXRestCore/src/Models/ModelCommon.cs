@@ -11,6 +11,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using NetOpenX.Rest.Core.Models.Attributes;
+using NetOpenX.Rest.Core.Extention;
 namespace NetOpenX.Rest.Core.Models
 {
     public static class ModelCommon
@@ -92,8 +93,10 @@ namespace NetOpenX.Rest.Core.Models
 
         #region Extended Metods
 
-        public static object GetValue(this NetRS rs, JXCLassPropertyAttribute attr)
+        public static dynamic GetValue(this NetRS rs, JXCLassPropertyAttribute attr)
         {
+            if (isEnum(attr.PropertyType))
+                return new EnumValue(attr.PropertyType, rs.FieldByName(attr.ColumnName).isAssigned() ? rs.FieldByName(attr.ColumnName).AsVariant : null);
             if (rs.FieldByName(attr.ColumnName).isAssigned())
             {
                 if (attr.PropertyType == typeof(string))
@@ -113,8 +116,10 @@ namespace NetOpenX.Rest.Core.Models
                 return null;
         }
 
-        public static object GetValue(this DataRow rs, JXCLassPropertyAttribute attr)
+        public static dynamic GetValue(this DataRow rs, JXCLassPropertyAttribute attr)
         {
+            if (isEnum(attr.PropertyType))
+                return new EnumValue(attr.PropertyType, rs.Table.Columns.Contains(attr.ColumnName) ? rs[attr.ColumnName] : null);
             if (rs.Table.Columns.Contains(attr.ColumnName) && rs[attr.ColumnName] != DBNull.Value)
             {
                 if (attr.PropertyType == typeof(string))
@@ -141,7 +146,12 @@ namespace NetOpenX.Rest.Core.Models
                 return null;
         }
 
-        public static object GetValue(this object o)
+        private static bool isEnum(Type type)
+        {
+            return type != null && (Nullable.GetUnderlyingType(type) ?? type).IsEnum;
+        }
+
+        public static dynamic GetValue(this object o)
         { 
             if (o is string)
                 return o.ToString().ConvertToTr();

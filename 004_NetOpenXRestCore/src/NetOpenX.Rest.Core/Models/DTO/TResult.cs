@@ -47,7 +47,7 @@ namespace NetOpenX.Rest.Core.Models.DTO
 
         public void SetError(ErrorHelper.ErrorCode code, Exception ex = null)
         {
-            ErrorCode = ((int)ErrorHelper.ErrorCode.EmptyData).ToString();
+            ErrorCode = ((int)code).ToString();
             if (ex.isAssigned())
             {
                 ErrorDesc = ex.Message + ex.Source + (ex.InnerException.isAssigned() ? ex.InnerException.Message + ex.InnerException.Source : "");

@@ -1,0 +1,8 @@
+namespace NetOpenX.Rest.Utils.Json
+{
+    public interface ISerializer
+    {
+        string Serialize();
+        void DeSerialize(string xml);
+    }
+}

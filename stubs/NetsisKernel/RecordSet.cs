@@ -1,0 +1,64 @@
+// Stands in for the Netsis kernel's NetRS record set and its NetField fields, and for the Sirket
+// (company) object: SQL runs on the company's SQLite database.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using NetOpenX50;
+
+namespace NetsisKernel
+{
+    public class RecordSet
+    {
+        readonly Database db;
+        readonly List<string> columns = new List<string>();
+        List<object[]> rows = new List<object[]>();
+        int pos;
+
+        public RecordSet(Database db) { this.db = db; }
+
+        public void Ac(string sql)
+        {
+            rows = db.Run(sql, columns);
+            pos = 0;
+        }
+
+        public bool EOF => pos >= rows.Count;
+        public int FieldCount => columns.Count;
+        public void IlkK() => pos = 0;
+        public void SonrakiK() => pos++;
+        public NetField Fields(int i) => Record.New<NetField>(db, new Field(this, i));
+
+        public NetField FieldByName(string name)
+        {
+            var i = columns.FindIndex(c => string.Equals(c, name, StringComparison.OrdinalIgnoreCase));
+            return i < 0 ? null : Fields(i);
+        }
+
+        public void NetsisTransaction(TTransactionTipi tip)
+        {
+            db.Execute(tip == TTransactionTipi.neTTBEGINTRANS ? "BEGIN" : tip == TTransactionTipi.neTTCOMMITTRANS ? "COMMIT" : "ROLLBACK");
+        }
+
+        public class Field
+        {
+            readonly RecordSet rs;
+            readonly int i;
+            public Field(RecordSet rs, int i) { this.rs = rs; this.i = i; }
+            object Value => rs.EOF ? null : rs.rows[rs.pos][i];
+            public string FieldName => rs.columns[i];
+            public string AsString => (string)Database.FromDb(Value, typeof(string));
+            public int AsInteger => (int)Database.FromDb(Value, typeof(int));
+            public double AsFloat => (double)Database.FromDb(Value, typeof(double));
+            public DateTime AsDateTime => (DateTime)Database.FromDb(Value, typeof(DateTime));
+            public object AsVariant => Value is DBNull ? null : Value;
+        }
+    }
+
+    public class Company
+    {
+        readonly Database db;
+        public Company(Database db) { this.db = db; }
+        public string DBConnectionParams => db.FilePath;
+        public void LogOff() => db.Close();
+    }
+}

@@ -22,10 +22,14 @@ namespace NetsisKernel
             pos = 0;
         }
 
+        public void Calistir(string sql) => Ac(sql);
+        public void Kapat() => rows.Clear();
         public bool EOF => pos >= rows.Count;
         public int FieldCount => columns.Count;
         public void IlkK() => pos = 0;
         public void SonrakiK() => pos++;
+        public void OncekiK() => pos = Math.Max(0, pos - 1);
+        public void SonK() => pos = Math.Max(0, rows.Count - 1);
         public NetField Fields(int i) => Record.New<NetField>(db, new Field(this, i));
 
         public NetField FieldByName(string name)
@@ -36,7 +40,8 @@ namespace NetsisKernel
 
         public void NetsisTransaction(TTransactionTipi tip)
         {
-            db.Execute(tip == TTransactionTipi.neTTBEGINTRANS ? "BEGIN" : tip == TTransactionTipi.neTTCOMMITTRANS ? "COMMIT" : "ROLLBACK");
+            var t = tip.ToString().ToUpperInvariant();
+            db.Execute(t.Contains("BEGIN") || t.Contains("BASLAT") ? "BEGIN" : t.Contains("COMMIT") || t.Contains("BITIR") ? "COMMIT" : "ROLLBACK");
         }
 
         public class Field
@@ -58,6 +63,7 @@ namespace NetsisKernel
     {
         readonly Database db;
         public Company(Database db) { this.db = db; }
+        public string Name => System.IO.Path.GetFileNameWithoutExtension(db.FilePath);
         public string DBConnectionParams => db.FilePath;
         public void LogOff() => db.Close();
     }

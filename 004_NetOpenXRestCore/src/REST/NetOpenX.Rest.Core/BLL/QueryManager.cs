@@ -7,7 +7,6 @@ namespace NetOpenX.Rest.Core.BLL
 {
     using NetOpenX.Rest.Core.Models;
     using NetOpenX.Rest.Core.Models.Attributes;
-    using NetOpenX.Rest.Core.Models.Enums;
     using Rest.Utils;
 
     public class QueryManager

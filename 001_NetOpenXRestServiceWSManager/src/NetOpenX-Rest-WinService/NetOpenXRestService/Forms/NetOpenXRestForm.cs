@@ -37,7 +37,7 @@ namespace NetOpenX.Rest.Service.WSManager
                 }
                 catch { }
 
-                string path = new FileInfo(Application.ExecutablePath).Directory.Parent.FullName + @"\WS\";
+                string path = Path.Combine(new FileInfo(Application.ExecutablePath).Directory.Parent.FullName, "WS") + Path.DirectorySeparatorChar;
                 if (Directory.Exists(path))
                 {
                     var res = _controller.ReadFromRegistery(path);

@@ -305,7 +305,7 @@ namespace NetOpenX.Rest.Service.WSManager
         public void OpenLogFolder()
         {
             var dir = ConfigNodeKey;
-            OpenFolder(dir.isAssigned() ? Path.Combine(dir, "logs") : null);
+            OpenFolder(dir.isAssigned() ? Path.Combine(dir, "Logs") : null);
         }
 
         public void OpenServiceFolder()

@@ -428,52 +428,52 @@ namespace NetOpenX.Rest.Model
             }
         }
 
-        public static JTIntNetsisAppEnv? JTIntNetsisAppEnvValue(this string str)
+        public static JTIntDorlevelAppEnv? JTIntNetsisAppEnvValue(this string str)
         {
             switch (str)
             {
                 case "2":
-                    return JTIntNetsisAppEnv.intnaeConsole;
+                    return JTIntDorlevelAppEnv.intnaeConsole;
                 case "1":
-                    return JTIntNetsisAppEnv.intnaeWEB;
+                    return JTIntDorlevelAppEnv.intnaeWEB;
                 case "0":
-                    return JTIntNetsisAppEnv.intnaeWindows;
+                    return JTIntDorlevelAppEnv.intnaeWindows;
                 default:
                     return null;
             }
         }
 
-        public static JTNetsisAltSurum? JTNetsisAltSurumValue(this string str)
+        public static JTDorlevelAltSurum? JTNetsisAltSurumValue(this string str)
         {
             switch (str)
             {
                 case "4":
-                    return JTNetsisAltSurum.naltGenMuh;
+                    return JTDorlevelAltSurum.naltGenMuh;
                 case "3":
-                    return JTNetsisAltSurum.naltMuhPak;
+                    return JTDorlevelAltSurum.naltMuhPak;
                 case "1":
-                    return JTNetsisAltSurum.naltNetsisII;
+                    return JTDorlevelAltSurum.naltDorlevelII;
                 case "2":
-                    return JTNetsisAltSurum.naltNetsisIII;
+                    return JTDorlevelAltSurum.naltDorlevelIII;
                 case "0":
-                    return JTNetsisAltSurum.naltNone;
+                    return JTDorlevelAltSurum.naltNone;
                 default:
                     return null;
             }
         }
 
-        public static JTNetsisAnaSurum? JTNetsisAnaSurumValue(this string str)
+        public static JTDorlevelAnaSurum? JTNetsisAnaSurumValue(this string str)
         {
             switch (str)
             {
                 case "2":
-                    return JTNetsisAnaSurum.nasEntegre;
+                    return JTDorlevelAnaSurum.nasEntegre;
                 case "0":
-                    return JTNetsisAnaSurum.nasFusion;
+                    return JTDorlevelAnaSurum.nasFusion;
                 case "1":
-                    return JTNetsisAnaSurum.nasFusionSt;
+                    return JTDorlevelAnaSurum.nasFusionSt;
                 case "3":
-                    return JTNetsisAnaSurum.nasNetLite;
+                    return JTDorlevelAnaSurum.nasNetLite;
                 default:
                     return null;
             }

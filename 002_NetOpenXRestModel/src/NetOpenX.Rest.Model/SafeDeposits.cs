@@ -9,7 +9,6 @@ using System.Collections;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Interface;
-using NetOpenX.Rest.Core.Utils;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {

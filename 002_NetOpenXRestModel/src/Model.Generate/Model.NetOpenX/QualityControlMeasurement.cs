@@ -15,7 +15,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
         private static Dictionary<string, JXCLassPropertyAttribute> table;
 
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
-        public NetOpenX.Rest.Core.Models.DTO.Meta Meta { get; set; }
+        public global::NetOpenX.Rest.Core.Models.DTO.Meta Meta { get; set; }
 		[JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public string OlcumKodu { get; set; }
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]

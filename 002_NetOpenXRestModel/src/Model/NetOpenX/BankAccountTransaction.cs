@@ -7,7 +7,6 @@ using System.Data;
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Core.Models.Messages;
 using NetOpenX50;
 using NetOpenX.Rest.Utils;
 

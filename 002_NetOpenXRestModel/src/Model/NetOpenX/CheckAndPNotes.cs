@@ -4,8 +4,7 @@ using System.Data;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {
-    [JXCLass("TBLMCEK", "SC_ALB_NO")]
-	public partial class CheckAndPNotes : NetOpenX.Rest.Core.Interface.IModel
+	public partial class CheckAndPNotes : global::NetOpenX.Rest.Core.Interface.IModel
 	{
 		public void ToJson(DataRow rs)
 		{

@@ -10,7 +10,6 @@ using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.Attributes;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX50;
-using NetOpenX.Rest.Core.Exceptions.NXExceptions;
 using NetOpenX.Rest.Model.NetOpenX;
 namespace NetOpenX.Rest.Model.NetOpenX{
 public class GLAccounts : IModel

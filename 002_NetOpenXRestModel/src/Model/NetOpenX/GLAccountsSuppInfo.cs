@@ -1,10 +1,10 @@
 namespace NetOpenX.Rest.Model.NetOpenX
 {
-    using NetOpenX.Rest.Core.Interface;
-    using NetOpenX.Rest.Core.Models;
-    using NetOpenX.Rest.Core.Models.Attributes;
-    using NetOpenX.Rest.Core.Models.DTO;
-    using NetOpenX.Rest.Utils;
+    using global::NetOpenX.Rest.Core.Interface;
+    using global::NetOpenX.Rest.Core.Models;
+    using global::NetOpenX.Rest.Core.Models.Attributes;
+    using global::NetOpenX.Rest.Core.Models.DTO;
+    using global::NetOpenX.Rest.Utils;
     using Newtonsoft.Json;
     using System;
     using System.Collections;

@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 using Microsoft.CSharp.RuntimeBinder;
 using Newtonsoft.Json;
-using NetOpenX.Rest.Model.NetOpenX.Interface;
-using NetOpenX.Rest.Model.NetOpenX.Utils;
 using NetOpenX.Rest.Utils;
 using System;
 using System.Collections;

@@ -12,7 +12,7 @@ using NetOpenX.Rest.Utils;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {
-    [JXCLassAttribute(TableName: "TBLISEMRI", Key: "IsEmriNo")]
+    [JXCLassAttribute(_TableName: "TBLISEMRI", _UniqueColumn: "IsEmriNo")]
     public class JIsEmri : IModel
     {
         private static Dictionary<string, JXCLassPropertyAttribute> table = null;

@@ -2,7 +2,6 @@ using NetOpenX.Rest.Utils;
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.Attributes;
-using NetOpenX.Rest.Core.Models.DataBaseModels;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

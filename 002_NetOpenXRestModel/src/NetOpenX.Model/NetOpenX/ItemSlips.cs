@@ -11,9 +11,6 @@ using NetOpenX.Rest.Core.Models.Attributes;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Utils;
 using NetOpenX.Rest.Core.Extention;
-using NetOpenX.Rest.Model.DTO;
-using NetOpenX.Rest.Model.Records;
-using NetOpenX.Rest.Model.Processes;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {

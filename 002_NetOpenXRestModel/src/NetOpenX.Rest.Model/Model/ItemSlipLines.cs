@@ -1,8 +1,6 @@
 using NetOpenX.Rest.Core.Extention;
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models.Attributes;
-using NetOpenX.Rest.Core.Models.Attributes.Validator;
-using NetOpenX.Rest.Core.Utils;
 using NetOpenX.Rest.Utils;
 using System;
 

@@ -7,9 +7,6 @@ using System.Data;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Core.Models.Attributes;
-using NetOpenX.Rest.Core.Models.QueryBuilder;
-using NetOpenX.Rest.Core.Models.Paging;
-using NetOpenX.Rest.Model.RestModels;
 using NetOpenX.Rest.Utils;
 using NetOpenX_DAL = NetOpenX50;
 

@@ -2,7 +2,6 @@ using System.IO;
 using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models.Attributes;
-using NetOpenX.Rest.Utils.Helper;
 using System.Linq.Expressions;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Utils;

@@ -6,74 +6,8 @@ using System;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {
-	[JXCLass("TBLMCEK", "SC_ALB_NO")]
-    public class CheckAndPNotes : IModel
+    public partial class CheckAndPNotes : IModel
     {
-		public int? Sube_Kodu { get; set; }
-		public string SC_NO { get; set; }
-		public DateTime? SC_GIRTRH { get; set; }
-		public DateTime? VADETRH { get; set; }
-		public DateTime? SC_CIKTRH { get; set; }
-		public DateTime? SC_ODETRH { get; set; }
-		public string SC_VERENK { get; set; }
-		public string SC_ABORCLU { get; set; }
-		public string AS_C { get; set; }
-		public string SC_VERILENK { get; set; }
-		public string SC_VERYCM { get; set; }
-		public string SC_BANKNO { get; set; }
-		public string SC_SONDUR { get; set; }
-		public string SC_YERI { get; set; }
-		public string RAPOR_KODU { get; set; }
-		public double? Tutar { get; set; }
-		public double? KURFARKI { get; set; }
-		public string SC_ALB_NO { get; set; }
-		public string SC_VERB_NO { get; set; }
-		public string YERI { get; set; }
-		public string C_NUMARA { get; set; }
-		public string Update_Kodu { get; set; }
-		public int? DOVTIP { get; set; }
-		public double? DOVTUT { get; set; }
-		public int? GIRILDIGIYER { get; set; }
-		public double? Firmadovtut { get; set; }
-		public int? Firmadovtip { get; set; }
-		public string CEKSERI { get; set; }
-		public string Plasiyer_Kodu { get; set; }
-		public DateTime? PLASIYER_TARIH { get; set; }
-		public string RAP_KOD { get; set; }
-		public string GIRIS_BORDRO { get; set; }
-		public string CIKIS_BORDRO { get; set; }
-		public string Yedek1 { get; set; }
-		public string Yedek2 { get; set; }
-		public double? Yedek3 { get; set; }
-		public double? Yedek4 { get; set; }
-		public string Yedek5 { get; set; }
-		public string Yedek6 { get; set; }
-		public int? Yedek8 { get; set; }
-		public int? Yedek7 { get; set; }
-		public int? Yedek9 { get; set; }
-		public DateTime? Yedek10 { get; set; }
-		public string Proje_Kodu { get; set; }
-		public string KayitYapanKul { get; set; }
-		public DateTime? KayitTarihi { get; set; }
-		public string DuzeltmeYapanKul { get; set; }
-		public DateTime? DuzeltmeTarihi { get; set; }
-		public string OnayTipi { get; set; }
-		public int? OnayNum { get; set; }
-		public int? VONAYNUM { get; set; }
-		public string VONAYTIPI { get; set; }
-		public string KasaKodu { get; set; }
-		public string CEK_SUBE { get; set; }
-		public string CEK_IL { get; set; }
-		public string CEK_ILCE { get; set; }
-		public string IBANNO { get; set; }
-		public DateTime? YEDEK11 { get; set; }
-		public string Aciklama1 { get; set; }
-		public string Aciklama2 { get; set; }
-		public string ACIKLAMA3 { get; set; }
-		public double? TAHSILODENENTUT { get; set; }
-		public string ASILBORCLUTCKIMLIKNO { get; set; }
-		public string ASILBORCLUVERGI_NUMARASI { get; set; }
-
         #region Methods
 
         public void ToComUpdated(ref NetOpenX50.CekSenet dal)

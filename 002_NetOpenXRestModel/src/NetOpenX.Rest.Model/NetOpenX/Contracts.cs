@@ -6,12 +6,9 @@ using System.Data;
 using NetOpenX50;
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models.Attributes;
-using NetOpenX.Rest.Core.Interface.Attributes;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Utils;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Core.Interface.DataAccess;
-using NetOpenX.Rest.Core.Exceptions;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {

@@ -6,7 +6,6 @@ using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.Attributes;
 using NetOpenX.Rest.Core.Models.DTO;
 using System.Runtime.CompilerServices;
-using NetOpenX.Rest.Core.Att;
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX50;
 

@@ -1,7 +1,6 @@
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.Attributes;
 using NetOpenX.Rest.Model.Enums;
-using NetOpenX.Rest.Utils.NetOpenX;
 using System;
 using NetOpenX50;
 using NetOpenX.Rest.Utils;

@@ -1,7 +1,6 @@
 using NetOpenX.Rest.Core.Extention;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using NetOpenX.Rest.Core.Exceptions;
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models.Attributes;
 using NetOpenX.Rest.Model.Enums;

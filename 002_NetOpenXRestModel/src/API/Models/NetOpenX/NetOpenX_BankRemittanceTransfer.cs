@@ -4,203 +4,108 @@ using NetOpenX.Rest.Core.Models.Attributes;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {
-    [JXCLass("TBLBNKLOGTRA", "ReferansNo")]
-    public class BankRemittanceTransfer : NetOpenX.Rest.Core.Interface.IModel
+    public partial class BankRemittanceTransfer : global::NetOpenX.Rest.Core.Interface.IModel
     {
         #region Properties
 
-        public string BA { get; set; }
-        public int? IslemTipi { get; set; }
-        public string ReferansNo { get; set; }
-        public int? YerTipi { get; set; }
-        public string TersKayit { get; set; }
-        public string TersReferansNo { get; set; }
-        public string NetHesKodu { get; set; }
-        public string KarsiHesKod { get; set; }
-        public string KarsiBankaKodu { get; set; }
-        public string KarsiSubeKodu { get; set; }
-        public string KarsiBankaHesNo { get; set; }
-        public string DekontNo { get; set; }
-        public double? Tutar { get; set; }
-        public int? DovizTipi { get; set; }
-        public double? DovizTutar { get; set; }
-        public int? KarsiDovizTipi { get; set; }
-        public double? KarsiDovizTutar { get; set; }
-        public string GelGidBA { get; set; }
-        public string GelGidMuhKodu { get; set; }
-        public double? GelGidTutar { get; set; }
-        public int? GelGidDovizTipi { get; set; }
-        public double? GelGidDovizTutar { get; set; }
-        public string GelGidNetHesKodu { get; set; }
-        public string GelGidProjeKodu { get; set; }
-        public string GelGidMuhRefKod { get; set; }
-        public string VergiBA1 { get; set; }
-        public string VergiMuhKodu1 { get; set; }
-        public double? VergiTutar1 { get; set; }
-        public int? VergiDovizTipi1 { get; set; }
-        public double? VergiDovizTutar1 { get; set; }
-        public int? Sube_Kodu { get; set; }
-        public DateTime? BnkOpTarih { get; set; }
-        public DateTime? VadeTarih { get; set; }
-        public DateTime? EffektifTarih { get; set; }
-        public double? FaizOran { get; set; }
-        public string Aciklama { get; set; }
-        public string KarsiAciklama { get; set; }
-        public string YevAciklama { get; set; }
-        public string ProjeKodu { get; set; }
-        public string PlasiyerKodu { get; set; }
-        public string MuhRefKod { get; set; }
-        public int? HesapTipi { get; set; }
-        public string KayitYapanKul { get; set; }
-        public DateTime? KayitTarihi { get; set; }
-        public string Yedek1 { get; set; }
-        public string Yedek2 { get; set; }
-        public int? Yedek3 { get; set; }
-        public string OnayTipi { get; set; }
-        public int? OnayNum { get; set; }
-        public string KarsiIbanNo { get; set; }
-        public string Belge_Turu { get; set; }
-        public string VergiNetHesKodu1 { get; set; }
-        public string VergiProjeKodu1 { get; set; }
-        public string VergiMuhRefKod1 { get; set; }
-        public string Entegrefkey { get; set; }
-        public string VergiBA2 { get; set; }
-        public string VergiMuhKodu2 { get; set; }
-        public double? VergiTutar2 { get; set; }
-        public int? VergiDovizTipi2 { get; set; }
-        public double? VergiDovizTutar2 { get; set; }
-        public string VergiNetHesKodu2 { get; set; }
-        public string VergiProjeKodu2 { get; set; }
-        public string VergiMuhRefKod2 { get; set; }
-        public string YedMasBA1 { get; set; }
-        public string YedMasMuhKodu1 { get; set; }
-        public double? YedMasTutar1 { get; set; }
-        public int? YedMasDovizTipi1 { get; set; }
-        public double? YedMasDovizTutar1 { get; set; }
-        public string YedMasNetHesKodu1 { get; set; }
-        public string YedMasProjeKodu1 { get; set; }
-        public string YedMasMuhRefKod1 { get; set; }
-        public string YedMasBA2 { get; set; }
-        public string YedMasMuhKodu2 { get; set; }
-        public double? YedMasTutar2 { get; set; }
-        public int? YedMasDovizTipi2 { get; set; }
-        public double? YedMasDovizTutar2 { get; set; }
-        public string YedMasNetHesKodu2 { get; set; }
-        public string YedMasProjeKodu2 { get; set; }
-        public string YedMasMuhRefKod2 { get; set; }
-        public int? Yedek4 { get; set; }
-        public int? Yedek5 { get; set; }
-        public int? Yedek6 { get; set; }
-        public double? Yedek7 { get; set; }
-        public double? Yedek8 { get; set; }
-        public double? Yedek9 { get; set; }
-        public double? Yedek10 { get; set; }
-        public DateTime? YEDEK11 { get; set; }
-        public DateTime? Yedek12 { get; set; }
-        public DateTime? Yedek13 { get; set; }
-        public DateTime? Yedek14 { get; set; }
-        public string Yedek15 { get; set; }
-        public string Yedek16 { get; set; }
-        public int? MasrafTekCok { get; set; }
-        public string Kaynak { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("LIBORORAN")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("LIBORORAN")]
         public double? LiborOran { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("SPREADORAN")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("SPREADORAN")]
         public double? SpreadOran { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("IHRACAT")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("IHRACAT")]
         public string Ihracat { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("TAKSIT")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("TAKSIT")]
         public int? Taksit { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("DONEM")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("DONEM")]
         public int? Donem { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("TAKSITTUTAR")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("TAKSITTUTAR")]
         public double? TaksitTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("TAKSITDOVTUTAR")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("TAKSITDOVTUTAR")]
         public double? TaksitDovTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("KALANTUTAR")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("KALANTUTAR")]
         public double? KalanTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("KALANDOVTUTAR")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("KALANDOVTUTAR")]
         public double? KalanDovTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("HANGITAKSIT")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("HANGITAKSIT")]
         public int? HangiTaksit { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("BASITFAIZKULLAN")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("BASITFAIZKULLAN")]
         public string BasitFaizKullan { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("ODEPLAN")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("ODEPLAN")]
         public string OdePlan { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("FAIZVERGIDAHIL")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("FAIZVERGIDAHIL")]
         public string FaizVergiDahil { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZABA")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZABA")]
         public string CezaBA { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAMUHKODU")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAMUHKODU")]
         public string CezaMuhKodu { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZATUTAR")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZATUTAR")]
         public double? CezaTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZADOVIZTIPI")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZADOVIZTIPI")]
         public int? CezaDovizTipi { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZADOVIZTUTAR")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZADOVIZTUTAR")]
         public double? CezaDovizTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZANETHESKODU")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZANETHESKODU")]
         public string CezaNetHesKodu { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAPROJEKODU")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAPROJEKODU")]
         public string CezaProjeKodu { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAMUHREFKOD")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAMUHREFKOD")]
         public string CezaMuhRefKod { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAORANI")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAORANI")]
         public double? CezaOrani { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("ERKENKAPATILMIS")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("ERKENKAPATILMIS")]
         public string ErkenKapatilmis { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("ARAODEME")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("ARAODEME")]
         public string AraOdeme { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("KREDI_NO")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("KREDI_NO")]
         public string Kredi_No { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJBA")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJBA")]
         public string StopajBA { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJMUHKODU")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJMUHKODU")]
         public string StopajMuhKodu { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJTUTAR")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJTUTAR")]
         public double? StopajTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJDOVIZTIPI")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJDOVIZTIPI")]
         public int? StopajDovizTipi { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJDOVIZTUTAR")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJDOVIZTUTAR")]
         public double? StopajDovizTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJNETHESKODU")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJNETHESKODU")]
         public string StopajNetHesKodu { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJPROJEKODU")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJPROJEKODU")]
         public string StopajProjeKodu { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJMUHREFKOD")]
+        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJMUHREFKOD")]
         public string StopajMuhRefKod { get; set; }
         #endregion
 

@@ -5,7 +5,6 @@ using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Utils;
 using NetOpenX50;
 using NetOpenX.Rest.Core.Models.Attributes;
-using NetOpenX.Rest.Core.Models.Query;
 using NetOpenX.Rest.Core.Models.DTO;
 
 namespace NetOpenX.Rest.Model.NetOpenX

@@ -1,8 +1,6 @@
 using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.Attributes;
-using NetOpenX.Rest.Core.Models.Views;
-using NetOpenX.Rest.Dto.Net;
 using System.Data;
 using NetOpenX.Rest.Utils;
 

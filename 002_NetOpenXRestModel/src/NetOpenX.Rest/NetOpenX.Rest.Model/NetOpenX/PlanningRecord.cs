@@ -6,7 +6,6 @@ using System.Data;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {
-	[JXCLassAttribute("TBLCARISTOK", "STOK_KODU,CARI_KOD,YAPKOD,BASTAR,SUBE_KODU")]
     public partial class PlanningRecord : IModel
     {
 

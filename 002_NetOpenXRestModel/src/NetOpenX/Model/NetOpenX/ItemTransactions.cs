@@ -5,7 +5,6 @@ using System;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {
-    [JXCLass(dbTable:"TBLSTHAR",keyColumn:"IncKeyNo")]
     public partial class ItemTransactions : Core.Interface.IModel
     {
         public void ToJson(NetOpenX50.StokHareket dal)

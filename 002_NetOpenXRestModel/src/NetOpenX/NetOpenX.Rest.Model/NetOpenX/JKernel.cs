@@ -31,9 +31,9 @@ namespace NetOpenX.Rest.Model.NetOpenX
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public Nullable<int> ENetsisKulSay { get; set; }
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
-        public Nullable<JTNetsisAnaSurum> NetsisAnaSurum { get; set; }
+        public Nullable<JTDorlevelAnaSurum> NetsisAnaSurum { get; set; }
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
-        public Nullable<JTNetsisAltSurum> NetsisAltSurum { get; set; }
+        public Nullable<JTDorlevelAltSurum> NetsisAltSurum { get; set; }
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public Nullable<bool> IsCallerAppNetsis { get; set; }
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
@@ -41,7 +41,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public string RegistryDBPassword { get; set; }
         [JsonIgnore]
-        public Nullable<JTIntNetsisAppEnv> NetsisAppEnv { get; set; }
+        public Nullable<JTIntDorlevelAppEnv> NetsisAppEnv { get; set; }
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public string HashCode { get; set; }
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
@@ -95,11 +95,11 @@ namespace NetOpenX.Rest.Model.NetOpenX
 
             columnName = table.ContainsKey("NetsisAnaSurum") ? table["NetsisAnaSurum"] : null;
             if (columnName.isAssigned() && columns.ContainsKey(columnName.ColumnName))
-                NetsisAnaSurum = (Nullable<JTNetsisAnaSurum>)GetValue(rs, columnName).ToJEnum();
+                NetsisAnaSurum = (Nullable<JTDorlevelAnaSurum>)GetValue(rs, columnName).ToJEnum();
 
             columnName = table.ContainsKey("NetsisAltSurum") ? table["NetsisAltSurum"] : null;
             if (columnName.isAssigned() && columns.ContainsKey(columnName.ColumnName))
-                NetsisAltSurum = (Nullable<JTNetsisAltSurum>)GetValue(rs, columnName).ToJEnum();
+                NetsisAltSurum = (Nullable<JTDorlevelAltSurum>)GetValue(rs, columnName).ToJEnum();
 
             columnName = table.ContainsKey("IsCallerAppNetsis") ? table["IsCallerAppNetsis"] : null;
             if (columnName.isAssigned() && columns.ContainsKey(columnName.ColumnName))
@@ -115,7 +115,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
 
             columnName = table.ContainsKey("NetsisAppEnv") ? table["NetsisAppEnv"] : null;
             if (columnName.isAssigned() && columns.ContainsKey(columnName.ColumnName))
-                NetsisAppEnv = (Nullable<JTIntNetsisAppEnv>)GetValue(rs, columnName).ToJEnum();
+                NetsisAppEnv = (Nullable<JTIntDorlevelAppEnv>)GetValue(rs, columnName).ToJEnum();
 
             columnName = table.ContainsKey("HashCode") ? table["HashCode"] : null;
             if (columnName.isAssigned() && columns.ContainsKey(columnName.ColumnName))

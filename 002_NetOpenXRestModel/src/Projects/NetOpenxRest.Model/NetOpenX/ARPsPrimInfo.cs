@@ -4,7 +4,7 @@ using NetOpenX50;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {
-	public partial class ARPsPrimInfo: NetOpenX.Rest.Core.Interface.IModel
+	public partial class ARPsPrimInfo: global::NetOpenX.Rest.Core.Interface.IModel
 	{
         public void ToComUpdated(ref CariTemelBilgi dal)
         {

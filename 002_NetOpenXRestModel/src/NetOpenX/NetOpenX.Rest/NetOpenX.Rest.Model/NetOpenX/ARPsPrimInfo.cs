@@ -5,7 +5,6 @@ namespace NetOpenX.Rest.Model.NetOpenX
     using global::NetOpenX.Rest.Core.Models;
     using global::NetOpenX.Rest.Core.Models.Attributes;
     using global::NetOpenX.Rest.Core.Interface;
-    using global::NetOpenX.Rest.Core.Models.Base;
     using global::NetOpenX.Rest.Utils;
 
     using NetOpenX50;

@@ -8,7 +8,7 @@ using NetOpenX.Rest.Model.Enums;
 namespace NetOpenX.Rest.Model.NetOpenX
 {
     [JXCLass("STHAR", "STOK_KODU")]
-    public class ItemSlipLines : IModel
+    public partial class ItemSlipLines : IModel
     {
         public ItemSlipLines()
         {

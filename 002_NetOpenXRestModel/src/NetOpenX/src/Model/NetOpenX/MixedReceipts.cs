@@ -4,18 +4,11 @@ using System.Collections.Generic;
 using System.Collections;
 using NetOpenX.Rest.Utils;
 using Newtonsoft.Json;
-using NetOpenX.Rest.Model.Attributes;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Core.Cache;
-using NetOpenX.Rest.Core.Interface.Creator;
 using System.Data;
 using NetOpenX;
-using NetOpenX.Rest.Core.Engine;
-using NetOpenX.Rest.Core.Models.Cache;
-using NetOpenX.Rest.Core.Interface.Models;
 using NetOpenX.Rest.Core.Interface;
-using NetOpenX.Rest.Core.Entities;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {

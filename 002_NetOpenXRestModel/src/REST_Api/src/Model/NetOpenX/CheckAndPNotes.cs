@@ -1,9 +1,9 @@
 namespace NetOpenX.Rest.Model.NetOpenX
 {
-    using NetOpenX.Rest.Core.Interface;
-    using NetOpenX.Rest.Core.Models;
-    using NetOpenX.Rest.Core.Models.Attributes;
-    using NetOpenX.Rest.Utils;
+    using global::NetOpenX.Rest.Core.Interface;
+    using global::NetOpenX.Rest.Core.Models;
+    using global::NetOpenX.Rest.Core.Models.Attributes;
+    using global::NetOpenX.Rest.Utils;
     using System.Collections;
 
     public partial class CheckAndPNotes : IModel

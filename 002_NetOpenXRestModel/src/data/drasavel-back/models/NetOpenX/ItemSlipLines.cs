@@ -4,11 +4,9 @@ using NetOpenX.Rest.Core.Models.Attributes;
 using System.Data;
 using NetOpenX.Rest.Utils;
 using Newtonsoft.Json;
-using NetOpenX.Rest.Model.NetOpenX.FieldTypes;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {
-	[JXCLass("STHAR", "STOK_KODU")]
 	public partial class ItemSlipLines : IModel
 	{
 		public void ToJson(DataRow rs)

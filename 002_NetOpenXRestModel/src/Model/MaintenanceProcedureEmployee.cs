@@ -63,7 +63,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             JXCLassPropertyAttribute prop = null;
             var columnlist = rs.ColumnNames();
             if (table.isNotAssigned())
-                table = GetClassAllProperty(GetType());
+                table = ModelCommon.GetClassAllProperty(GetType());
             prop = table.ContainsKey("SIRANO") ? table["SIRANO"] : null;
             if (prop.isAssigned() && columnlist.ContainsKey(prop.ColumnName))
             {
@@ -86,7 +86,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
         public void ToJson(System.Data.DataRow rs)
         {
             if (table.isNotAssigned())
-                table = GetClassAllProperty(GetType());
+                table = ModelCommon.GetClassAllProperty(GetType());
 
             if (table.ContainsKey("SIRANO"))
                 SIRANO = rs.GetValue(table["SIRANO"]);

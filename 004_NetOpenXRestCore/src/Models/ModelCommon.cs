@@ -66,7 +66,7 @@ namespace NetOpenX.Rest.Core.Models
         /// </summary>
         /// <param name="type"> Okunacak olan class type</param>
         /// <returns>[ Key:Property Adı -Value:Attribute Nesnesi ]</returns>
-        public static Dictionary<string, JXCLassPropertyAttribute> GetClassAllProperty(Type type)
+        public static Dictionary<string, JXCLassPropertyAttribute> GetClassAllProperty(this Type type)
         {
             Dictionary<string, JXCLassPropertyAttribute> returnValue = new Dictionary<string, JXCLassPropertyAttribute>();
             foreach (PropertyInfo propertyInfo in type.GetProperties())

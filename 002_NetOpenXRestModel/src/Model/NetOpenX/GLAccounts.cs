@@ -28,7 +28,7 @@ public class GLAccounts : IModel
     [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
     public Nullable<bool> TransactSupport { get; set; }
     [JsonIgnore]
-    public NetOpenX50.Company Sirket { get; set; }
+    public Company Sirket { get; set; }
     [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
     public Nullable<bool> MuhasebelesmisBelge { get; set; }
     [JsonIgnore]

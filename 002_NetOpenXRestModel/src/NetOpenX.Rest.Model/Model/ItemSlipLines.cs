@@ -196,7 +196,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
              }
 			if (Olcubr != null) if ((double)this.Olcubr != (double)dal.Olcubr)
 			{
-				dal.Olcubr = (double)this.Olcubr;
+				dal.Olcubr = (int)this.Olcubr;
             }
 			{
 				try
@@ -482,9 +482,9 @@ namespace NetOpenX.Rest.Model.NetOpenX
 			{
 				dal.Koli_Inc = (int)this.Koli_Inc;
             }
-			if (KoliStok != null) if ((int)this.KoliStok != (int)dal.KoliStok)
+			if (KoliStok != null) if ((bool)this.KoliStok != dal.KoliStok)
 			{
-				dal.KoliStok = (int)this.KoliStok;
+				dal.KoliStok = (bool)this.KoliStok;
             }
 			if (Tur.isAssigned() && this.Tur != dal.Tur)
 			{
@@ -504,7 +504,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
              }
 			if (BirimPuan != null) if ((double)this.BirimPuan != (double)dal.BirimPuan)
 			{
-				dal.BirimPuan = (double)this.BirimPuan;
+				dal.BirimPuan = (int)this.BirimPuan;
             }
 			if (PuanDeger != null) if ((double)this.PuanDeger != (double)dal.PuanDeger)
 			{
@@ -556,7 +556,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
 			if (Stra_IrsKont != null) if ((double)this.Stra_IrsKont != (double)dal.Stra_IrsKont)
 			{
-				dal.Stra_IrsKont = (double)this.Stra_IrsKont;
+				dal.Stra_IrsKont = (int)this.Stra_IrsKont;
             }
 			if (SatisKilit.isAssigned() && this.SatisKilit != dal.SatisKilit)
 			{

@@ -5,6 +5,7 @@ using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Model.Enums;
 using System.Collections.Generic;
 using NetOpenX.Rest.Core.Models.Attributes;
+using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Core.Extention;
 
@@ -58,12 +59,12 @@ namespace NetOpenX.Rest.Model.NetOpenX
             Version = dal.Version;
             SirketListesi.ToJson(dal.SirketListesi);
             ENetsisKulSay = dal.ENetsisKulSay;
-            try { NetsisAnaSurum = dal.NetsisAnaSurum.ToJEnum(); } catch { NetsisAnaSurum = null; }
-            try { NetsisAltSurum = dal.NetsisAltSurum.ToJEnum(); } catch { NetsisAltSurum = null; }
+            try { NetsisAnaSurum = (JTDorlevelAnaSurum?)dal.NetsisAnaSurum.ToJEnum(); } catch { NetsisAnaSurum = null; }
+            try { NetsisAltSurum = (JTDorlevelAltSurum?)dal.NetsisAltSurum.ToJEnum(); } catch { NetsisAltSurum = null; }
             IsCallerAppNetsis = dal.IsCallerAppNetsis;
             RegistryDBUser = dal.RegistryDBUser;
             RegistryDBPassword = dal.RegistryDBPassword;
-            try { NetsisAppEnv = dal.NetsisAppEnv.ToJEnum(); } catch { NetsisAppEnv = null; }
+            try { NetsisAppEnv = (JTIntDorlevelAppEnv?)dal.NetsisAppEnv.ToJEnum(); } catch { NetsisAppEnv = null; }
             HashCode = dal.HashCode;
             CallerApplicationUserId = dal.CallerApplicationUserId;
         }
@@ -80,87 +81,87 @@ namespace NetOpenX.Rest.Model.NetOpenX
         public void ToJson(netOpenX.NetRS rs)
         {
             JXCLassPropertyAttribute columnName = null;
-            var columns = ColumnNames(rs);
+            var columns = ModelCommon.ColumnNames(rs);
 
             if (table.isNotAssigned())
-                table = GetClassAllProperty(GetType());
+                table = ModelCommon.GetClassAllProperty(GetType());
 
             columnName = table.ContainsKey("Version") ? table["Version"] : null;
             if (columnName.isAssigned() && columns.ContainsKey(columnName.ColumnName))
-                Version = GetValue(rs, columnName);
+                Version = ModelCommon.GetValue(rs, columnName);
 
             columnName = table.ContainsKey("ENetsisKulSay") ? table["ENetsisKulSay"] : null;
             if (columnName.isAssigned() && columns.ContainsKey(columnName.ColumnName))
-                ENetsisKulSay = GetValue(rs, columnName);
+                ENetsisKulSay = ModelCommon.GetValue(rs, columnName);
 
             columnName = table.ContainsKey("NetsisAnaSurum") ? table["NetsisAnaSurum"] : null;
             if (columnName.isAssigned() && columns.ContainsKey(columnName.ColumnName))
-                NetsisAnaSurum = (Nullable<JTDorlevelAnaSurum>)GetValue(rs, columnName).ToJEnum();
+                NetsisAnaSurum = (Nullable<JTDorlevelAnaSurum>)ModelCommon.GetValue(rs, columnName).ToJEnum();
 
             columnName = table.ContainsKey("NetsisAltSurum") ? table["NetsisAltSurum"] : null;
             if (columnName.isAssigned() && columns.ContainsKey(columnName.ColumnName))
-                NetsisAltSurum = (Nullable<JTDorlevelAltSurum>)GetValue(rs, columnName).ToJEnum();
+                NetsisAltSurum = (Nullable<JTDorlevelAltSurum>)ModelCommon.GetValue(rs, columnName).ToJEnum();
 
             columnName = table.ContainsKey("IsCallerAppNetsis") ? table["IsCallerAppNetsis"] : null;
             if (columnName.isAssigned() && columns.ContainsKey(columnName.ColumnName))
-                IsCallerAppNetsis = GetValue(rs, columnName);
+                IsCallerAppNetsis = ModelCommon.GetValue(rs, columnName);
 
             columnName = table.ContainsKey("RegistryDBUser") ? table["RegistryDBUser"] : null;
             if (columnName.isAssigned() && columns.ContainsKey(columnName.ColumnName))
-                RegistryDBUser = GetValue(rs, columnName);
+                RegistryDBUser = ModelCommon.GetValue(rs, columnName);
 
             columnName = table.ContainsKey("RegistryDBPassword") ? table["RegistryDBPassword"] : null;
             if (columnName.isAssigned() && columns.ContainsKey(columnName.ColumnName))
-                RegistryDBPassword = GetValue(rs, columnName);
+                RegistryDBPassword = ModelCommon.GetValue(rs, columnName);
 
             columnName = table.ContainsKey("NetsisAppEnv") ? table["NetsisAppEnv"] : null;
             if (columnName.isAssigned() && columns.ContainsKey(columnName.ColumnName))
-                NetsisAppEnv = (Nullable<JTIntDorlevelAppEnv>)GetValue(rs, columnName).ToJEnum();
+                NetsisAppEnv = (Nullable<JTIntDorlevelAppEnv>)ModelCommon.GetValue(rs, columnName).ToJEnum();
 
             columnName = table.ContainsKey("HashCode") ? table["HashCode"] : null;
             if (columnName.isAssigned() && columns.ContainsKey(columnName.ColumnName))
-                HashCode = GetValue(rs, columnName);
+                HashCode = ModelCommon.GetValue(rs, columnName);
 
             columnName = table.ContainsKey("CallerApplicationUserId") ? table["CallerApplicationUserId"] : null;
             if (columnName.isAssigned() && columns.ContainsKey(columnName.ColumnName))
-                CallerApplicationUserId = GetValue(rs, columnName);
+                CallerApplicationUserId = ModelCommon.GetValue(rs, columnName);
 
         }
         public void ToJson(DataRow rs)
         {
 
             if (table.isNotAssigned())
-                table = GetClassAllProperty(GetType());
+                table = ModelCommon.GetClassAllProperty(GetType());
 
             if (table.ContainsKey("Version"))
-                Version = GetValue(rs, table["Version"]);
+                Version = ModelCommon.GetValue(rs, table["Version"]);
 
             if (table.ContainsKey("ENetsisKulSay"))
-                ENetsisKulSay = GetValue(rs, table["ENetsisKulSay"]);
+                ENetsisKulSay = ModelCommon.GetValue(rs, table["ENetsisKulSay"]);
 
             if (table.ContainsKey("NetsisAnaSurum"))
-                NetsisAnaSurum = ((string)GetValue(rs, table["NetsisAnaSurum"])).JTNetsisAnaSurumValue();
+                NetsisAnaSurum = ((string)ModelCommon.GetValue(rs, table["NetsisAnaSurum"])).JTNetsisAnaSurumValue();
 
             if (table.ContainsKey("NetsisAltSurum"))
-                NetsisAltSurum = ((string)GetValue(rs, table["NetsisAltSurum"])).JTNetsisAltSurumValue();
+                NetsisAltSurum = ((string)ModelCommon.GetValue(rs, table["NetsisAltSurum"])).JTNetsisAltSurumValue();
 
             if (table.ContainsKey("IsCallerAppNetsis"))
-                IsCallerAppNetsis = GetValue(rs, table["IsCallerAppNetsis"]);
+                IsCallerAppNetsis = ModelCommon.GetValue(rs, table["IsCallerAppNetsis"]);
 
             if (table.ContainsKey("RegistryDBUser"))
-                RegistryDBUser = GetValue(rs, table["RegistryDBUser"]);
+                RegistryDBUser = ModelCommon.GetValue(rs, table["RegistryDBUser"]);
 
             if (table.ContainsKey("RegistryDBPassword"))
-                RegistryDBPassword = GetValue(rs, table["RegistryDBPassword"]);
+                RegistryDBPassword = ModelCommon.GetValue(rs, table["RegistryDBPassword"]);
 
             if (table.ContainsKey("NetsisAppEnv"))
-                NetsisAppEnv = ((string)GetValue(rs, table["NetsisAppEnv"])).JTIntNetsisAppEnvValue();
+                NetsisAppEnv = ((string)ModelCommon.GetValue(rs, table["NetsisAppEnv"])).JTIntNetsisAppEnvValue();
 
             if (table.ContainsKey("HashCode"))
-                HashCode = GetValue(rs, table["HashCode"]);
+                HashCode = ModelCommon.GetValue(rs, table["HashCode"]);
 
             if (table.ContainsKey("CallerApplicationUserId"))
-                CallerApplicationUserId = GetValue(rs, table["CallerApplicationUserId"]);
+                CallerApplicationUserId = ModelCommon.GetValue(rs, table["CallerApplicationUserId"]);
 
         }
     }

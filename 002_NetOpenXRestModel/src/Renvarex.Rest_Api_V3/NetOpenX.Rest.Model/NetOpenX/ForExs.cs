@@ -7,7 +7,6 @@ using NetOpenX.Rest.Core.Interface;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Utils;
 using JKernel = NetOpenX50.Kernel;
-using Company = NetOpenX50.Company;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {

@@ -14,7 +14,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
         {
         }
 
-        static Dictionary<string, JXCLassPropertyAttribute> table = null;
+        Dictionary<string, JXCLassPropertyAttribute> table = null;
 
         public string DovizAdi { get; set; }
 

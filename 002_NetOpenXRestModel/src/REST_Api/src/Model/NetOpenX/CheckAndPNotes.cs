@@ -13,7 +13,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             JXCLassPropertyAttribute prop;
             Hashtable colNames = ModelCommon.ColumnNames(rs);
             if (table.isNotAssigned())
-                this.table = ModelCommon.GetClassAllProperty(this.GetType());
+                table = ModelCommon.GetClassAllProperty(this.GetType());
 
             prop = table.ContainsKey("Name") ? table["Name"] : null;
             if (prop.isAssigned() && colNames.ContainsKey(prop.ColumnName))

@@ -1,0 +1,113 @@
+// Header of an invoice/waybill (Fatura.Ust()).
+namespace NetOpenX50
+{
+    using System;
+
+    public interface FatUst
+    {
+        int Sube_Kodu { get; set; }
+        string CariKod { get; set; }
+        string FATIRS_NO { get; set; }
+        DateTime Tarih { get; set; }
+        TFaturaTip Tip { get; }
+        string KOD1 { get; set; }
+        string YEDEK { get; set; }
+        string KOD2 { get; set; }
+        TFaturaTipi TIPI { get; set; }
+        string Aciklama { get; set; }
+        double BRUTTUTAR { get; set; }
+        double KDV { get; set; }
+        double DovizTut { get; set; }
+        double SAT_ISKT { get; set; }
+        double GENELTOPLAM { get; set; }
+        double YUVARLAMA { get; set; }
+        double MFAZ_ISKT { get; set; }
+        double GEN_ISK1O { get; set; }
+        double GEN_ISK2O { get; set; }
+        double GEN_ISK3O { get; set; }
+        double FAT_ALTM1 { get; set; }
+        double FAT_ALTM2 { get; set; }
+        string KS_KODU { get; set; }
+        string SIPARIS_NUMARASI { get; set; }
+        int ODEMEGUNU { get; set; }
+        DateTime ODEMETARIHI { get; set; }
+        DateTime ENTEGRE_TRH { get; set; }
+        bool KDV_DAHILMI { get; set; }
+        DateTime SIPARIS_TEST { get; set; }
+        string CARI_KOD2 { get; set; }
+        string PLA_KODU { get; set; }
+        int SIRANO { get; set; }
+        int DOVIZTIP { get; set; }
+        string Proje_Kodu { get; set; }
+        string KOSULKODU { get; set; }
+        DateTime FIYATTARIHI { get; set; }
+        DateTime KOSULTARIHI { get; set; }
+        int GENISK1TIP { get; set; }
+        int GENISK2TIP { get; set; }
+        int GENISK3TIP { get; set; }
+        int EXPORTTYPE { get; set; }
+        string EXGUMRUKNO { get; set; }
+        DateTime EXGUMTARIH { get; set; }
+        DateTime EXFIILITARIH { get; set; }
+        string EXPORTREFNO { get; set; }
+        TAmbarHarTur AMBHARTUR { get; set; }
+        string OnayTipi { get; set; }
+        int OnayNum { get; set; }
+        int GCKOD_GIRIS { get; set; }
+        int GCKOD_CIKIS { get; set; }
+        string EKACK1 { get; set; }
+        string EKACK2 { get; set; }
+        string EKACK3 { get; set; }
+        string EKACK4 { get; set; }
+        string EKACK5 { get; set; }
+        string EKACK6 { get; set; }
+        string EKACK7 { get; set; }
+        string EKACK8 { get; set; }
+        string EKACK9 { get; set; }
+        string EKACK10 { get; set; }
+        string EKACK11 { get; set; }
+        string EKACK12 { get; set; }
+        string EKACK13 { get; set; }
+        string EKACK14 { get; set; }
+        string EKACK15 { get; set; }
+        string EKACK16 { get; set; }
+        double GEN_ISK1T { get; set; }
+        double GEN_ISK2T { get; set; }
+        double GEN_ISK3T { get; set; }
+        TCikisYeri CikisYeri { get; set; }
+        TFatUstDegissin Degissin { get; set; }
+        int TopGirDepo { get; set; }
+        int TopDepo { get; set; }
+        DateTime FiiliTarih { get; set; }
+        string OdemeKodu { get; set; }
+        string S_Yedek1 { get; set; }
+        int KOSVADEGUNU { get; set; }
+        double BrMaliyet { get; set; }
+        double BOLGE_FARKI_ISK { get; set; }
+        double KDV1T { get; set; }
+        double KDV1O { get; set; }
+        double KDV2O { get; set; }
+        double KDV2T { get; set; }
+        double KDV3O { get; set; }
+        double KDV3T { get; set; }
+        double KDV4O { get; set; }
+        double KDV4T { get; set; }
+        double KDV5O { get; set; }
+        double KDV5T { get; set; }
+        bool EfaturaCarisiMi { get; set; }
+        string GIB_FATIRS_NO { get; set; }
+        int BaglantiNo { get; set; }
+        int EFatOzelKod { get; set; }
+        string OKCSeriNo { get; set; }
+        string ZRaporNo { get; set; }
+        DateTime OKCTarih { get; set; }
+        string OKCFisNo { get; set; }
+        string OKCFisTip { get; set; }
+        double OTV { get; set; }
+        bool EIrsaliye { get; set; }
+        THalFatTipi HalFaturasi { get; set; }
+        double FAT_ALTM3 { get; set; }
+        DateTime DovBazTarihi { get; set; }
+        double OTVTevTutar { get; set; }
+    }
+}

@@ -45,11 +45,15 @@ namespace NetOpenX.Rest.Core.Extention
         public override bool TryConvert(ConvertBinder binder, out object result)
         {
             var target = Nullable.GetUnderlyingType(binder.Type) ?? binder.Type;
+            if (target == typeof(string))
+            {
+                // the column's own code ("1", "A", "E"), read by the models' J*Value() helpers
+                result = value == null || value is DBNull ? null : value.ToString();
+                return true;
+            }
             var e = ToEnum();
             if (target.IsEnum)
                 result = e == null ? null : Enum.ToObject(target, Convert.ToInt64(e));
-            else if (target == typeof(string))
-                result = e?.ToString();
             else
                 result = e == null ? null : Convert.ChangeType(e, target);
             return result != null || !binder.Type.IsValueType || Nullable.GetUnderlyingType(binder.Type) != null;

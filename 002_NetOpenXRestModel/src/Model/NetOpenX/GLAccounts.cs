@@ -10,7 +10,6 @@ using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.Attributes;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX50;
-using NetOpenX.Rest.Core.Exceptions.NXExceptions;
 using NetOpenX.Rest.Model.NetOpenX;
 namespace NetOpenX.Rest.Model.NetOpenX{
 public class GLAccounts : IModel
@@ -29,7 +28,7 @@ public class GLAccounts : IModel
     [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
     public Nullable<bool> TransactSupport { get; set; }
     [JsonIgnore]
-    public NetOpenX50.Company Sirket { get; set; }
+    public Company Sirket { get; set; }
     [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
     public Nullable<bool> MuhasebelesmisBelge { get; set; }
     [JsonIgnore]

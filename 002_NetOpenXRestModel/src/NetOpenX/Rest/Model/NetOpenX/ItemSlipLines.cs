@@ -8,13 +8,13 @@ using NetOpenX.Rest.Model.Enums;
 namespace NetOpenX.Rest.Model.NetOpenX
 {
     [JXCLass("STHAR", "STOK_KODU")]
-    public class ItemSlipLines : IModel
+    public partial class ItemSlipLines : IModel
     {
         public ItemSlipLines()
         {
         }
 
-        static Dictionary<string, JXCLassPropertyAttribute> table = null;
+        Dictionary<string, JXCLassPropertyAttribute> table = null;
 
         public string DovizAdi { get; set; }
 

@@ -1,9 +1,9 @@
 namespace NetOpenX.Rest.Model.NetOpenX
 {
-    using NetOpenX.Rest.Core.Interface;
-    using NetOpenX.Rest.Core.Models;
-    using NetOpenX.Rest.Core.Models.Attributes;
-    using NetOpenX.Rest.Utils;
+    using global::NetOpenX.Rest.Core.Interface;
+    using global::NetOpenX.Rest.Core.Models;
+    using global::NetOpenX.Rest.Core.Models.Attributes;
+    using global::NetOpenX.Rest.Utils;
     using System.Collections;
 
     public partial class CheckAndPNotes : IModel
@@ -13,7 +13,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             JXCLassPropertyAttribute prop;
             Hashtable colNames = ModelCommon.ColumnNames(rs);
             if (table.isNotAssigned())
-                this.table = ModelCommon.GetClassAllProperty(this.GetType());
+                table = ModelCommon.GetClassAllProperty(this.GetType());
 
             prop = table.ContainsKey("Name") ? table["Name"] : null;
             if (prop.isAssigned() && colNames.ContainsKey(prop.ColumnName))

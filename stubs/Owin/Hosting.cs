@@ -51,6 +51,7 @@ namespace Microsoft.Owin.Hosting
 
     internal sealed class ListenerServer : IDisposable
     {
+        private static readonly HashSet<ListenerServer> Running = new HashSet<ListenerServer>();
         private readonly HttpListener listener = new HttpListener();
         private readonly Func<IOwinContext, Task> app;
         private readonly List<string> basePaths = new List<string>();
@@ -66,6 +67,7 @@ namespace Microsoft.Owin.Hosting
                 basePaths.Add(prefix.Substring(prefix.IndexOf('/', hostStart)).TrimEnd('/'));
             }
             listener.Start();
+            lock (Running) Running.Add(this);
             Task.Run(AcceptLoop);
         }
 
@@ -148,6 +150,7 @@ namespace Microsoft.Owin.Hosting
 
         public void Dispose()
         {
+            lock (Running) Running.Remove(this);
             listener.Stop();
             listener.Close();
         }

@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
 using System.Reflection;
 using System.Web.Http.Description;
 using Newtonsoft.Json;
@@ -174,7 +175,12 @@ namespace Swashbuckle.Swagger
             if (responseType == null || responseType == typeof(void))
                 op.responses["204"] = new Response { description = "No Content" };
             else
-                op.responses["200"] = new Response { description = "OK", schema = registry.GetOrRegister(responseType) };
+                op.responses["200"] = new Response
+                {
+                    description = "OK",
+                    schema = responseType == typeof(object) || typeof(HttpResponseMessage).IsAssignableFrom(responseType)
+                             || typeof(System.Web.Http.IHttpActionResult).IsAssignableFrom(responseType) ? null : registry.GetOrRegister(responseType)
+                };
             foreach (var attr in action.GetCustomAttributes<SwaggerResponseAttribute>())
                 op.responses[attr.StatusCode.ToString()] = new Response
                 {

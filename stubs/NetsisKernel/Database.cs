@@ -95,8 +95,9 @@ namespace NetsisKernel
             return OutsideQuotes(sql.Trim().TrimEnd(';'), s =>
             {
                 s = Regex.Replace(s, @"(\bWITH\s*)?\(\s*NOLOCK\s*\)", " ", RegexOptions.IgnoreCase);
-                s = Regex.Replace(s, @"\b\w+\.(\w*)\.(?=\w)", "", RegexOptions.IgnoreCase);
-                s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
+                s = Regex.Replace(s, @"\b\w+\.(\w*)\.(?=\w)|\bdbo\.", "", RegexOptions.IgnoreCase);
+                s = Regex.Replace(s, @"\b(ISNULL|NVL)\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
+                s = Regex.Replace(s, @"\bCHR\s*\(", "CHAR(", RegexOptions.IgnoreCase);
                 s = Regex.Replace(s, @"\bLEN\s*\(", "LENGTH(", RegexOptions.IgnoreCase);
                 s = Regex.Replace(s, @"\bGETDATE\s*\(\s*\)", "datetime('now','localtime')", RegexOptions.IgnoreCase);
                 s = Regex.Replace(s, @"\bFROM\s+DUAL\b", "", RegexOptions.IgnoreCase);
@@ -172,7 +173,7 @@ namespace NetsisKernel
                 case null: return null;
                 case bool b: return b ? "1" : "0";
                 case Enum e: return Convert.ToInt32(e).ToString();
-                case sbyte c: return c == 0 ? "" : ((char)(byte)c).ToString();
+                case sbyte c: return c == 0 ? null : ((char)(byte)c).ToString();
                 case DateTime t: return t.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                 case IFormattable f: return f.ToString(null, CultureInfo.InvariantCulture);
                 default: return v.ToString();

@@ -101,6 +101,8 @@ namespace NetsisKernel
             }
             if (ret == typeof(int) && Has(name, "Count", "Adedi", "Sayisi"))
                 return Count(name);
+            if (Has(name, "Numara") && (ret == typeof(int) || ret == typeof(string)))
+                return Number(args.OfType<string>().FirstOrDefault() ?? "", ret);
             if (name == "kayitOku" || Loads.Contains(name))
                 return Load(args);
             if (Has(name, "Kaydet") || Saves.Contains(name))
@@ -121,6 +123,16 @@ namespace NetsisKernel
 
         static readonly HashSet<string> Saves = new HashSet<string> { "kayitYeni", "kayitDuzelt", "Sakla", "Tamamla", "HareketleriIsle" };
         static readonly HashSet<string> Loads = new HashSet<string> { "Oku", "BelgeGetir", "BelgeYukle", "FisYukle", "UAKOku", "PlanlamaKayitGetir" };
+
+        // The next document number of a series: a counter per record kind and series in the company's database.
+        object Number(string series, Type ret)
+        {
+            var key = Face.Name + ":" + series;
+            var row = Db.ReadFirst("NETSIS_NUMARA", "ANAHTAR='" + key.Replace("'", "''") + "'", out var id);
+            var next = Convert.ToInt64(Database.FromDb(row?["NUMARA"], typeof(long))) + 1;
+            Db.Save("NETSIS_NUMARA", id, new Dictionary<string, object> { ["ANAHTAR"] = key, ["NUMARA"] = next });
+            return ret == typeof(int) ? (object)(int)next : series + next.ToString().PadLeft(Math.Max(1, 15 - series.Length), '0');
+        }
 
         List<object> List(Type t)
         {

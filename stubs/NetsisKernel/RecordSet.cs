@@ -51,7 +51,7 @@ namespace NetsisKernel
             public Field(RecordSet rs, int i) { this.rs = rs; this.i = i; }
             object Value => rs.EOF ? null : rs.rows[rs.pos][i];
             public string FieldName => rs.columns[i];
-            public string AsString => (string)Database.FromDb(Value, typeof(string));
+            public string AsString => Value == null || Value is DBNull ? null : (string)Database.FromDb(Value, typeof(string));
             public int AsInteger => (int)Database.FromDb(Value, typeof(int));
             public double AsFloat => (double)Database.FromDb(Value, typeof(double));
             public DateTime AsDateTime => (DateTime)Database.FromDb(Value, typeof(DateTime));

@@ -30,7 +30,15 @@ namespace NetsisKernel
 
         public void Close() => cn.Close();
 
-        public void Execute(string sql) => Run(sql, null);
+        int depth;
+
+        // 0 begins, 1 commits, 2 rolls back; nested begins join the open transaction.
+        public void Transaction(int tip)
+        {
+            if (tip == 0 && depth++ == 0) Run("BEGIN", null);
+            else if (tip == 1 && depth > 0 && --depth == 0) Run("COMMIT", null);
+            else if (tip == 2 && depth > 0) { depth = 0; Run("ROLLBACK", null); }
+        }
 
         // Runs one statement; SELECTs give their columns and rows. A missing table reads as empty,
         // a missing column is added to the tables the statement names.

@@ -40,8 +40,7 @@ namespace NetsisKernel
 
         public void NetsisTransaction(TTransactionTipi tip)
         {
-            var t = tip.ToString().ToUpperInvariant();
-            db.Execute(t.Contains("BEGIN") || t.Contains("BASLAT") ? "BEGIN" : t.Contains("COMMIT") || t.Contains("BITIR") ? "COMMIT" : "ROLLBACK");
+            db.Transaction((int)tip);
         }
 
         public class Field

@@ -109,6 +109,7 @@ namespace NetsisKernel
                 s = Regex.Replace(s, @"\bLEN\s*\(", "LENGTH(", RegexOptions.IgnoreCase);
                 s = Regex.Replace(s, @"\bGETDATE\s*\(\s*\)", "datetime('now','localtime')", RegexOptions.IgnoreCase);
                 s = Regex.Replace(s, @"\bFROM\s+DUAL\b", "", RegexOptions.IgnoreCase);
+                s = Regex.Replace(s, @"\bORDER\s+BY\s*\)", ")", RegexOptions.IgnoreCase);
                 return s;
             }, top: true);
         }

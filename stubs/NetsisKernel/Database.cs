@@ -161,27 +161,23 @@ namespace NetsisKernel
 
         public void Delete(string table, long rowid) => Run($"DELETE FROM \"{table}\" WHERE rowid=" + rowid, null);
 
-        // The first row the filter finds: its rowid and values by column.
-        public Dictionary<string, object> ReadFirst(string table, string filter, out long rowid)
+        // The rows the filter finds (at most limit, all when negative), with their rowid as NETSIS_ROWID.
+        public List<Dictionary<string, object>> Read(string table, string filter, int limit)
         {
             var cols = new List<string>();
             filter = OutsideQuotes(filter ?? "", s => Regex.Replace(s, @"\b[A-Za-z_]\w*\.(?=[A-Za-z_])", ""));
-            var rows = Run($"SELECT rowid AS NETSIS_ROWID, * FROM \"{table}\"" + (filter.Trim().Length > 0 ? " WHERE " + filter : "") + " LIMIT 1", cols);
-            rowid = 0;
-            if (rows.Count == 0) return null;
-            var d = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-            for (int i = 1; i < cols.Count; i++) d[cols[i]] = rows[0][i];
-            rowid = Convert.ToInt64(rows[0][0]);
-            return d;
+            var rows = Run($"SELECT rowid AS NETSIS_ROWID, * FROM \"{table}\"" + (filter.Trim().Length > 0 ? " WHERE " + filter : "") + " LIMIT " + limit, cols);
+            return rows.Select(r => cols.Select((c, i) => new { c, v = r[i] }).GroupBy(x => x.c, StringComparer.OrdinalIgnoreCase)
+                .ToDictionary(g => g.Key, g => g.First().v, StringComparer.OrdinalIgnoreCase)).ToList();
         }
 
-        public static object ToDb(object v)
+        public static string ToDb(object v)
         {
             switch (v)
             {
                 case null: return null;
                 case bool b: return b ? "1" : "0";
-                case Enum e: return Convert.ToInt32(e).ToString();
+                case Enum e: return Convert.ToInt32(e).ToString(CultureInfo.InvariantCulture);
                 case sbyte c: return c == 0 ? null : ((char)(byte)c).ToString();
                 case DateTime t: return t.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                 case IFormattable f: return f.ToString(null, CultureInfo.InvariantCulture);

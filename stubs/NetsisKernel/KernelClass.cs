@@ -37,7 +37,13 @@ namespace NetOpenX50
         public void FreeNetsisLibrary() { }
         public Sirket yeniSirket(TVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string NetKul, string NetSifre, int Sube_Kodu) => Open(vtAdi, NetKul);
         public Kasa yeniKasa(Sirket Sirket) => Make<Kasa>(Sirket);
-        public Fatura yeniFatura(Sirket Sirket, TFaturaTip FaturaTipi) => Make<Fatura>(Sirket);
+        public Fatura yeniFatura(Sirket Sirket, TFaturaTip FaturaTipi)
+        {
+            var f = Make<Fatura>(Sirket);
+            Record.Of(f).Variant = FaturaTipi.ToString();
+            f.FaturaTip = FaturaTipi;
+            return f;
+        }
         public string Sifrele(string Deger, TSifrelemeTipi SifrelemeTipi) => Deger;
         public Cari yeniCari(Sirket Sirket) => Make<Cari>(Sirket);
         public Stok yeniStok(Sirket Sirket) => Make<Stok>(Sirket);

@@ -33,6 +33,8 @@ namespace NetsisKernel
 
         public static object New(Type face, Database db, object behavior = null) => new Record(face, db, behavior).GetTransparentProxy();
 
+        static object New(Type face, Database db, string variant) => new Record(face, db, null) { Variant = variant }.GetTransparentProxy();
+
         public static Record Of(object o) => o != null && RemotingServices.IsTransparentProxy(o) ? RemotingServices.GetRealProxy(o) as Record : null;
 
         public string TypeName { get => Face.AssemblyQualifiedName; set { } }
@@ -48,6 +50,7 @@ namespace NetsisKernel
                 var ret = call.MethodBase.DeclaringType == typeof(object)
                     ? call.MethodBase.Invoke(this, args)
                     : Dispatch((MethodInfo)call.MethodBase, args);
+                if (call.MethodBase is MethodInfo mi && mi.ReturnType == typeof(void)) ret = null;
                 return new ReturnMessage(ret, args, args.Length, call.LogicalCallContext, call);
             }
             catch (Exception e)
@@ -92,7 +95,7 @@ namespace NetsisKernel
             {
                 if (Has(name, "Yeni", "Ekle", "Add"))
                 {
-                    var item = New(ret, Db);
+                    var item = New(ret, Db, Variant);
                     List(ret).Add(item);
                     return item;
                 }
@@ -128,9 +131,9 @@ namespace NetsisKernel
         object Number(string series, Type ret)
         {
             var key = Face.Name + ":" + series;
-            var row = Db.ReadFirst("NETSIS_NUMARA", "ANAHTAR='" + key.Replace("'", "''") + "'", out var id);
+            var row = Db.Read("NETSIS_NUMARA", "ANAHTAR='" + key.Replace("'", "''") + "'", 1).FirstOrDefault();
             var next = Convert.ToInt64(Database.FromDb(row?["NUMARA"], typeof(long))) + 1;
-            Db.Save("NETSIS_NUMARA", id, new Dictionary<string, object> { ["ANAHTAR"] = key, ["NUMARA"] = next });
+            Db.Save("NETSIS_NUMARA", row == null ? 0 : Convert.ToInt64(row["NETSIS_ROWID"]), new Dictionary<string, object> { ["ANAHTAR"] = key, ["NUMARA"] = next });
             return ret == typeof(int) ? (object)(int)next : series + next.ToString().PadLeft(Math.Max(1, 15 - series.Length), '0');
         }
 
@@ -142,7 +145,7 @@ namespace NetsisKernel
 
         object Child(string name, Type t)
         {
-            if (!children.TryGetValue(name, out var c)) children[name] = c = New(t, Db);
+            if (!children.TryGetValue(name, out var c)) children[name] = c = New(t, Db, Variant);
             return c;
         }
 
@@ -153,7 +156,7 @@ namespace NetsisKernel
             return (hit ?? (lists.Count == 1 ? lists.Values.First() : new List<object>())).Count;
         }
 
-        // Tables: interface name -> table and key columns; Interface.Property -> column where they differ.
+        // Tables.txt: "Interface[:variant] TABLE KEY1,KEY2<PARENTKEY COLUMN=VALUE"; "Interface.Property COLUMN".
         static readonly Dictionary<string, string[]> Map = LoadMap();
 
         static Dictionary<string, string[]> LoadMap()
@@ -162,22 +165,35 @@ namespace NetsisKernel
             using (var r = new StreamReader(typeof(Record).Assembly.GetManifestResourceStream("NetsisKernel.Tables.txt")))
                 for (var line = r.ReadLine(); line != null; line = r.ReadLine())
                 {
-                    var p = line.Split(new[] { ' ', '\t', '=', ',' }, StringSplitOptions.RemoveEmptyEntries);
+                    var p = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                     if (p.Length > 1 && !p[0].StartsWith("#")) map[p[0]] = p.Skip(1).ToArray();
                 }
             return map;
         }
 
-        string[] Table => Map.TryGetValue(Face.Name, out var t) ? t : null;
+        // a variant (e.g. the invoice type) picks the table among Interface:variant lines; parts inherit it
+        public string Variant;
+
+        static string[] TableOf(Type face, string variant) => Map.TryGetValue(face.Name + ":" + variant, out var t) || Map.TryGetValue(face.Name, out t) ? t : null;
+
+        string[] Table => TableOf(Face, Variant);
 
         string Column(string prop) => Map.TryGetValue(Face.Name + "." + prop, out var c) ? c[0] : prop;
 
         string Prop(string column) => Map.Where(m => m.Key.StartsWith(Face.Name + ".") && m.Value[0].Equals(column, StringComparison.OrdinalIgnoreCase))
             .Select(m => m.Key.Substring(Face.Name.Length + 1)).DefaultIfEmpty(column).First();
 
-        IEnumerable<string> Keys => Table.Skip(1).Select(Column);
+        // key columns, each with the column of a related record it takes its value from
+        IEnumerable<string[]> Keys => Table.Skip(1).Where(k => !k.Contains("=")).SelectMany(k => k.Split(','))
+            .Select(k => k.Split('<')).Select(k => new[] { Column(k[0]), k.Length > 1 ? k[1] : Column(k[0]) });
+
+        IEnumerable<string[]> Fixed => Table.Skip(1).Where(k => k.Contains("=")).Select(k => k.Split('='));
 
         IEnumerable<Record> Parts => new[] { this }.Concat(children.Values.Select(Of));
+
+        IEnumerable<Record> Items => lists.Values.SelectMany(l => l).Select(Of);
+
+        static bool Empty(object v) => string.IsNullOrEmpty(Database.ToDb(v));
 
         // The record's scalar properties as columns, with key columns the related records already hold.
         void Write(Dictionary<string, object> keys)
@@ -189,45 +205,69 @@ namespace NetsisKernel
                 var row = part.values.Where(v => !v.Key.Contains("[") && Of(v.Value) == null && v.Key != "TransactSupport")
                     .ToDictionary(v => part.Column(v.Key), v => v.Value, StringComparer.OrdinalIgnoreCase);
                 if (row.Count == 0) continue;
+                foreach (var f in part.Fixed) row[f[0]] = f[1];
                 foreach (var k in part.Keys)
-                    if (row.TryGetValue(k, out var kv) && !string.IsNullOrEmpty(Database.ToDb(kv) as string)) keys[k] = kv;
-                    else if (keys.TryGetValue(k, out kv)) row[k] = part.values[part.Prop(k)] = kv;
+                    if (row.TryGetValue(k[0], out var kv) && !Empty(kv)) keys[k[0]] = kv;
+                    else if (keys.TryGetValue(k[1], out kv)) row[k[0]] = part.values[part.Prop(k[0])] = kv;
                 part.rowid = Db.Save(t[0], part.rowid, row);
                 // the kernel numbers new records: an empty IncKeyNo-like key gets the row's number
-                foreach (var k in part.Keys.Where(k => k.Replace("_", "").IndexOf("INCKEY", StringComparison.OrdinalIgnoreCase) >= 0 && Convert.ToInt64(Database.FromDb(row.TryGetValue(k, out var kv) ? kv : null, typeof(long))) == 0))
+                foreach (var k in part.Keys.Select(k => k[0]).Where(k => k.Replace("_", "").IndexOf("INCKEY", StringComparison.OrdinalIgnoreCase) >= 0 && (!row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0")))
                 {
                     part.values[part.Prop(k)] = keys[k] = (int)part.rowid;
                     Db.Save(t[0], part.rowid, new Dictionary<string, object> { [k] = part.rowid });
                 }
             }
-            foreach (var l in lists.Values) foreach (var i in l) Of(i).Write(new Dictionary<string, object>(keys, StringComparer.OrdinalIgnoreCase));
+            foreach (var i in Items) i.Write(new Dictionary<string, object>(keys, StringComparer.OrdinalIgnoreCase));
         }
 
         void Remove()
         {
-            foreach (var part in Parts.Where(p => p.Table != null && p.rowid > 0)) { Db.Delete(part.Table[0], part.rowid); part.rowid = 0; }
+            foreach (var part in Parts.Concat(Items).Where(p => p.Table != null && p.rowid > 0)) { Db.Delete(part.Table[0], part.rowid); part.rowid = 0; }
         }
 
-        // A filter string, or key values matched in order with the table's key columns.
+        void Fill(Dictionary<string, object> row)
+        {
+            rowid = Convert.ToInt64(row["NETSIS_ROWID"]);
+            values.Clear();
+            foreach (var p in Face.GetProperties().Concat(Face.GetInterfaces().SelectMany(i => i.GetProperties())))
+                if (row.TryGetValue(Column(p.Name), out var v) && !IsFace(p.PropertyType)) values[p.Name] = v;
+        }
+
+        static IEnumerable<MethodInfo> Methods(Type face) => face.GetMethods().Concat(face.GetInterfaces().SelectMany(i => i.GetMethods()));
+
+        // A filter string, or key values matched in order with the table's key columns; then the lines linked to it.
         bool Load(object[] args)
         {
             var found = false;
             var strings = args.Where(a => (a is string s && s.Trim().Length > 0) || a is int).ToList();
-            foreach (var c in Face.GetMethods().Concat(Face.GetInterfaces().SelectMany(i => i.GetMethods()))
-                         .Where(c => c.GetParameters().Length == 0 && IsFace(c.ReturnType) && !Has(c.Name, "Yeni", "Ekle") && Map.ContainsKey(c.ReturnType.Name)))
+            foreach (var c in Methods(Face).Where(c => c.GetParameters().Length == 0 && IsFace(c.ReturnType) && !Has(c.Name, "Yeni", "Ekle") && TableOf(c.ReturnType, Variant) != null))
                 Child(c.Name.Replace("get_", ""), c.ReturnType);
+            var keys = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             foreach (var part in Parts.Where(p => p.Table != null))
             {
-                var t = part.Table;
                 var filter = strings.OfType<string>().FirstOrDefault(s => Has(s, "=", " LIKE ", " IN "))
-                    ?? string.Join(" AND ", strings.Zip(part.Keys, (v, k) => $"{k}='{Database.ToDb(v).ToString().Replace("'", "''")}'"));
+                    ?? string.Join(" AND ", strings.Zip(part.Keys, (v, k) => $"{k[0]}='{Database.ToDb(v).Replace("'", "''")}'"));
                 if (filter.Length == 0) { found |= part.rowid > 0; continue; }
-                var row = Db.ReadFirst(t[0], filter, out part.rowid);
+                var row = Db.Read(part.Table[0], filter, 1).FirstOrDefault();
                 if (row == null) continue;
                 found = true;
-                part.values.Clear();
-                foreach (var p in part.Face.GetProperties().Concat(part.Face.GetInterfaces().SelectMany(i => i.GetProperties())))
-                    if (row.TryGetValue(part.Column(p.Name), out var v) && !IsFace(p.PropertyType)) part.values[p.Name] = v;
+                part.Fill(row);
+                foreach (var v in row) keys[v.Key] = v.Value;
+            }
+            if (strings.Count == 0 || !found) return found;
+            foreach (var m in Methods(Face).Where(m => IsFace(m.ReturnType) && Has(m.Name, "Yeni", "Ekle") && TableOf(m.ReturnType, Variant) != null))
+            {
+                var item = Of(New(m.ReturnType, Db, Variant));
+                var links = item.Keys.Where(k => keys.ContainsKey(k[1])).Select(k => $"{k[0]}='{Database.ToDb(keys[k[1]]).Replace("'", "''")}'")
+                    .Concat(item.Fixed.Select(f => $"{f[0]}='{f[1]}'")).ToList();
+                if (links.Count == 0) continue;
+                List(m.ReturnType).Clear();
+                foreach (var row in Db.Read(item.Table[0], string.Join(" AND ", links), -1))
+                {
+                    var line = Of(New(m.ReturnType, Db, Variant));
+                    line.Fill(row);
+                    List(m.ReturnType).Add(line.GetTransparentProxy());
+                }
             }
             return found;
         }

@@ -7,7 +7,6 @@ using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model;
 using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Model.NetOpenX;
-using NetOpenX.Rest.Model.Queries;
 using NetOpenX.Rest.Utils;
 using Newtonsoft.Json;
 using System;

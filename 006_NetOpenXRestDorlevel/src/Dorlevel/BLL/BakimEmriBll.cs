@@ -449,5 +449,10 @@ namespace NetOpenX.Rest.Dorlevel
 
             return param;
         }
+
+        public TResult<MaintenanceOrder> PatchInternal()
+        {
+            return new TResult<MaintenanceOrder>(ErrorHelper.ErrorCode.NotSupported);
+        }
     }
 }

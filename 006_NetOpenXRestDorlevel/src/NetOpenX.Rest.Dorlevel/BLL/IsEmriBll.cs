@@ -143,6 +143,35 @@ namespace NetOpenX.Rest.Dorlevel
             }
         }
 
+        public TResult<JIsEmri> PutInternal()
+        {
+            IsEmri isemri = null;
+            try
+            {
+                var param = GetParam();
+                isemri = Auth.NKernel.yeniIsEmri(Auth.NSirket);
+                if (UseTrans)
+                    isemri.TransactSupport = false;
+                isemri.kayitOku(TOkumaTipi.tiISEMRINO, $"ISEMRINO='{param.ProductionOrderNumber?.Replace("'", "''")}'");
+                Data.ToComUpdated(ref isemri);
+                isemri.kayitDuzelt();
+                return GetInternalById();
+            }
+            catch (Exception ex)
+            {
+                return new TResult<JIsEmri>(ErrorHelper.ErrorCode.PostProcessError, ex);
+            }
+            finally
+            {
+                DisposeComObject(isemri);
+            }
+        }
+
+        public TResult<JIsEmri> PatchInternal()
+        {
+            return new TResult<JIsEmri>(ErrorHelper.ErrorCode.NotSupported);
+        }
+
         private ProductionOrderParam GetParam()
         {
             ProductionOrderParam product = new ProductionOrderParam();

@@ -346,5 +346,10 @@ namespace NetOpenX.Rest.Dorlevel
             return qpm;
         }
         #endregion
+
+        public TResult<QualityControl> PatchInternal()
+        {
+            return new TResult<QualityControl>(ErrorHelper.ErrorCode.NotSupported);
+        }
     }
 }

@@ -118,7 +118,7 @@ namespace NetOpenX.Rest.Dorlevel
 			}
 			finally
 			{
-				if (nKur.isAssigned()) Marshal.ReleaseComObject(nKur);
+				if (nKur.isAssigned() && Marshal.IsComObject(nKur)) Marshal.ReleaseComObject(nKur);
 			}
 		}
 

@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using NetOpenX.Rest.Core.DB;
 using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Model.Attributes;
 using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX.Rest.Core.Models;
@@ -260,6 +259,11 @@ namespace NetOpenX.Rest.Dorlevel
                 param.SetParam(Id.Split(';'));
 
             return param;
+        }
+
+        public TResult<ProcessControl> PatchInternal()
+        {
+            return new TResult<ProcessControl>(ErrorHelper.ErrorCode.NotSupported);
         }
     }
 }

@@ -1,4 +1,3 @@
-using NetOpenX.Rest.Auth;
 using NetOpenX.Rest.Core.DB;
 using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models;

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 
-using NetOpenX.Rest.Core.Enums;
 using NetOpenX.Rest.Core.DB;
 using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models.DTO;
@@ -219,6 +218,11 @@ namespace NetOpenX.Rest.Dorlevel
             if (long.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out number))
                 return number.ToString(CultureInfo.InvariantCulture);
             return "0";
+        }
+
+        public TResult<r.BankAccountTransaction> PatchInternal()
+        {
+            return new TResult<r.BankAccountTransaction>(ErrorHelper.ErrorCode.NotSupported);
         }
     }
 }

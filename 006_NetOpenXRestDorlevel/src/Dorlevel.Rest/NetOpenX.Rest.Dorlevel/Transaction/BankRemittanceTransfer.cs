@@ -1,4 +1,3 @@
-using NetOpenX.Rest.Core.Enums;
 using NetOpenX.Rest.Model.Enums;
 using NetOpenX.Rest.Core.DB;
 using NetOpenX.Rest.Core.Helper;
@@ -254,5 +253,10 @@ namespace NetOpenX.Rest.Dorlevel
             return value == null ? null : value.Replace("'", "''");
         }
         #endregion
+
+        public TResult<r.BankRemittanceTransfer> PatchInternal()
+        {
+            return new TResult<r.BankRemittanceTransfer>(ErrorHelper.ErrorCode.NotSupported);
+        }
     }
 }

@@ -1,11 +1,9 @@
 using System;
 using System.IO;
 using NetOpenX.Rest.Core;
-using NetOpenX.Rest.Core.BaseDataAccess;
 using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Core.Models.Custom;
 using NetOpenX.Rest.Utils;
 using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Model.NetOpenX;

@@ -1,9 +1,7 @@
 using System;
 using NetOpenX.Rest.Core;
-using NetOpenX.Rest.Core.BaseDataAccess;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Core.Models.Custom;
 using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX50;
@@ -60,5 +58,35 @@ namespace NetOpenX.Rest.Dorlevel
             }
         }
         #endregion
+
+        public TSelectData<CheckAndPNoteStatements> GetInternal()
+        {
+            return new TSelectData<CheckAndPNoteStatements>(Core.Helper.ErrorHelper.ErrorCode.NotSupported, null);
+        }
+
+        public TResult<CheckAndPNoteStatements> GetInternalById()
+        {
+            return new TResult<CheckAndPNoteStatements>(Core.Helper.ErrorHelper.ErrorCode.NotSupported);
+        }
+
+        public TResult<CheckAndPNoteStatements> PostInternal()
+        {
+            return new TResult<CheckAndPNoteStatements>(Core.Helper.ErrorHelper.ErrorCode.NotSupported);
+        }
+
+        public TResult<CheckAndPNoteStatements> PutInternal()
+        {
+            return new TResult<CheckAndPNoteStatements>(Core.Helper.ErrorHelper.ErrorCode.NotSupported);
+        }
+
+        public TResult<CheckAndPNoteStatements> PatchInternal()
+        {
+            return new TResult<CheckAndPNoteStatements>(Core.Helper.ErrorHelper.ErrorCode.NotSupported);
+        }
+
+        public TResult<string> DeleteInternal()
+        {
+            return new TResult<string>(Core.Helper.ErrorHelper.ErrorCode.NotSupported);
+        }
     }
 }

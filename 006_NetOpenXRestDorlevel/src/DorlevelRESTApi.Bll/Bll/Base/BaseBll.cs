@@ -2,7 +2,7 @@ using NetOpenX.Rest.Core.BLL;
 using NetOpenX.Rest.Core.DB;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.OAuth;
-using NetOpenX.Rest.Core.Models.ServiceParams;
+using static NetOpenX.Rest.Core.Models.ServiceParams;
 using NetOpenX.Rest.Utils;
 using System.Globalization;
 using System.Runtime.InteropServices;
@@ -103,7 +103,7 @@ namespace NetOpenX.Rest.Dorlevel
 		{
 			if (x.isAssigned())
 			{
-				Marshal.ReleaseComObject(x);
+				if (Marshal.IsComObject(x)) Marshal.ReleaseComObject(x);
 				x = null;
 			}
 		}

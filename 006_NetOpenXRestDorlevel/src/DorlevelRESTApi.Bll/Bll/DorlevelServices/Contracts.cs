@@ -52,5 +52,30 @@ namespace NetOpenX.Rest.Dorlevel
 				base.DisposeComObject(baglantiAna);
 			}
 		}
+
+		public TSelectData<ContractsMain> GetInternal()
+		{
+			return new TSelectData<ContractsMain>(ErrorHelper.ErrorCode.NotSupported, null);
+		}
+
+		public TResult<ContractsMain> PostInternal()
+		{
+			return new TResult<ContractsMain>(ErrorHelper.ErrorCode.NotSupported);
+		}
+
+		public TResult<ContractsMain> PutInternal()
+		{
+			return new TResult<ContractsMain>(ErrorHelper.ErrorCode.NotSupported);
+		}
+
+		public TResult<ContractsMain> PatchInternal()
+		{
+			return new TResult<ContractsMain>(ErrorHelper.ErrorCode.NotSupported);
+		}
+
+		public TResult<string> DeleteInternal()
+		{
+			return new TResult<string>(ErrorHelper.ErrorCode.NotSupported);
+		}
 	}
 }

@@ -6,7 +6,6 @@ using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX.Rest.Utils;
-using NetOpenX.Rest.Utils.ModelUtils;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -3,7 +3,6 @@ using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX.Rest.Utils;
-using NetOpenX.Rest.Utils.ModelUtils;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -190,6 +189,11 @@ namespace NetOpenX.Rest.Dorlevel
         {
             long key = long.Parse($"{Id}", NumberStyles.Integer, CultureInfo.InvariantCulture);
             return "INC_KEY_NUMBER=" + key.ToString(CultureInfo.InvariantCulture);
+        }
+
+        public TResult<ARPTransactions> PatchInternal()
+        {
+            return new TResult<ARPTransactions>(ErrorHelper.ErrorCode.NotSupported);
         }
     }
 }

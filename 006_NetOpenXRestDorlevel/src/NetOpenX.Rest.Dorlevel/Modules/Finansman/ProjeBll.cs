@@ -1,5 +1,5 @@
 using NetOpenX.Rest.Core.BLL;
-using NetOpenX.Rest.Core.Helper.ErrorHelper;
+using static NetOpenX.Rest.Core.Helper.ErrorHelper;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model.NetOpenX;
@@ -168,6 +168,11 @@ namespace NetOpenX.Rest.Dorlevel
         private static string EscapeFilterValue(object value)
         {
             return Convert.ToString(value).Replace("'", "''");
+        }
+
+        public TResult<Project> PatchInternal()
+        {
+            return new TResult<Project>(ErrorCode.NotSupported);
         }
 
     }

@@ -259,5 +259,10 @@ namespace NetOpenX.Rest.Dorlevel
         {
             return Convert.ToString(value).Replace("'", "''");
         }
+
+        public TResult<GLAccounts> PatchInternal()
+        {
+            return new TResult<GLAccounts>(ErrorHelper.ErrorCode.NotSupported);
+        }
     }
 }

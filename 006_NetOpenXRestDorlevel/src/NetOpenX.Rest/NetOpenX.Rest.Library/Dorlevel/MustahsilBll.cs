@@ -142,5 +142,25 @@ namespace NetOpenX.Rest.Dorlevel
                 DisposeComObject(mustahsil);
             }
         }
+
+        public TResult<ProducerReceipt> GetInternalById()
+        {
+            return new TResult<ProducerReceipt>(ErrorHelper.ErrorCode.NotSupported);
+        }
+
+        public TResult<ProducerReceipt> PutInternal()
+        {
+            return new TResult<ProducerReceipt>(ErrorHelper.ErrorCode.NotSupported);
+        }
+
+        public TResult<ProducerReceipt> PatchInternal()
+        {
+            return new TResult<ProducerReceipt>(ErrorHelper.ErrorCode.NotSupported);
+        }
+
+        public TResult<string> DeleteInternal()
+        {
+            return new TResult<string>(ErrorHelper.ErrorCode.NotSupported);
+        }
     }
 }

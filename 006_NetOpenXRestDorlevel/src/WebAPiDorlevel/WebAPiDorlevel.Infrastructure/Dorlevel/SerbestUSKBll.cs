@@ -3,7 +3,6 @@ using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.DB;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Core.SqlHelper;
 using NetOpenX.Rest.Model;
 using NetOpenX.Rest.Model.Enums;
 using NetOpenX.Rest.Model.NetOpenX;
@@ -529,6 +528,21 @@ namespace NetOpenX.Rest.Dorlevel
             {
                 DisposeComObject(_obj);
             }
+        }
+
+        public TResult<FinishedGoodsReceiptWChanges> PostInternal()
+        {
+            return Save();
+        }
+
+        public TResult<FinishedGoodsReceiptWChanges> PutInternal()
+        {
+            return new TResult<FinishedGoodsReceiptWChanges>(ErrorHelper.ErrorCode.NotSupported);
+        }
+
+        public TResult<FinishedGoodsReceiptWChanges> PatchInternal()
+        {
+            return new TResult<FinishedGoodsReceiptWChanges>(ErrorHelper.ErrorCode.NotSupported);
         }
 
     }

@@ -38,7 +38,7 @@ namespace NetOpenX.Rest.Dorlevel
 
             try
             {
-                dinamikDepo = Auth.NKernel.yeniDinamikDepo(Auth.NSirket, Data.HareketTipi.Value, Data.BelgeTipi.Value);
+                dinamikDepo = Auth.NKernel.yeniDinamikDepo(Auth.NSirket, (NetOpenX50.TDepoIslemTipi)Data.HareketTipi.Value, (NetOpenX50.TDepoBelgeTipi)Data.BelgeTipi.Value);
                 Data.ToCom(ref dinamikDepo);
                 dinamikDepo.KalemleriHazirla();
 

@@ -22,10 +22,10 @@ namespace NetOpenX.Rest.Dorlevel
 
         private static readonly Dictionary<JTCekSenType, string> EnumToDbDictionary = new Dictionary<JTCekSenType, string>
         {
-            { JTCekSenType.CekTahsilat, "TBLMCEK" },
-            { JTCekSenType.CekOdeme, "TBLMSEN" },
-            { JTCekSenType.SenetTahsilat, "TBLBCEK" },
-            { JTCekSenType.SenetOdeme, "TBLBSEN" }
+            { JTCekSenType.csMCEK, "TBLMCEK" },
+            { JTCekSenType.csMSEN, "TBLMSEN" },
+            { JTCekSenType.csBCEK, "TBLBCEK" },
+            { JTCekSenType.csBSEN, "TBLBSEN" }
         };
 
         #region GET
@@ -128,7 +128,7 @@ namespace NetOpenX.Rest.Dorlevel
             CekSenet cekSenet = null;
             try
             {
-                cekSenAna = Auth.NKernel.yeniCekSenAna(Auth.NSirket, Data.Tip.Value);
+                cekSenAna = Auth.NKernel.yeniCekSenAna(Auth.NSirket, (TCekSenType)Data.Tip.Value);
                 if (UseTrans) cekSenAna.TransactSupport = false;
 
                 if (Data.OtoNumaraGetir.isNotAssigned())
@@ -190,7 +190,7 @@ namespace NetOpenX.Rest.Dorlevel
 
             try
             {
-                cekSenAna = Auth.NKernel.yeniCekSenAna(Auth.NSirket, param.Tip.Value);
+                cekSenAna = Auth.NKernel.yeniCekSenAna(Auth.NSirket, (TCekSenType)param.Tip.Value);
                 if (UseTrans) cekSenAna.TransactSupport = false;
                 cekSenAna.kayitOku(TOkumaTipi.otAc, $"SC_ALB_NO='{EscapeSql(param.BordroNo)}'");
                 cekSenAna.kayitOku(TOkumaTipi.otIlk, "");

@@ -31,7 +31,7 @@ namespace NetOpenX.Rest.Dorlevel
             EBelge internet = null;
             try
             {
-                internet = Auth.NKernel.yeniEBelge(Auth.NSirket, Data.Tip.Value);
+                internet = Auth.NKernel.yeniEBelge(Auth.NSirket, (TEBelgeTip)Data.Tip.Value);
                 Data.ToCom(ref internet);
                 internet.kayitYeni();
                 var result = new EDocument();
@@ -74,8 +74,8 @@ namespace NetOpenX.Rest.Dorlevel
             EBelge internet = null;
             try
             {
-                internet = Auth.NKernel.yeniEBelge(Auth.NSirket, param.EDocumentType);
-                string response = internet.EBelgeGoruntuleme(param.GIBDocumentNumber, param.HtmlPath, param.DocumentBoxType, param.EnvelopeId);
+                internet = Auth.NKernel.yeniEBelge(Auth.NSirket, (TEBelgeTip)param.EDocumentType);
+                string response = internet.EBelgeGoruntuleme(param.GIBDocumentNumber, param.HtmlPath, (TEBelgeBoxType)param.DocumentBoxType, param.EnvelopeId);
                 return new TResult<string>
                 {
                     IsSuccessful = true,
@@ -99,9 +99,9 @@ namespace NetOpenX.Rest.Dorlevel
             EBelge internet = null;
             try
             {
-                internet = Auth.NKernel.yeniEBelge(Auth.NSirket, param.EDocumentType);
+                internet = Auth.NKernel.yeniEBelge(Auth.NSirket, (TEBelgeTip)param.EDocumentType);
                 internet.Ihracat = param.IsExport;
-                bool response = internet.EBelgeGonderme(param.DocumentNumber, param.CustomerCode, param.DocumentType);
+                bool response = internet.EBelgeGonderme(param.DocumentNumber, param.CustomerCode, (TFaturaTip)param.DocumentType);
                 return new TResult<bool>
                 {
                     IsSuccessful = true,
@@ -125,8 +125,8 @@ namespace NetOpenX.Rest.Dorlevel
             EBelge internet = null;
             try
             {
-                internet = Auth.NKernel.yeniEBelge(Auth.NSirket, param.EDocumentType);
-                internet.EBelgeSorgula(param.StartDate, param.EndDate, param.DocumentBoxType, param.AllBranches);
+                internet = Auth.NKernel.yeniEBelge(Auth.NSirket, (TEBelgeTip)param.EDocumentType);
+                internet.EBelgeSorgula(param.StartDate, param.EndDate, (TEBelgeBoxType)param.DocumentBoxType, param.AllBranches);
                 return new TResult<string>
                 {
                     IsSuccessful = true,

@@ -71,7 +71,7 @@ namespace NetOpenX.Rest.Dorlevel
             try
             {
                 BankRemittanceTransferParam dto = GetParam();
-                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, dto.BankaHavaleEftTip.Value, dto.GelGid, dto.BankaHesKodu);
+                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, (logis.TBankaHavaleEftTip)dto.BankaHavaleEftTip.Value, dto.GelGid, dto.BankaHesKodu);
                 if (commBjk.kayitOku(logis.TOkumaTipi.oktSingle, "REFERANSNO='" + EscapeSql(dto.ReferansNo) + "'"))
                 {
                     commBjk.kayitOku(logis.TOkumaTipi.oktCurrent, "");
@@ -150,7 +150,7 @@ namespace NetOpenX.Rest.Dorlevel
             try
             {
                 BankRemittanceTransferParam dto = GetParam();
-                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, dto.BankaHavaleEftTip.GetValueOrDefault(), dto.GelGid, dto.BankaHesKodu);
+                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, (logis.TBankaHavaleEftTip)dto.BankaHavaleEftTip.GetValueOrDefault(), dto.GelGid, dto.BankaHesKodu);
 
                 if (UseTrans)
                 {
@@ -199,7 +199,7 @@ namespace NetOpenX.Rest.Dorlevel
             try
             {
                 BankRemittanceTransferParam dto = GetParam();
-                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, dto.BankaHavaleEftTip.Value, dto.GelGid, dto.BankaHesKodu);
+                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, (logis.TBankaHavaleEftTip)dto.BankaHavaleEftTip.Value, dto.GelGid, dto.BankaHesKodu);
                 if (commBjk.kayitOku(logis.TOkumaTipi.oktSingle, "REFERANSNO='" + EscapeSql(dto.ReferansNo) + "'"))
                 {
                     commBjk.kayitOku(logis.TOkumaTipi.oktCurrent, "");

@@ -56,7 +56,7 @@ namespace NetOpenX.Rest.Dorlevel
             {
                 basimBll = Auth.NKernel.yeniBasim(Auth.NSirket);
                 basimBll.PDFPath = PDF_TAG;
-                basimBll.FaturaBasimDizaynNo(dto.DocumentType, dto.DocumentNumber, dto.CustomerCode, dto.DesignNumber);
+                basimBll.FaturaBasimDizaynNo((TFaturaTip)dto.DocumentType, dto.DocumentNumber, dto.CustomerCode, dto.DesignNumber);
                 if (basimBll.PDFPath.isAssigned())
                 {
                     var base64Data = GetBase64DataFromPdf(basimBll.PDFPath);
@@ -108,7 +108,7 @@ namespace NetOpenX.Rest.Dorlevel
             {
                 basimBll = Auth.NKernel.yeniBasim(Auth.NSirket);
                 basimBll.PDFPath = PDF_TAG;
-                basimBll.CekSenetBasimDizaynNo(dto.Tip.Value, dto.BordroNo, dto.DesignNumber);
+                basimBll.CekSenetBasimDizaynNo((TCekSenType)dto.Tip.Value, dto.BordroNo, dto.DesignNumber);
                 if (basimBll.PDFPath.isAssigned())
                 {
                     var base64Data = GetBase64DataFromPdf(basimBll.PDFPath);
@@ -138,7 +138,7 @@ namespace NetOpenX.Rest.Dorlevel
                 kasaBll.kayitOku((NetOpenX50.TOkumaTipi)4, $"SIRA={dto.Sira}");
                 kasaBll.kayitOku((NetOpenX50.TOkumaTipi)0, "");
                 basimBll.PDFPath = PDF_TAG;
-                basimBll.KasaBasim(kasaBll, dto.DesignNumber, dto.PrintingType);
+                basimBll.KasaBasim(kasaBll, dto.DesignNumber, (TKasaBasimTipi)dto.PrintingType);
                 if (basimBll.PDFPath.isAssigned())
                 {
                     var base64Data = GetBase64DataFromPdf(basimBll.PDFPath);

@@ -22,9 +22,9 @@ namespace NetOpenX.Rest.Dorlevel
             DekCekSen dekCek = null;
             try
             {
-                dekCek = Auth.NKernel.yeniCSDekont(Auth.NSirket, dto.StatementCheckPNoteType);
+                dekCek = Auth.NKernel.yeniCSDekont(Auth.NSirket, (TDekCSTip)dto.StatementCheckPNoteType);
                 dto.CheckAndPNoteStatementData.ToCom(ref dekCek);
-                var result = dekCek.CSDOdeme(dto.CheckPNoteType);
+                var result = dekCek.CSDOdeme((TCekSenType)dto.CheckPNoteType);
                 return new TResult<bool> { IsSuccessful = true, Data = result};
             }
             catch (Exception ex)
@@ -43,9 +43,9 @@ namespace NetOpenX.Rest.Dorlevel
             DekCekSen dekCek = null;
             try
             {
-                dekCek = Auth.NKernel.yeniCSDekont(Auth.NSirket, dto.StatementCheckPNoteType);
+                dekCek = Auth.NKernel.yeniCSDekont(Auth.NSirket, (TDekCSTip)dto.StatementCheckPNoteType);
                 dto.CheckAndPNoteStatementData.ToCom(ref dekCek);
-                var result = dekCek.BCSDOdeme(dto.CheckPNoteType);
+                var result = dekCek.BCSDOdeme((TCekSenType)dto.CheckPNoteType);
                 return new TResult<bool> { IsSuccessful = true, Data = result};
             }
             catch (Exception ex)

@@ -31,7 +31,7 @@ namespace NetOpenX.Rest.Dorlevel
             NetOpenX50.TopluFatura topluFatura = null;
             try
             {
-                topluFatura = Auth.NKernel.yeniTopluFatura(Auth.NSirket,Data.FaturaTip);
+                topluFatura = Auth.NKernel.yeniTopluFatura(Auth.NSirket,(NetOpenX50.TFaturaTip)Data.FaturaTip);
                 Data.ToCom(ref topluFatura);
                 topluFatura.IrsaliyeleriFaturalastir();
 

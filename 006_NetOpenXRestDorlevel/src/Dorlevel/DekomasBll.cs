@@ -273,7 +273,7 @@ namespace NetOpenX.Rest.Dorlevel
             {
                 foreach (var k in Data.Kalemler)
                 {
-                    dekont = dekomas.KalemEkle(k.DekontTip.Value);
+                    dekont = dekomas.KalemEkle((NetOpenX50.TDekontTip)k.DekontTip.Value);
                     k.ToCom(ref dekont);
                 }
             }

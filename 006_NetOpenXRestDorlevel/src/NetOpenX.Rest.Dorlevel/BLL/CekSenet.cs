@@ -145,7 +145,7 @@ namespace NetOpenX.Rest.Dorlevel
                     }
                 }
 
-                cekSenAna.EvraklariKaydet(Data.CekSenEvrakKaydetmeTip.Value);
+                cekSenAna.EvraklariKaydet((TCekSenetEvrakKaydetmeTipi)Data.CekSenEvrakKaydetmeTip.Value);
                 Id = $"{Data.Tip}{";"}{cekSenet.SC_ALB_NO}";
                 return GetInternalById();
             }

@@ -6,6 +6,7 @@ using NetOpenX.Rest.Core;
 using NetOpenX.Rest.Model.NetOpenX;
 
 using StaticUtils = NetOpenX.Rest.Utils.UtiliyExtentions;
+using Helper = NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Utils;

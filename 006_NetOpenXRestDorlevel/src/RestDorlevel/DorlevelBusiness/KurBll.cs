@@ -10,6 +10,7 @@ using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX.Rest.Model.Custom;
 
 using StaticUtils = NetOpenX.Rest.Utils.UtiliyExtentions;
+using Helper = NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Utils;

@@ -36,7 +36,7 @@ namespace NetOpenX.Rest.Dorlevel
                     var param = GetParam();
 
                     var status = false;
-                    if (Auth.DbType == JNVTTipi.mssql)
+                    if (Auth.DbType == JNVTTipi.vtMSSQL)
                         status = NoxReceteAna.kayitOku(TOkumaTipi.otAc, "ESNSTMAS.STOKKODU='" + EscapeSql(param.ItemCode) + "' AND ISNULL(ESNSTMAS.YAPKOD,'')='" + EscapeSql(param.ConfigCode) + "'");
                     else
                         status = NoxReceteAna.kayitOku(TOkumaTipi.otAc, "ESNSTMAS.STOKKODU='" + EscapeSql(param.ItemCode) + "' AND NVL(ESNSTMAS.YAPKOD,chr(0))='" + EscapeSql(param.ConfigCode) + "'");
@@ -72,7 +72,7 @@ namespace NetOpenX.Rest.Dorlevel
                     var param = GetBOMItemDeleteParam();
 
                     var status = false;
-                    if (Auth.DbType == JNVTTipi.mssql)
+                    if (Auth.DbType == JNVTTipi.vtMSSQL)
                         status = NoxReceteAna.kayitOku(TOkumaTipi.otAc, "ESNSTMAS.STOKKODU='" + EscapeSql(param.ItemCode) + "' AND ISNULL(ESNSTMAS.YAPKOD,'')='" + EscapeSql(param.ConfigCode) + "'");
                     else
                         status = NoxReceteAna.kayitOku(TOkumaTipi.otAc, "ESNSTMAS.STOKKODU='" + EscapeSql(param.ItemCode) + "' AND NVL(ESNSTMAS.YAPKOD,chr(0))='" + EscapeSql(param.ConfigCode) + "'");
@@ -172,7 +172,7 @@ namespace NetOpenX.Rest.Dorlevel
                 var param = GetParam();
 
                 var status = false;
-                if (Auth.DbType == JNVTTipi.mssql)
+                if (Auth.DbType == JNVTTipi.vtMSSQL)
                     status = NoxReceteAna.kayitOku(TOkumaTipi.otAc, "ESNSTMAS.STOKKODU='" + EscapeSql(param.ItemCode) + "' AND ISNULL(ESNSTMAS.YAPKOD,'')='" + EscapeSql(param.ConfigCode) + "'");
                 else
                     status = NoxReceteAna.kayitOku(TOkumaTipi.otAc, "ESNSTMAS.STOKKODU='" + EscapeSql(param.ItemCode) + "' AND NVL(ESNSTMAS.YAPKOD,chr(0))='" + EscapeSql(param.ConfigCode) + "'");
@@ -267,7 +267,7 @@ namespace NetOpenX.Rest.Dorlevel
                 if (this.UseTrans) NoxReceteAna.TransactSupport = false;
 
                 var status = false;
-                if (Auth.DbType == JNVTTipi.mssql)
+                if (Auth.DbType == JNVTTipi.vtMSSQL)
                     status = NoxReceteAna.kayitOku(TOkumaTipi.otAc, "ESNSTMAS.STOKKODU='" + EscapeSql(param.ItemCode) + "' AND ISNULL(ESNSTMAS.YAPKOD,'')='" + EscapeSql(param.ConfigCode) + "'");
                 else
                     status = NoxReceteAna.kayitOku(TOkumaTipi.otAc, "ESNSTMAS.STOKKODU='" + EscapeSql(param.ItemCode) + "' AND NVL(ESNSTMAS.YAPKOD,chr(0))='" + EscapeSql(param.ConfigCode) + "'");

@@ -36,7 +36,7 @@ namespace NetOpenX.Rest.Dorlevel
 
         public TResult<List<JObject>> GetInternal()
         {
-            if (((JLogin)Auth).DbType == JNVTTipi.ORACLE)
+            if (((JLogin)Auth).DbType == JNVTTipi.vtOracle)
             {
                 return new TResult<List<JObject>>(ErrorCode.ServerError, new Exception("Oracle not supported. Please use NetRS method for Oracle."));
             }
@@ -86,7 +86,7 @@ namespace NetOpenX.Rest.Dorlevel
 
         public TResult<List<JObject>> PostInternal()
         {
-            if (((JLogin)Auth).DbType == JNVTTipi.ORACLE)
+            if (((JLogin)Auth).DbType == JNVTTipi.vtOracle)
             {
                 return new TResult<List<JObject>>(ErrorCode.ServerError, new Exception("Oracle not supported. Please use NetRS method for Oracle."));
             }

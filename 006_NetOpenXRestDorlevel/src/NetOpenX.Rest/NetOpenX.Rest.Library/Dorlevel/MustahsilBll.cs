@@ -4,6 +4,7 @@ using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model;
 using NetOpenX.Rest.Model.NetOpenX;
+using NetOpenX.Rest.Utils;
 using NetOpenX50;
 using System;
 using System.Collections.Generic;

@@ -30,6 +30,7 @@ namespace NetOpenX.Rest.Dorlevel
             try
             {
                 JTFaturaTip? tip = (JTFaturaTip)Params.Get("dto");
+                string filter = Query.qpm.Filter;
                 Query.qpm.FilterAppendCondition($"FTIRSIP='{tip.GetValue()}'");
                 Query.GenerateSelectQuery(typeof(ItemSlipsHeader), tip.GetTableName(), true);
                 conn = GetConnection();
@@ -46,6 +47,7 @@ namespace NetOpenX.Rest.Dorlevel
                         }
                     }
                 }
+                Query.qpm.Filter = filter;
                 return new TSelectData<ItemSlips>(result, Query.qpm, totalCount);
             }
             catch (Exception ex)

@@ -7,7 +7,6 @@ using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model;
 using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Model.NetOpenX;
-using NetOpenX.Rest.Model.Queries;
 using NetOpenX.Rest.Utils;
 using Newtonsoft.Json;
 using System;
@@ -274,7 +273,7 @@ namespace NetOpenX.Rest.Dorlevel
             {
                 foreach (var k in Data.Kalemler)
                 {
-                    dekont = dekomas.KalemEkle(k.DekontTip.Value);
+                    dekont = dekomas.KalemEkle((NetOpenX50.TDekontTip)k.DekontTip.Value);
                     k.ToCom(ref dekont);
                 }
             }

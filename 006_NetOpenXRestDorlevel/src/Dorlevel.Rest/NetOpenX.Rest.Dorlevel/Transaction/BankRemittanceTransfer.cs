@@ -1,4 +1,3 @@
-using NetOpenX.Rest.Core.Enums;
 using NetOpenX.Rest.Model.Enums;
 using NetOpenX.Rest.Core.DB;
 using NetOpenX.Rest.Core.Helper;
@@ -72,7 +71,7 @@ namespace NetOpenX.Rest.Dorlevel
             try
             {
                 BankRemittanceTransferParam dto = GetParam();
-                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, dto.BankaHavaleEftTip.Value, dto.GelGid, dto.BankaHesKodu);
+                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, (logis.TBankaHavaleEftTip)dto.BankaHavaleEftTip.Value, dto.GelGid, dto.BankaHesKodu);
                 if (commBjk.kayitOku(logis.TOkumaTipi.oktSingle, "REFERANSNO='" + EscapeSql(dto.ReferansNo) + "'"))
                 {
                     commBjk.kayitOku(logis.TOkumaTipi.oktCurrent, "");
@@ -151,7 +150,7 @@ namespace NetOpenX.Rest.Dorlevel
             try
             {
                 BankRemittanceTransferParam dto = GetParam();
-                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, dto.BankaHavaleEftTip.GetValueOrDefault(), dto.GelGid, dto.BankaHesKodu);
+                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, (logis.TBankaHavaleEftTip)dto.BankaHavaleEftTip.GetValueOrDefault(), dto.GelGid, dto.BankaHesKodu);
 
                 if (UseTrans)
                 {
@@ -200,7 +199,7 @@ namespace NetOpenX.Rest.Dorlevel
             try
             {
                 BankRemittanceTransferParam dto = GetParam();
-                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, dto.BankaHavaleEftTip.Value, dto.GelGid, dto.BankaHesKodu);
+                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, (logis.TBankaHavaleEftTip)dto.BankaHavaleEftTip.Value, dto.GelGid, dto.BankaHesKodu);
                 if (commBjk.kayitOku(logis.TOkumaTipi.oktSingle, "REFERANSNO='" + EscapeSql(dto.ReferansNo) + "'"))
                 {
                     commBjk.kayitOku(logis.TOkumaTipi.oktCurrent, "");
@@ -254,5 +253,10 @@ namespace NetOpenX.Rest.Dorlevel
             return value == null ? null : value.Replace("'", "''");
         }
         #endregion
+
+        public TResult<r.BankRemittanceTransfer> PatchInternal()
+        {
+            return new TResult<r.BankRemittanceTransfer>(ErrorHelper.ErrorCode.NotSupported);
+        }
     }
 }

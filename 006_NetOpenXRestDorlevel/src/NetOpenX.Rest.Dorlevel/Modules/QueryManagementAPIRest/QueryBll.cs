@@ -3,8 +3,8 @@ using Newtonsoft.Json.Linq;
 using NetOpenX.Rest.Core.BLL;
 using NetOpenX.Rest.Core.DB;
 using NetOpenX.Rest.Core.Helper;
-using NetOpenX.Rest.Core.Helper.ErrorHelper;
-using NetOpenX.Rest.Core.Helper.QueryBlackListHelper;
+using static NetOpenX.Rest.Core.Helper.ErrorHelper;
+using static NetOpenX.Rest.Core.Helper.QueryBlackListHelper;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Core.Models.OAuth;
@@ -36,7 +36,7 @@ namespace NetOpenX.Rest.Dorlevel
 
         public TResult<List<JObject>> GetInternal()
         {
-            if (((JLogin)Auth).DbType == JNVTTipi.ORACLE)
+            if (((JLogin)Auth).DbType == JNVTTipi.vtOracle)
             {
                 return new TResult<List<JObject>>(ErrorCode.ServerError, new Exception("Oracle not supported. Please use NetRS method for Oracle."));
             }
@@ -86,7 +86,7 @@ namespace NetOpenX.Rest.Dorlevel
 
         public TResult<List<JObject>> PostInternal()
         {
-            if (((JLogin)Auth).DbType == JNVTTipi.ORACLE)
+            if (((JLogin)Auth).DbType == JNVTTipi.vtOracle)
             {
                 return new TResult<List<JObject>>(ErrorCode.ServerError, new Exception("Oracle not supported. Please use NetRS method for Oracle."));
             }

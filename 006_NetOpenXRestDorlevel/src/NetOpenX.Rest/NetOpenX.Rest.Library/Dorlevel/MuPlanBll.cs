@@ -4,6 +4,7 @@ using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model;
 using NetOpenX.Rest.Model.NetOpenX;
+using NetOpenX.Rest.Utils;
 using NetOpenX50;
 using System;
 using System.Collections.Generic;
@@ -258,6 +259,11 @@ namespace NetOpenX.Rest.Dorlevel
         private static string EscapeSqlValue(object value)
         {
             return Convert.ToString(value).Replace("'", "''");
+        }
+
+        public TResult<GLAccounts> PatchInternal()
+        {
+            return new TResult<GLAccounts>(ErrorHelper.ErrorCode.NotSupported);
         }
     }
 }

@@ -4,6 +4,7 @@ using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model;
 using NetOpenX.Rest.Model.NetOpenX;
+using NetOpenX.Rest.Utils;
 using NetOpenX50;
 using System;
 using System.Collections.Generic;
@@ -141,6 +142,26 @@ namespace NetOpenX.Rest.Dorlevel
             {
                 DisposeComObject(mustahsil);
             }
+        }
+
+        public TResult<ProducerReceipt> GetInternalById()
+        {
+            return new TResult<ProducerReceipt>(ErrorHelper.ErrorCode.NotSupported);
+        }
+
+        public TResult<ProducerReceipt> PutInternal()
+        {
+            return new TResult<ProducerReceipt>(ErrorHelper.ErrorCode.NotSupported);
+        }
+
+        public TResult<ProducerReceipt> PatchInternal()
+        {
+            return new TResult<ProducerReceipt>(ErrorHelper.ErrorCode.NotSupported);
+        }
+
+        public TResult<string> DeleteInternal()
+        {
+            return new TResult<string>(ErrorHelper.ErrorCode.NotSupported);
         }
     }
 }

@@ -778,7 +778,9 @@ namespace NetOpenX.Rest.Model.Enums
     public enum JTUretSonDepo
     {
         usdAktif,
-        usdTum
+        usdTum,
+        TurkcealtdepokullanEnglishuseclassdepo,
+        TurkcealtdepokullanmaEnglishdonotuseclassdepo
     }
     public enum JTUskDurumu
     {

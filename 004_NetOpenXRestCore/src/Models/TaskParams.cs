@@ -18,7 +18,7 @@ namespace NetOpenX.Rest.Core.Models
 
         private Hashtable parameterList = new Hashtable();
 
-        public object Get(string key)
+        public dynamic Get(string key)
         {
             if (parameterList.ContainsKey(key))
                 return parameterList[key];

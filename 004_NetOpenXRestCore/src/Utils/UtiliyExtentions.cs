@@ -51,6 +51,11 @@ namespace NetOpenX.Rest.Utils
             return false;
         }
 
+        public static bool HasItems(this System.Data.DataTable table)
+        {
+            return isAssigned(table) && table.Rows.Count > 0;
+        }
+
         public static string ConvertToTr(this string txt)
         {
             return

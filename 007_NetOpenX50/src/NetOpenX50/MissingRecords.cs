@@ -31,6 +31,7 @@ namespace NetOpenX50
         Baglanti get_Baglanti(int Index);
     }
 
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.Guid("BC5E3793-5C22-44A1-A024-C1F6E3B6922D")]
     public interface BakimEmri : IBakimEmri
     {
         string ARIZAKODU { get; set; }
@@ -467,6 +468,18 @@ namespace NetOpenX50
         bool StokKartinaGoreHesapla { get; set; }
         int TahsilatKalemAdedi { get; }
         bool TahsilatKayitKullan { get; set; }
+        FatUst Ust();
+        FatKalem kalemYeni(string StokKodu);
+        FatKalem get_Kalem(int Index);
+        HizliTahsilat tahsilatYeni();
+        void HesaplamalariYap();
+        string YeniNumara(string Seri);
+        string NumaraArtir(string Numara);
+        string YeniEFaturaNumara(string Seri);
+        string YeniEIrsaliyeNumara(string Seri);
+        string FaturaHTML(string DizaynNo);
+        void EPostaGonder(string DizaynNo);
+        double BaglantiAcikTutar(int BaglantiNo);
     }
 
     public interface FisAnaDetayEk

@@ -328,7 +328,7 @@ namespace NetOpenX.Rest.Core.DB
                 {
                     DBClose();
                 }
-                CloseHandle(handle);
+                if (handle != IntPtr.Zero) CloseHandle(handle);
                 handle = IntPtr.Zero;
             }
             disposed = true;

@@ -9,7 +9,6 @@ using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX.Rest.Dorlevel;
 using NetOpenX.Rest.Service.Helper;
 using NetOpenX.Rest.Service.Helper.Extensions;
-using NetOpenX.Rest.Service.Loger;
 using NetOpenX.Rest.Utils;
 using System;
 using System.Dynamic;

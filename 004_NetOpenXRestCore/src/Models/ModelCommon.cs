@@ -16,7 +16,7 @@ namespace NetOpenX.Rest.Core.Models
 {
     public static class ModelCommon
     {
-        public static object GetRestObjectDescription(Type restObject)
+        public static object GetRestObjectDescription(this Type restObject)
         {
             JsonSchemaGenerator generator = new JsonSchemaGenerator();
             JsonSchema schema = generator.Generate(restObject);

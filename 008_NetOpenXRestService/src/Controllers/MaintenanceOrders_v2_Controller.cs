@@ -12,21 +12,16 @@ using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Core.Base;
-using NetOpenX.Rest.Core.Helper.Extensions;
 using NetOpenX.Rest.Utils;
 using NetOpenX.Rest.Service.Helper;
-using NetOpenX.Rest.Core.Models.UserManagement;
 using NetOpenX.Rest.Service.Helper.Extensions;
 using System.Web.Http.Description;
 using Swashbuckle.Swagger.Annotations;
 using static NetOpenX.Rest.Core.Helper.ErrorHelper;
-using NetOpenX.Rest.Model.Helper;
 using NetOpenX.Rest.Core.Models.OAuth;
 using System.Web.Http.Results;
 using NetOpenX.Rest.Core.BLL;
 using System.Net.Http.Headers;
-using static NetOpenX.Rest.Model.Helper.CommonFunctions;
-using NetOpenX.Rest.Core.DAL;
 using NetOpenX.Rest.Model.NetOpenX;
 
 namespace NetOpenX.Rest.Service.Controllers

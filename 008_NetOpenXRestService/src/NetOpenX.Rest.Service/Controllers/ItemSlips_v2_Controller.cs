@@ -1,6 +1,6 @@
+using OAuth = NetOpenX.Rest.Core.Models.OAuth;
 using NetOpenX.Rest.Core.BLL;
 using NetOpenX.Rest.Core.Helper;
-using NetOpenX.Rest.Model.Common.SqlTables;
 using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;

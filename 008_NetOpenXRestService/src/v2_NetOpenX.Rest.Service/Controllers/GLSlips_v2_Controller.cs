@@ -7,7 +7,6 @@ using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Core.Models.OAuth;
 using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Service.Helper;
-using NetOpenX.Rest.Utils.Log;
 using NetOpenX.Rest.Utils;
 using NetOpenX.Rest.Dorlevel;
 using System.Web.Http;

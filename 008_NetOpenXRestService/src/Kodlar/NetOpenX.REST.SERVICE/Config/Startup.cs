@@ -17,7 +17,6 @@ using System.Reflection;
 using NetOpenX.Rest.Core;
 using NetOpenX.Rest.Core.BLL;
 
-using NetOpenX.Rest.Utils.LogManager;
 
 namespace NetOpenX.Rest.Service.Config
 {

@@ -9,7 +9,6 @@ using NetOpenX.Rest.Dorlevel;
 using NetOpenX.Rest.Service.Helper;
 using NetOpenX.Rest.Service.Helper.Extensions;
 using NetOpenX.Rest.Utils;
-using NetOpenX.Rest.Utils.LogManager;
 using Newtonsoft.Json.Linq;
 using Swashbuckle.Swagger.Annotations;
 using System;

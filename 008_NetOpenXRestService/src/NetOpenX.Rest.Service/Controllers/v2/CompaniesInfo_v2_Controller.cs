@@ -3,7 +3,6 @@ using NetOpenX.Rest.Core.BLL;
 using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Core.Models;
-using NetOpenX.Rest.Model.Attributes;
 using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX.Rest.Dorlevel;

@@ -9,7 +9,6 @@ using System.Web.Http.Description;
 using Newtonsoft.Json.Linq;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Core.Models.DTO.Database;
 using NetOpenX.Rest.Core.BLL;
 using NetOpenX.Rest.Utils;
 using NetOpenX.Rest.Core.Interface;

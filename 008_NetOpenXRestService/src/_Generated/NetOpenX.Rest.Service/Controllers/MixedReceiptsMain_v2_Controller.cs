@@ -1,3 +1,4 @@
+using System.Net.Http;
 using Amib.Threading;
 using NetOpenX.Rest.Core.Base;
 using NetOpenX.Rest.Core.BLL;

@@ -6,7 +6,6 @@ using System.Net;
 using Newtonsoft.Json.Linq;
 using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX.Rest.Core.BLL;
-using NetOpenX.Rest.Core.DAL;
 using NetOpenX.Rest.Core.Base;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Helper;

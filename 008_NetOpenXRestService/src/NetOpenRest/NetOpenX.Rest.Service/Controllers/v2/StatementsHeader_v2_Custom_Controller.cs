@@ -8,7 +8,6 @@ using Newtonsoft.Json.Linq;
 using Swashbuckle.Swagger.Annotations;
 using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX.Rest.Core.BLL;
-using NetOpenX.Rest.Core.DAL;
 using NetOpenX.Rest.Core.Base;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Helper;
@@ -19,7 +18,6 @@ using NetOpenX.Rest.Utils;
 using NetOpenX.Rest.Model.Custom;
 using NetOpenX.Rest.Core.Models.OAuth;
 using NetOpenX.Rest.Dorlevel;
-using NetOpenX.Rest.Core.Models.DTO.Custom;
 
 namespace  NetOpenX.Rest.Service.Controllers
 { 

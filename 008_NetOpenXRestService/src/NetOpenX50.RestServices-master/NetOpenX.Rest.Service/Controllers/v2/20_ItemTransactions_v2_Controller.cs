@@ -34,7 +34,7 @@ namespace NetOpenX.Rest.Service.Controllers
             try
             {
                 var task = GetTaskParam;
-                var r = ThreadPoolManager.Self.QueueWorkItem<object,object>(GetInternal, task, task.Get("auth") as JLogin);
+                var r = ThreadPoolManager.Self.QueueWorkItem(GetInternal, task, task.Get("auth") as JLogin);
                 return r.GetResult() as HttpResponseMessage;
             }
             catch(Exception ex)
@@ -54,7 +54,7 @@ namespace NetOpenX.Rest.Service.Controllers
             {
                 C.TaskParams task = GetTaskParam;
                 task.Add("id", id);
-                var r = ThreadPoolManager.Self.QueueWorkItem<object,object>(GetInternalById, task, task.Get("auth") as JLogin);
+                var r = ThreadPoolManager.Self.QueueWorkItem(GetInternalById, task, task.Get("auth") as JLogin);
                 return r.GetResult() as HttpResponseMessage;
             }
             catch(Exception ex)
@@ -87,7 +87,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 }
                 else
                 {
-                    var r = ThreadPoolManager.Self.QueueWorkItem<object, object>(PostInternal, task, task.Get("auth") as JLogin);
+                    var r = ThreadPoolManager.Self.QueueWorkItem(PostInternal, task, task.Get("auth") as JLogin);
                     return r.GetResult() as HttpResponseMessage;
                 }
             }
@@ -122,7 +122,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 }
                 else
                 {
-                    var r = ThreadPoolManager.Self.QueueWorkItem<object, object>(PutInternal, task, task.Get("auth") as JLogin);
+                    var r = ThreadPoolManager.Self.QueueWorkItem(PutInternal, task, task.Get("auth") as JLogin);
                     return r.GetResult() as HttpResponseMessage;
                 }
             }
@@ -156,7 +156,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 }
                 else
                 {
-                    var r = ThreadPoolManager.Self.QueueWorkItem<object, object>(DeleteInternal, task, task.Get("auth") as JLogin);
+                    var r = ThreadPoolManager.Self.QueueWorkItem(DeleteInternal, task, task.Get("auth") as JLogin);
                     return r.GetResult() as HttpResponseMessage;
                 }
             }

@@ -10,7 +10,6 @@ using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Core.Models.OAuth;
 using NetOpenX.Rest.Core.Helper;
 using NetOpenX.Rest.Core.BLL;
-using NetOpenX.Rest.Core.DatabaseHelper;
 using NetOpenX.Rest.Utils; 
 using NetOpenX.Rest.Model.NetOpenX; 
 using NetOpenX.Rest.Dorlevel;

@@ -13,7 +13,6 @@ using System.Web.Http;
 using System.Web.Http.Description;
 using Newtonsoft.Json.Linq;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Core.Models.Netsis;
 using NetOpenX.Rest.Core.Base;
 using static NetOpenX.Rest.Core.Models.ModelCommon;
 using System.Net.Http.Formatting;

@@ -1,3 +1,4 @@
+using OAuth = NetOpenX.Rest.Core.Models.OAuth;
 using System;
 using System.Net;
 using System.Net.Http;
@@ -127,7 +128,7 @@ namespace NetOpenX.Rest.Service.Controllers
 						Param = taskParameters,
 						ReturnValue = "TResult<BankAccountTransaction>"
 					});
-					return Request.CreateResponse<TResult<BankAccountTransaction>>(HttpStatusCode.OK, new TResult<BankAccountTransaction>() { isSuccess = false, ResultCode = ErrorHelper.ErrorCode.ISLEM_TRANSACTION_DEVAM_EDIYOR });
+					return Request.CreateResponse<TResult<BankAccountTransaction>>(HttpStatusCode.OK, new TResult<BankAccountTransaction>() { IsSuccessful = false, ErrorCode = ((int)ErrorHelper.ErrorCode.ISLEM_TRANSACTION_DEVAM_EDIYOR).ToString() });
 				}
 				else
 				{
@@ -185,7 +186,7 @@ namespace NetOpenX.Rest.Service.Controllers
 						Param = taskParameters,
 						ReturnValue = "TResult<BankAccountTransaction>"
 					});
-					return Request.CreateResponse<TResult<BankAccountTransaction>>(HttpStatusCode.OK, new TResult<BankAccountTransaction>() { isSuccess = false, ResultCode = ErrorHelper.ErrorCode.ISLEM_TRANSACTION_DEVAM_EDIYOR });
+					return Request.CreateResponse<TResult<BankAccountTransaction>>(HttpStatusCode.OK, new TResult<BankAccountTransaction>() { IsSuccessful = false, ErrorCode = ((int)ErrorHelper.ErrorCode.ISLEM_TRANSACTION_DEVAM_EDIYOR).ToString() });
 				}
 				else
 				{
@@ -242,7 +243,7 @@ namespace NetOpenX.Rest.Service.Controllers
 						Param = taskParameters,
 						ReturnValue = "TResult<BankAccountTransaction>"
 					});
-					return Request.CreateResponse<TResult<BankAccountTransaction>>(HttpStatusCode.OK, new TResult<BankAccountTransaction>() { isSuccess = false, ResultCode = ErrorHelper.ErrorCode.ISLEM_TRANSACTION_DEVAM_EDIYOR });
+					return Request.CreateResponse<TResult<BankAccountTransaction>>(HttpStatusCode.OK, new TResult<BankAccountTransaction>() { IsSuccessful = false, ErrorCode = ((int)ErrorHelper.ErrorCode.ISLEM_TRANSACTION_DEVAM_EDIYOR).ToString() });
 				}
 				else
 				{

@@ -12,11 +12,8 @@ using Newtonsoft.Json.Linq;
 using NetOpenX.Rest.Utils;
 using NetOpenX.Rest.Core.BLL;
 using NetOpenX.Rest.Core.Models.DTO;
-using NetOpenX.Rest.Core.Models.OD;
 using NetOpenX.Rest.Model.NetOpenX;
-using NetOpenX.Rest.Core.BaseEntity;
 using NetOpenX.Rest.Dorlevel;
-using NetOpenX.Rest.Core.Interface.DMO;
 using NetOpenX.Rest.Service.Helper.Extensions;
 using NetOpenX.Rest.Service.Helper;
 

@@ -10,7 +10,6 @@ using NetOpenX.Rest.Core.Models.OAuth;
 using NetOpenX.Rest.Model.NetOpenX;
 using NetOpenX.Rest.Dorlevel;
 using NetOpenX.Rest.Service.Helper;
-using NetOpenX.Rest.Service.Helper.Cache;
 using NetOpenX.Rest.Service.Helper.Extensions;
 using NetOpenX.Rest.Utils;
 using Swashbuckle.Swagger.Annotations;

@@ -24,9 +24,12 @@ namespace NetsisKernel
             Directory.CreateDirectory(folder);
             foreach (var c in Path.GetInvalidFileNameChars()) company = company.Replace(c, '_');
             FilePath = Path.Combine(folder, company + ".sqlite");
-            cn = new SqliteConnection("Data Source=" + FilePath + ";Default Timeout=30");
+            cn = new SqliteConnection("Data Source=" + FilePath + ";Default Timeout=30;Journal Mode=WAL");
             cn.Open();
         }
+
+        // TBLCASABIT and CASABIT name one table: it is kept under the name without TBL
+        static string Canon(string table) => table.Length > 3 && table.StartsWith("TBL", StringComparison.OrdinalIgnoreCase) ? table.Substring(3) : table;
 
         public void Close() => cn.Close();
 
@@ -35,7 +38,7 @@ namespace NetsisKernel
         // 0 begins, 1 commits, 2 rolls back; nested begins join the open transaction.
         public void Transaction(int tip)
         {
-            if (tip == 0 && depth++ == 0) Run("BEGIN", null);
+            if (tip == 0 && depth++ == 0) Run("BEGIN IMMEDIATE", null);
             else if (tip == 1 && depth > 0 && --depth == 0) Run("COMMIT", null);
             else if (tip == 2 && depth > 0) { depth = 0; Run("ROLLBACK", null); }
         }
@@ -131,24 +134,22 @@ namespace NetsisKernel
             return Run("SELECT name FROM sqlite_master WHERE type='table'", cols).Select(r => (string)r[0]).ToList();
         }
 
-        readonly Dictionary<string, HashSet<string>> known = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
-
         public void EnsureColumns(string table, IEnumerable<string> names)
         {
-            if (!known.TryGetValue(table, out var have))
+            table = Canon(table);
+            for (int attempt = 0; attempt < 100; attempt++)
             {
-                have = new HashSet<string>(Run($"PRAGMA table_info(\"{table}\")", null).Select(r => (string)r[1]), StringComparer.OrdinalIgnoreCase);
-                known[table] = have;
-            }
-            foreach (var n in names.Where(n => n.Length > 0 && !have.Contains(n)).Distinct(StringComparer.OrdinalIgnoreCase).ToList())
-            {
-                Run(have.Count == 0 ? $"CREATE TABLE \"{table}\" (\"{n}\" TEXT)" : $"ALTER TABLE \"{table}\" ADD COLUMN \"{n}\" TEXT", null);
-                have.Add(n);
+                var have = new HashSet<string>(Run($"PRAGMA table_info(\"{table}\")", null).Select(r => (string)r[1]), StringComparer.OrdinalIgnoreCase);
+                var n = names.FirstOrDefault(c => c.Length > 0 && !have.Contains(c));
+                if (n == null) return;
+                try { Run(have.Count == 0 ? $"CREATE TABLE \"{table}\" (\"{n}\" TEXT)" : $"ALTER TABLE \"{table}\" ADD COLUMN \"{n}\" TEXT", null); }
+                catch (SqliteException) when (attempt < 99) { } // another login may have added it first
             }
         }
 
         public long Save(string table, long rowid, IDictionary<string, object> values)
         {
+            table = Canon(table);
             if (values.Count == 0) return rowid;
             EnsureColumns(table, values.Keys);
             var keys = values.Keys.ToList();
@@ -159,14 +160,14 @@ namespace NetsisKernel
             return (long)Run("SELECT last_insert_rowid()", null)[0][0];
         }
 
-        public void Delete(string table, long rowid) => Run($"DELETE FROM \"{table}\" WHERE rowid=" + rowid, null);
+        public void Delete(string table, long rowid) => Run($"DELETE FROM \"{Canon(table)}\" WHERE rowid=" + rowid, null);
 
         // The rows the filter finds (at most limit, all when negative), with their rowid as NETSIS_ROWID.
         public List<Dictionary<string, object>> Read(string table, string filter, int limit)
         {
             var cols = new List<string>();
             filter = OutsideQuotes(filter ?? "", s => Regex.Replace(s, @"\b[A-Za-z_]\w*\.(?=[A-Za-z_])", ""));
-            var rows = Run($"SELECT rowid AS NETSIS_ROWID, * FROM \"{table}\"" + (filter.Trim().Length > 0 ? " WHERE " + filter : "") + " LIMIT " + limit, cols);
+            var rows = Run($"SELECT rowid AS NETSIS_ROWID, * FROM \"{Canon(table)}\"" + (filter.Trim().Length > 0 ? " WHERE " + filter : "") + " LIMIT " + limit, cols);
             return rows.Select(r => cols.Select((c, i) => new { c, v = r[i] }).GroupBy(x => x.c, StringComparer.OrdinalIgnoreCase)
                 .ToDictionary(g => g.Key, g => g.First().v, StringComparer.OrdinalIgnoreCase)).ToList();
         }

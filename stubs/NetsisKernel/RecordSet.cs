@@ -54,7 +54,17 @@ namespace NetsisKernel
             public int AsInteger => (int)Database.FromDb(Value, typeof(int));
             public double AsFloat => (double)Database.FromDb(Value, typeof(double));
             public DateTime AsDateTime => (DateTime)Database.FromDb(Value, typeof(DateTime));
-            public object AsVariant => Value is DBNull ? null : Value;
+            // columns hold text: a number reads back as a number, as the kernel's typed fields give it
+            public object AsVariant
+            {
+                get
+                {
+                    if (!(Value is string v) || (v.Length > 1 && v[0] == '0' && char.IsDigit(v[1]))
+                        || !double.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out var d))
+                        return Value is DBNull ? null : Value;
+                    return v.Contains(".") || Math.Abs(d) > int.MaxValue ? d : (object)(int)d;
+                }
+            }
         }
     }
 

@@ -189,7 +189,7 @@ namespace NetsisKernel
 
         IEnumerable<string[]> Fixed => Table.Skip(1).Where(k => k.Contains("=")).Select(k => k.Split('='));
 
-        IEnumerable<Record> Parts => new[] { this }.Concat(children.Values.Select(Of));
+        IEnumerable<Record> Parts => new[] { this }.Concat(children.Values.Concat(values.Values).Select(Of).Where(r => r != null)).Distinct();
 
         IEnumerable<Record> Items => lists.Values.SelectMany(l => l).Select(Of);
 

@@ -38,7 +38,7 @@ namespace NetsisKernel
         // 0 begins, 1 commits, 2 rolls back; nested begins join the open transaction.
         public void Transaction(int tip)
         {
-            if (tip == 0 && depth++ == 0) Run("BEGIN IMMEDIATE", null);
+            if (tip == 0) { if (depth == 0) Run("BEGIN IMMEDIATE", null); depth++; }
             else if (tip == 1 && depth > 0 && --depth == 0) Run("COMMIT", null);
             else if (tip == 2 && depth > 0) { depth = 0; Run("ROLLBACK", null); }
         }

@@ -73,7 +73,7 @@ namespace NetsisKernel
             if (own != null)
             {
                 var r = own.Invoke(behavior, args);
-                return own.ReturnType == typeof(void) ? (ret == typeof(bool) ? (object)true : Database.Default(ret)) : r;
+                return own.ReturnType == typeof(void) ? Done(ret) : r;
             }
             var index = args.Where(a => a is int).Cast<int>().DefaultIfEmpty(-1).First();
             if (name.StartsWith("set_"))
@@ -111,7 +111,7 @@ namespace NetsisKernel
             if (Has(name, "Kaydet") || Saves.Contains(name))
             {
                 Write(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase));
-                return ret == typeof(bool) ? (object)true : Database.Default(ret);
+                return Done(ret);
             }
             if (Has(name, "Sil"))
             {
@@ -119,10 +119,13 @@ namespace NetsisKernel
                 if (list != null) { Of(list[index]).Remove(); list.RemoveAt(index); }
                 else if (name.StartsWith("Tum")) { foreach (var l in lists.Values) { l.ForEach(i => Of(i).Remove()); l.Clear(); } }
                 else Remove();
-                return ret == typeof(bool) ? (object)true : Database.Default(ret);
+                return Done(ret);
             }
-            return ret == typeof(bool) ? (object)true : Database.Default(ret);
+            return Done(ret);
         }
+
+        // what a kernel call that went well answers
+        static object Done(Type ret) => ret == typeof(bool) ? true : Database.Default(ret);
 
         static readonly HashSet<string> Saves = new HashSet<string> { "kayitYeni", "kayitDuzelt", "Sakla", "Tamamla", "HareketleriIsle" };
         static readonly HashSet<string> Loads = new HashSet<string> { "Oku", "BelgeGetir", "BelgeYukle", "FisYukle", "UAKOku", "PlanlamaKayitGetir" };

@@ -242,7 +242,7 @@ namespace NetsisKernel
         bool Load(object[] args)
         {
             var found = false;
-            var strings = args.Where(a => (a is string s && s.Trim().Length > 0) || a is int).ToList();
+            var strings = args.Where(a => (a is string s && s.Trim().Length > 0) || a is int || a is DateTime).ToList();
             foreach (var c in Methods(Face).Where(c => c.GetParameters().Length == 0 && IsFace(c.ReturnType) && !Has(c.Name, "Yeni", "Ekle") && TableOf(c.ReturnType, Variant) != null))
                 Child(c.Name.Replace("get_", ""), c.ReturnType);
             var keys = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);

@@ -168,6 +168,8 @@ namespace NetOpenX.Rest.Core.BLL
 
             string totalCountQuery = SelectPagingTotalCountQueryText;
 
+            query = query.Replace("#TABLE#.", tableName.Substring(tableName.LastIndexOf(' ') + 1) + ".");
+
             query = query.Replace("#TABLE#", tableName);
 
             totalCountQuery = totalCountQuery.Replace("#TABLE#", tableName);

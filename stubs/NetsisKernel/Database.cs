@@ -95,6 +95,8 @@ namespace NetsisKernel
                         EnsureColumns(ins.Groups[1].Value, ins.Groups[2].Value.Split(',').Select(c => c.Trim()));
                         continue;
                     }
+                    // a table a join names before anything wrote it joins as empty
+                    if (Regex.IsMatch(sql, @"\bJOIN\s+" + name + @"\b", RegexOptions.IgnoreCase)) { EnsureColumns(name, new[] { "INCKEYNO" }); continue; }
                     columns?.Clear();
                     return new List<object[]>();
                 }

@@ -21,6 +21,7 @@ namespace NetsisKernel
         readonly Dictionary<string, object> children = new Dictionary<string, object>();
         readonly Dictionary<Type, List<object>> lists = new Dictionary<Type, List<object>>();
         long rowid;
+        Record parent;
 
         Record(Type face, Database db, object behavior) : base(face)
         {
@@ -95,9 +96,12 @@ namespace NetsisKernel
             {
                 if (Has(name, "Yeni", "Ekle", "Add"))
                 {
-                    var item = New(ret, Db, Variant);
-                    List(ret).Add(item);
-                    return item;
+                    // a new record (or this one, when the call renews it) takes the arguments named as its properties
+                    var item = ret.IsAssignableFrom(Face) && Has(name, "Yeni") ? this : Of(New(ret, Db, Variant));
+                    if (item != this) { item.parent = this; List(ret).Add(item.GetTransparentProxy()); }
+                    foreach (var p in m.GetParameters().Where(p => args[p.Position] != null && Props(item.Face).Any(q => q.Name.Equals(p.Name, StringComparison.OrdinalIgnoreCase))))
+                        item.values[p.Name] = args[p.Position];
+                    return item.GetTransparentProxy();
                 }
                 if (index >= 0) return index < List(ret).Count ? List(ret)[index] : null;
                 return Child(name, ret);
@@ -201,6 +205,9 @@ namespace NetsisKernel
         // The record's scalar properties as columns, with key columns the related records already hold.
         void Write(Dictionary<string, object> keys)
         {
+            // a line saved on its own links to the record it was made on
+            if (keys.Count == 0 && parent != null)
+                foreach (var p in parent.Parts) foreach (var v in p.values.Where(v => Of(v.Value) == null)) keys[p.Column(v.Key)] = v.Value;
             foreach (var part in Parts)
             {
                 var t = part.Table;
@@ -213,8 +220,8 @@ namespace NetsisKernel
                     if (row.TryGetValue(k[0], out var kv) && !Empty(kv)) keys[k[0]] = kv;
                     else if (keys.TryGetValue(k[1], out kv)) row[k[0]] = part.values[part.Prop(k[0])] = kv;
                 part.rowid = Db.Save(t[0], part.rowid, row);
-                // the kernel numbers new records: an empty IncKeyNo-like key gets the row's number
-                foreach (var k in part.Keys.Select(k => k[0]).Where(k => k.Replace("_", "").IndexOf("INCKEY", StringComparison.OrdinalIgnoreCase) >= 0 && (!row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0")))
+                // the kernel numbers new records: an empty IncKeyNo-like or read-only key gets the row's number
+                foreach (var k in part.Keys.Select(k => k[0]).Where(k => (k.Replace("_", "").IndexOf("INCKEY", StringComparison.OrdinalIgnoreCase) >= 0 || Props(part.Face).Any(p => p.Name.Equals(part.Prop(k), StringComparison.OrdinalIgnoreCase) && !p.CanWrite)) && (!row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0")))
                 {
                     part.values[part.Prop(k)] = keys[k] = (int)part.rowid;
                     Db.Save(t[0], part.rowid, new Dictionary<string, object> { [k] = part.rowid });
@@ -225,6 +232,12 @@ namespace NetsisKernel
 
         void Remove()
         {
+            // a record not read yet is found by the key values set on it
+            foreach (var part in Parts.Where(p => p.Table != null && p.rowid == 0))
+            {
+                var f = part.Keys.Where(k => part.values.TryGetValue(part.Prop(k[0]), out var v) && !Empty(v)).Select(k => $"{k[0]}='{Database.ToDb(part.values[part.Prop(k[0])]).Replace("'", "''")}'").ToList();
+                if (f.Count > 0) part.rowid = Convert.ToInt64(part.Db.Read(part.Table[0], string.Join(" AND ", f), 1).FirstOrDefault()?["NETSIS_ROWID"] ?? 0L);
+            }
             foreach (var part in Parts.Concat(Items).Where(p => p.Table != null && p.rowid > 0)) { Db.Delete(part.Table[0], part.rowid); part.rowid = 0; }
         }
 
@@ -232,9 +245,11 @@ namespace NetsisKernel
         {
             rowid = Convert.ToInt64(row["NETSIS_ROWID"]);
             values.Clear();
-            foreach (var p in Face.GetProperties().Concat(Face.GetInterfaces().SelectMany(i => i.GetProperties())))
+            foreach (var p in Props(Face))
                 if (row.TryGetValue(Column(p.Name), out var v) && !IsFace(p.PropertyType)) values[p.Name] = v;
         }
+
+        static IEnumerable<PropertyInfo> Props(Type face) => face.GetProperties().Concat(face.GetInterfaces().SelectMany(i => i.GetProperties()));
 
         static IEnumerable<MethodInfo> Methods(Type face) => face.GetMethods().Concat(face.GetInterfaces().SelectMany(i => i.GetMethods()));
 

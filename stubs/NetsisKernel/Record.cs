@@ -273,7 +273,7 @@ namespace NetsisKernel
                 foreach (var v in row) keys[v.Key] = v.Value;
             }
             if (strings.Count == 0 || !found) return found;
-            foreach (var m in Methods(Face).Where(m => IsFace(m.ReturnType) && Has(m.Name, "Yeni", "Ekle") && TableOf(m.ReturnType, Variant) != null))
+            foreach (var m in Methods(Face).Where(m => IsFace(m.ReturnType) && !m.ReturnType.IsAssignableFrom(Face) && Has(m.Name, "Yeni", "Ekle") && TableOf(m.ReturnType, Variant) != null))
             {
                 var item = Of(New(m.ReturnType, Db, Variant));
                 var links = item.Keys.Where(k => keys.ContainsKey(k[1])).Select(k => $"{k[0]}='{Database.ToDb(keys[k[1]]).Replace("'", "''")}'")

@@ -186,7 +186,7 @@ namespace NetOpenX.Rest.Dorlevel
                 }
                 prosesKontrol = Auth.NKernel.yeniProsesKontrol(Auth.NSirket);
                 Data.ToCom(ref prosesKontrol);
-                foreach (var item in Data.ProcessControlMeasurementList)
+                foreach (var item in Data.ProcessControlMeasurementList ?? new List<ProcessControlMeasurement>())
                 {
                     NetOpenX50.ProsesKontrolOlcum Wmeasu = prosesKontrol.OlcumYeni(item.OlcumKodu);
                     item.ToCom(ref Wmeasu);
@@ -224,10 +224,10 @@ namespace NetOpenX.Rest.Dorlevel
                     {
                         var tmpNoxProsesKontrolOlcumu = prosesKontrol.OlcumGetir(i);
                         tmpExistingMeasureOrdeNoList.Add(tmpNoxProsesKontrolOlcumu.OlcumSiraNo);
-                        var tmpPCM = Data.ProcessControlMeasurementList.FirstOrDefault(x => x.OlcumSiraNo == tmpNoxProsesKontrolOlcumu.OlcumSiraNo);
+                        var tmpPCM = (Data.ProcessControlMeasurementList ?? new List<ProcessControlMeasurement>()).FirstOrDefault(x => x.OlcumSiraNo == tmpNoxProsesKontrolOlcumu.OlcumSiraNo);
                         tmpPCM?.ToComUpdated(ref tmpNoxProsesKontrolOlcumu);
                     }
-                    foreach (var item in Data.ProcessControlMeasurementList.Where(x => !tmpExistingMeasureOrdeNoList.Contains(x.OlcumSiraNo ?? -1)).ToList())
+                    foreach (var item in (Data.ProcessControlMeasurementList ?? new List<ProcessControlMeasurement>()).Where(x => !tmpExistingMeasureOrdeNoList.Contains(x.OlcumSiraNo ?? -1)).ToList())
                     {
                         var newMeasure = prosesKontrol.OlcumYeni(item.OlcumKodu);
                         item.ToCom(ref newMeasure);

@@ -291,7 +291,7 @@ namespace NetOpenX.Rest.Dorlevel
 
                 tmpObj.Kaydet();
 
-                foreach (var bakimik in Data.MaintenanceProcedureList)
+                foreach (var bakimik in Data.MaintenanceProcedureList ?? new List<MaintenanceProcedure>())
                 {
                     var tmpBakimIslemi = tmpObj.YeniBakimEmriIslemi();
 
@@ -299,7 +299,7 @@ namespace NetOpenX.Rest.Dorlevel
 
                     tmpBakimIslemi.Kaydet();
 
-                    foreach (var bakimstk in bakimik.MaintenanceProcedureItemList)
+                    foreach (var bakimstk in bakimik.MaintenanceProcedureItemList ?? new List<MaintenanceProcedureItem>())
                     {
                         var tmpIslemStogu = tmpBakimIslemi.YeniBakimEmriIslemStogu();
 
@@ -308,7 +308,7 @@ namespace NetOpenX.Rest.Dorlevel
                         tmpIslemStogu.Kaydet();
                     }
 
-                    foreach (var bakimpers in bakimik.MaintenanceProcedureEmployeeList)
+                    foreach (var bakimpers in bakimik.MaintenanceProcedureEmployeeList ?? new List<MaintenanceProcedureEmployee>())
                     {
                         var tmpIslemPersoneli = tmpBakimIslemi.YeniBakimEmriIslemPersoneli();
 
@@ -350,7 +350,7 @@ namespace NetOpenX.Rest.Dorlevel
                     {
                         var tmpNoxBakimIslemi = tmpObj.GetBakimIslemi(k);
 
-                        var bakimikx = Data.MaintenanceProcedureList.FirstOrDefault(x => x.SIRANO == tmpNoxBakimIslemi.SIRANO);
+                        var bakimikx = (Data.MaintenanceProcedureList ?? new List<MaintenanceProcedure>()).FirstOrDefault(x => x.SIRANO == tmpNoxBakimIslemi.SIRANO);
 
                         if (bakimikx != null)
                         {
@@ -362,7 +362,7 @@ namespace NetOpenX.Rest.Dorlevel
                             {
                                 var tmpNoxIslemStogu = tmpNoxBakimIslemi.GetBakimEmriIslemStogu(l);
 
-                                var bakimstkx = bakimikx.MaintenanceProcedureItemList.FirstOrDefault(x => x.SIRANO == tmpNoxIslemStogu.SIRANO);
+                                var bakimstkx = (bakimikx.MaintenanceProcedureItemList ?? new List<MaintenanceProcedureItem>()).FirstOrDefault(x => x.SIRANO == tmpNoxIslemStogu.SIRANO);
 
                                 if (bakimstkx != null)
                                 {
@@ -377,7 +377,7 @@ namespace NetOpenX.Rest.Dorlevel
                             {
                                 var tmpNoxIslemPersoneli = tmpNoxBakimIslemi.GetBakimEmriIslemPersoneli(m);
 
-                                var bakimpersx = bakimikx.MaintenanceProcedureEmployeeList.FirstOrDefault(x => x.SIRANO == tmpNoxIslemPersoneli.SIRANO);
+                                var bakimpersx = (bakimikx.MaintenanceProcedureEmployeeList ?? new List<MaintenanceProcedureEmployee>()).FirstOrDefault(x => x.SIRANO == tmpNoxIslemPersoneli.SIRANO);
 
                                 if (bakimpersx != null)
                                 {

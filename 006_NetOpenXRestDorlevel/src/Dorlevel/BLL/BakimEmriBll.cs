@@ -389,7 +389,7 @@ namespace NetOpenX.Rest.Dorlevel
                         }
                     }
 
-                    Id = Data.BakimEmriNo;
+                    Id = Data.BakimEmriNo ?? Id;
 
                     return GetInternalById();
                 }

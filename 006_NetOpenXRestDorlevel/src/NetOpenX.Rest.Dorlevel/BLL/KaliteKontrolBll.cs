@@ -287,7 +287,7 @@ namespace NetOpenX.Rest.Dorlevel
                         }
                     }
 
-                    Id = Data.KaliteKontrolNo;
+                    Id = Data.KaliteKontrolNo ?? Id;
                     return GetInternalById();
                 }
                 else

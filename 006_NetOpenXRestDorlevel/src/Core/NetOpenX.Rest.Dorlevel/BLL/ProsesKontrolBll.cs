@@ -234,7 +234,7 @@ namespace NetOpenX.Rest.Dorlevel
                     }
 
                     prosesKontrol.BelgeKaydet();
-                    Id = Data.ProsesKontrolNo;
+                    Id = Data.ProsesKontrolNo ?? Id;
                     return GetInternalById();
                 }
                 else

@@ -95,7 +95,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             _updatedItems = new Dictionary<int, Model.NetOpenX.FinishedGoodsReceiptWChangesLines>();
             _newItems = new List<Model.NetOpenX.FinishedGoodsReceiptWChangesLines>();
 
-            foreach (Model.NetOpenX.FinishedGoodsReceiptWChangesLines kalem in Kalem)
+            foreach (Model.NetOpenX.FinishedGoodsReceiptWChangesLines kalem in Kalem ?? new List<Model.NetOpenX.FinishedGoodsReceiptWChangesLines>())
             {
 
                 if (kalem.IncKeyNo.isAssigned())

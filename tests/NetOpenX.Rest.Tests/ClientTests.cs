@@ -41,19 +41,20 @@ namespace NetOpenX.Rest.Tests
             Assert.True(login.IsSuccessStatusCode, login.ToString());
             Assert.False(string.IsNullOrEmpty(oAuth.AccessToken));
 
-            var accounts = oAuth.CreateManager<ProjectManager>();
-            var posted = accounts.PostInternal(new Project { Proje_Kodu = "CT100", Proje_Aciklama = "Client Proje" });
+            var accounts = oAuth.CreateManager<GLAccountsManager>();
+            var posted = accounts.PostInternal(new GLAccounts { MuPlanTemelBilgi = new GLAccountsPrimInfo { Hesap_Kodu = "CT.100", Hs_Adi = "Client Hesap" } });
             Assert.True(posted.IsSuccessful, posted.Serialize());
-            Assert.Equal("Client Proje", accounts.GetInternalById("CT100").Data.Proje_Aciklama);
-            var list = accounts.GetInternal(new SelectFilter { Filter = "PROJE_KODU='CT100'" });
+            Assert.Equal("Client Hesap", accounts.GetInternalById("CT.100").Data.MuPlanTemelBilgi.Hs_Adi);
+            var list = accounts.GetInternal(new SelectFilter { Filter = "HESAP_KODU='CT.100'" });
             Assert.True(list.IsSuccessful, list.Serialize());
             Assert.Equal(1, list.TotalCount);
+            Assert.Equal("Client Hesap", list.Data[0].MuPlanTemelBilgi.Hs_Adi);
 
             string first = oAuth.AccessToken;
             var refreshed = oAuth.RefreshToken();
             Assert.True(refreshed.IsSuccessStatusCode, refreshed.ToString());
             Assert.NotEqual(first, oAuth.AccessToken);
-            Assert.True(accounts.GetInternalById("CT100").IsSuccessful);
+            Assert.True(accounts.GetInternalById("CT.100").IsSuccessful);
 
             string last = oAuth.AccessToken;
             Assert.True(oAuth.LogOut().Data);

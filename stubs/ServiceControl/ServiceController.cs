@@ -29,7 +29,8 @@ namespace System.ServiceProcess
 
         public string ServiceName { get; }
 
-        public string LockFile => Path.Combine(Path.GetTempPath(), ServiceName + ".lock");
+        // beside the registered exe, so each installed copy has its own
+        public string LockFile => Path.Combine(Path.GetDirectoryName(ImagePath()), ServiceName + ".lock");
 
         public ServiceControllerStatus Status
         {

@@ -23,10 +23,10 @@ namespace NetOpenX.Rest.Service.WSManager
         private const string ConfigPathValue = "ConfigPath";
         private static readonly TimeSpan StatusTimeout = TimeSpan.FromSeconds(30);
 
-        private readonly NetOpenXRestForm _form;
+        private readonly INetOpenXRestView _form;
         private string _addedConnectionString;
 
-        public NetOpenXRestController(NetOpenXRestForm form)
+        public NetOpenXRestController(INetOpenXRestView form)
         {
             _form = form;
         }

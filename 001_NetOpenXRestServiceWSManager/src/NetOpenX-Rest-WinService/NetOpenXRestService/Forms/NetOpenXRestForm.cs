@@ -10,7 +10,7 @@ using System.Threading;
 using System.Windows.Forms;
 namespace NetOpenX.Rest.Service.WSManager
 {
-    public class NetOpenXRestForm : Form
+    public class NetOpenXRestForm : Form, INetOpenXRestView
     {
         private NetOpenXRestController _controller;
         public NetOpenXRestForm()

@@ -48,9 +48,11 @@ namespace ServiceControl
                         return 0;
                     case "start":
                         sc.Start();
+                        sc.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromSeconds(30));
                         break;
                     case "stop":
                         sc.Stop();
+                        sc.WaitForStatus(ServiceControllerStatus.Stopped, TimeSpan.FromSeconds(30));
                         break;
                     case "query":
                         break;

@@ -162,6 +162,8 @@ namespace NetOpenX.Rest.Tests
         {
             var ws = fx.NewServiceFolder("settings");
             var original = JObject.Parse(File.ReadAllText(ConfigFile(ws)));
+            // the shipped settings fit the form's thread counters (0..10)
+            Assert.InRange((int)original["MaxThreadCount"], 0, 10);
 
             controller.ChangeConfigFilePath(ws);
             Assert.Empty(view.Errors);

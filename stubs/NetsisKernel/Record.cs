@@ -108,12 +108,14 @@ namespace NetsisKernel
                 return Number(args.OfType<string>().FirstOrDefault() ?? "", ret);
             if (name == "kayitOku" || Loads.Contains(name))
                 return Load(args);
-            if (Has(name, "Kaydet") || Saves.Contains(name))
+            // an operation named by its argument (Kasa.Islem(kiKaydet), Islem(kiIptal)) saves or removes
+            var op = args.OfType<Enum>().Select(e => e.ToString()).FirstOrDefault() ?? "";
+            if (Has(name, "Kaydet") || Saves.Contains(name) || Has(op, "Kaydet"))
             {
                 Write(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase));
                 return ret == typeof(bool) ? (object)true : Database.Default(ret);
             }
-            if (Has(name, "Sil"))
+            if (Has(name, "Sil") || op.EndsWith("Iptal"))
             {
                 var list = lists.Values.FirstOrDefault(l => index >= 0 && index < l.Count);
                 if (list != null) { Of(list[index]).Remove(); list.RemoveAt(index); }
@@ -210,8 +212,8 @@ namespace NetsisKernel
                     if (row.TryGetValue(k[0], out var kv) && !Empty(kv)) keys[k[0]] = kv;
                     else if (keys.TryGetValue(k[1], out kv)) row[k[0]] = part.values[part.Prop(k[0])] = kv;
                 part.rowid = Db.Save(t[0], part.rowid, row);
-                // the kernel numbers new records: an empty IncKeyNo-like key gets the row's number
-                foreach (var k in part.Keys.Select(k => k[0]).Where(k => k.Replace("_", "").IndexOf("INCKEY", StringComparison.OrdinalIgnoreCase) >= 0 && (!row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0")))
+                // the kernel numbers new records: an empty IncKeyNo-, OtoSiraNo-like or lone Sira key gets the row's number
+                foreach (var k in part.Keys.Select(k => k[0]).Where(k => (Has(k.Replace("_", ""), "INCKEY", "OTOSIRA") || (k == "Sira" && part.Keys.Count() == 1)) && (!row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0")))
                 {
                     part.values[part.Prop(k)] = keys[k] = (int)part.rowid;
                     Db.Save(t[0], part.rowid, new Dictionary<string, object> { [k] = part.rowid });
@@ -258,6 +260,7 @@ namespace NetsisKernel
             foreach (var m in Methods(Face).Where(m => IsFace(m.ReturnType) && Has(m.Name, "Yeni", "Ekle") && TableOf(m.ReturnType, Variant) != null))
             {
                 var item = Of(New(m.ReturnType, Db, Variant));
+                if (Parts.Any(p => p.Table?[0] == item.Table[0])) continue; // the record read is no line of itself
                 var links = item.Keys.Where(k => keys.ContainsKey(k[1])).Select(k => $"{k[0]}='{Database.ToDb(keys[k[1]]).Replace("'", "''")}'")
                     .Concat(item.Fixed.Select(f => $"{f[0]}='{f[1]}'")).ToList();
                 if (links.Count == 0) continue;

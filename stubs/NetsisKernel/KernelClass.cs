@@ -49,7 +49,12 @@ namespace NetOpenX50
         public Stok yeniStok(Sirket Sirket) => Make<Stok>(Sirket);
         public Kur yeniKur(Sirket Sirket) => Make<Kur>(Sirket);
         public Doviz yeniDoviz(Sirket Sirket) => Make<Doviz>(Sirket);
-        public CekSenetAna yeniCekSenAna(Sirket Sirket, TCekSenType Tip) => Make<CekSenetAna>(Sirket);
+        public CekSenetAna yeniCekSenAna(Sirket Sirket, TCekSenType Tip)
+        {
+            var c = Make<CekSenetAna>(Sirket);
+            Record.Of(c).Variant = Tip.ToString();
+            return c;
+        }
         public double sayiYuvarla(double Sayi, int Ondalik) => Math.Round(Sayi, Ondalik, MidpointRounding.AwayFromZero);
         public IReceteAna yeniReceteAna(Sirket Sirket) => Make<IReceteAna>(Sirket);
         public object yeniMaliyet(Sirket Sirket, TMaliyetTipi MaliyetTipi) => default(object);

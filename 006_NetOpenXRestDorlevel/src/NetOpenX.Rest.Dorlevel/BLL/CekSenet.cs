@@ -52,11 +52,14 @@ namespace NetOpenX.Rest.Dorlevel
                     {
                         using (DataTable dt = ds.Tables[1])
                         {
+                            var (offset, filter) = (Query.qpm.Offset, Query.qpm.Filter);
                             foreach (DataRow row in dt.Rows)
                             {
                                 Id = $"{tip};{row[colName]}";
+                                Query.qpm.Offset = 0;
                                 result.Add(GetInternalById().Data);
                             }
+                            (Query.qpm.Offset, Query.qpm.Filter) = (offset, filter);
                         }
                     }
                 }

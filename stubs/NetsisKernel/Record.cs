@@ -260,15 +260,15 @@ namespace NetsisKernel
             foreach (var m in Methods(Face).Where(m => IsFace(m.ReturnType) && Has(m.Name, "Yeni", "Ekle") && TableOf(m.ReturnType, Variant) != null))
             {
                 var item = Of(New(m.ReturnType, Db, Variant));
-                if (Parts.Any(p => p.Table?[0] == item.Table[0])) continue; // the record read is no line of itself
                 var links = item.Keys.Where(k => keys.ContainsKey(k[1])).Select(k => $"{k[0]}='{Database.ToDb(keys[k[1]]).Replace("'", "''")}'")
                     .Concat(item.Fixed.Select(f => $"{f[0]}='{f[1]}'")).ToList();
                 if (links.Count == 0) continue;
                 List(m.ReturnType).Clear();
                 foreach (var row in Db.Read(item.Table[0], string.Join(" AND ", links), -1))
                 {
-                    var line = Of(New(m.ReturnType, Db, Variant));
-                    line.Fill(row);
+                    // the line already read as a part (OkunanKayit, OkunanCS) is that same record
+                    var line = Parts.FirstOrDefault(p => p.Table?[0] == item.Table[0] && p.rowid == Convert.ToInt64(row["NETSIS_ROWID"]));
+                    if (line == null) (line = Of(New(m.ReturnType, Db, Variant))).Fill(row);
                     List(m.ReturnType).Add(line.GetTransparentProxy());
                 }
             }

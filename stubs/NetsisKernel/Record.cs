@@ -108,12 +108,14 @@ namespace NetsisKernel
                 return Number(args.OfType<string>().FirstOrDefault() ?? "", ret);
             if (name == "kayitOku" || Loads.Contains(name))
                 return Load(args);
-            if (Has(name, "Kaydet") || Saves.Contains(name))
+            // an operation named by its argument (Kasa.Islem(kiKaydet), Islem(kiIptal)) saves or removes
+            var op = args.OfType<Enum>().Select(e => e.ToString()).FirstOrDefault() ?? "";
+            if (Has(name, "Kaydet") || Saves.Contains(name) || Has(op, "Kaydet"))
             {
                 Write(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase));
                 return ret == typeof(bool) ? (object)true : Database.Default(ret);
             }
-            if (Has(name, "Sil"))
+            if (Has(name, "Sil") || op.EndsWith("Iptal"))
             {
                 var list = lists.Values.FirstOrDefault(l => index >= 0 && index < l.Count);
                 if (list != null) { Of(list[index]).Remove(); list.RemoveAt(index); }
@@ -210,8 +212,8 @@ namespace NetsisKernel
                     if (row.TryGetValue(k[0], out var kv) && !Empty(kv)) keys[k[0]] = kv;
                     else if (keys.TryGetValue(k[1], out kv)) row[k[0]] = part.values[part.Prop(k[0])] = kv;
                 part.rowid = Db.Save(t[0], part.rowid, row);
-                // the kernel numbers new records: an empty IncKeyNo-like key gets the row's number
-                foreach (var k in part.Keys.Select(k => k[0]).Where(k => k.Replace("_", "").IndexOf("INCKEY", StringComparison.OrdinalIgnoreCase) >= 0 && (!row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0")))
+                // the kernel numbers new records: an empty IncKeyNo-, OtoSiraNo-like or lone Sira key gets the row's number
+                foreach (var k in part.Keys.Select(k => k[0]).Where(k => (Has(k.Replace("_", ""), "INCKEY", "OTOSIRA") || (k == "Sira" && part.Keys.Count() == 1)) && (!row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0")))
                 {
                     part.values[part.Prop(k)] = keys[k] = (int)part.rowid;
                     Db.Save(t[0], part.rowid, new Dictionary<string, object> { [k] = part.rowid });
@@ -264,8 +266,9 @@ namespace NetsisKernel
                 List(m.ReturnType).Clear();
                 foreach (var row in Db.Read(item.Table[0], string.Join(" AND ", links), -1))
                 {
-                    var line = Of(New(m.ReturnType, Db, Variant));
-                    line.Fill(row);
+                    // the line already read as a part (OkunanKayit, OkunanCS) is that same record
+                    var line = Parts.FirstOrDefault(p => p.Table?[0] == item.Table[0] && p.rowid == Convert.ToInt64(row["NETSIS_ROWID"]));
+                    if (line == null) (line = Of(New(m.ReturnType, Db, Variant))).Fill(row);
                     List(m.ReturnType).Add(line.GetTransparentProxy());
                 }
             }

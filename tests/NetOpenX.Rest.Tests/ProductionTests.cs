@@ -167,6 +167,20 @@ namespace NetOpenX.Rest.Tests
             Assert.Equal(0, Count("MaintenanceOrders?q=BELGENO='MO0001'"));
         }
 
+        [Theory]
+        [InlineData("ProductionOrder", "IsEmriNo"), InlineData("ProductionFlow", "ProductionFlowToFinishedGoodsReceipt"), InlineData("FinishedGoodsReceipt", "UretSon_FisNo"),
+         InlineData("FinishedGoodsReceiptWChanges", "GetFromProductionOrder"), InlineData("ProducerReceipt", "ReadLastNumber"), InlineData("QualityControls", "DeleteQualityControlMeasurement"),
+         InlineData("ProcessControl", "ProsesKontrolNo"), InlineData("MaintenanceOrders", "DeleteMaintenanceOrderProcedureEmployee")]
+        public void Production_DefinitionsAndServices_AnswerWithoutToken(string resource, string word)
+        {
+            using (var client = new HttpClient())
+            {
+                string both = client.GetStringAsync(service.BaseUrl + "api/v2/definitions/" + resource).Result + client.GetStringAsync(service.BaseUrl + "api/v2/services/" + resource).Result;
+                Assert.Contains("/api/v2/" + resource, both);
+                Assert.Contains(word, both);
+            }
+        }
+
         [Fact]
         public void Production_UnknownDocumentsAndLines_GiveTheCodesOwnErrors()
         {

@@ -44,6 +44,13 @@ namespace NetOpenX.Rest.Tests
             Assert.Equal("degisti", (string)read["Aciklama"]);
             Assert.Equal("PO-STOK", (string)read["StokKodu"]);
 
+            // the same update queued in a transaction is written at its commit
+            string trans = (string)service.Get("api/v2/OpenTransaction")["Data"];
+            Put("ProductionOrder/PO0001?transid=" + trans, new { IsEmriNo = "PO0001", Miktar = 9 });
+            Assert.Equal(7.0, (double)Ok(service.Get("api/v2/ProductionOrder/PO0001"))["Miktar"]);
+            Ok(service.Get("api/v2/CommitTransaction?transId=" + trans));
+            Assert.Equal(9.0, (double)Ok(service.Get("api/v2/ProductionOrder/PO0001"))["Miktar"]);
+
             Ok(Delete("ProductionOrder/PO0001"));
             Assert.Equal(0, Count("ProductionOrder?q=ISEMRINO='PO0001'"));
         }

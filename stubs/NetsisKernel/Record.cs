@@ -21,6 +21,7 @@ namespace NetsisKernel
         readonly Dictionary<string, object> children = new Dictionary<string, object>();
         readonly Dictionary<Type, List<object>> lists = new Dictionary<Type, List<object>>();
         long rowid;
+        bool emptied;
 
         Record(Type face, Database db, object behavior) : base(face)
         {
@@ -110,14 +111,16 @@ namespace NetsisKernel
                 return Load(args);
             if (Has(name, "Kaydet") || Saves.Contains(name))
             {
-                Write(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase));
+                // a document whose lines were all removed is no longer kept (Dekomas: TumKalemleriSil + Tamamla deletes)
+                if (emptied && !Items.Any()) Remove();
+                else Write(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase));
                 return ret == typeof(bool) ? (object)true : Database.Default(ret);
             }
             if (Has(name, "Sil"))
             {
                 var list = lists.Values.FirstOrDefault(l => index >= 0 && index < l.Count);
                 if (list != null) { Of(list[index]).Remove(); list.RemoveAt(index); }
-                else if (name.StartsWith("Tum")) { foreach (var l in lists.Values) { l.ForEach(i => Of(i).Remove()); l.Clear(); } }
+                else if (name.StartsWith("Tum")) { foreach (var l in lists.Values) { l.ForEach(i => Of(i).Remove()); l.Clear(); } emptied = true; }
                 else Remove();
                 return ret == typeof(bool) ? (object)true : Database.Default(ret);
             }
@@ -134,6 +137,11 @@ namespace NetsisKernel
             var row = Db.Read("NETSIS_NUMARA", "ANAHTAR='" + key.Replace("'", "''") + "'", 1).FirstOrDefault();
             var next = Convert.ToInt64(Database.FromDb(row?["NUMARA"], typeof(long))) + 1;
             Db.Save("NETSIS_NUMARA", row == null ? 0 : Convert.ToInt64(row["NETSIS_ROWID"]), new Dictionary<string, object> { ["ANAHTAR"] = key, ["NUMARA"] = next });
+            // a record numbered by itself (Dekomas.YeniNumaraAl) holds the series and the number in its keys
+            if (ret == typeof(int) && Table != null)
+                foreach (var p in Face.GetProperties().Concat(Face.GetInterfaces().SelectMany(i => i.GetProperties())).Where(p => Keys.Any(k => k[0].Equals(Column(p.Name), StringComparison.OrdinalIgnoreCase))))
+                    if (p.PropertyType == typeof(int)) values[p.Name] = (int)next;
+                    else if (p.PropertyType == typeof(string) && series.Length > 0) values[p.Name] = series;
             return ret == typeof(int) ? (object)(int)next : series + next.ToString().PadLeft(Math.Max(1, 15 - series.Length), '0');
         }
 

@@ -146,7 +146,7 @@ namespace  NetOpenX.Rest.Service.Controllers
                     item.Param = taskParams;
                     item.ReturnValue= "TResult<StatementsHeader>";
                     this.AddTransaction(item);
-                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<StatementsHeader>(ErrorHelper.ErrorCode.NotImplemented));       
+                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<StatementsHeader>(ErrorHelper.ErrorCode.TrasactionItemAdded));       
                 }
                  
                 JLogin login = taskParams.Get("auth") as JLogin;
@@ -182,7 +182,7 @@ namespace  NetOpenX.Rest.Service.Controllers
                     item.Param = taskParams;
                     item.ReturnValue= "TResult<StatementsHeader>";
                     this.AddTransaction(item);
-                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<StatementsHeader>(ErrorHelper.ErrorCode.NotImplemented));       
+                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<StatementsHeader>(ErrorHelper.ErrorCode.TrasactionItemAdded));       
                 }
                  
                 JLogin login = taskParams.Get("auth") as JLogin;
@@ -266,7 +266,7 @@ namespace  NetOpenX.Rest.Service.Controllers
                     item.Param = taskParams;
                     item.ReturnValue= "TResult<StatementsHeader>";
                     this.AddTransaction(item);
-                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<StatementsHeader>(ErrorHelper.ErrorCode.NotImplemented));       
+                    return Request.CreateResponse(HttpStatusCode.OK, new TResult<StatementsHeader>(ErrorHelper.ErrorCode.TrasactionItemAdded));       
                 }
                  
                 JLogin login = taskParams.Get("auth") as JLogin;

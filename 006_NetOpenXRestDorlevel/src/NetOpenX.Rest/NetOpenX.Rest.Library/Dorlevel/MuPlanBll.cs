@@ -30,7 +30,7 @@ namespace NetOpenX.Rest.Dorlevel
 
                 using (var ds = conn.ReadDataAsDS(Query.LastCountQuery + ";" + Query.LastQuery))
                 {
-                    totalcount = (int)ds.Tables[0].Rows[0][0];
+                    totalcount = Convert.ToInt32(ds.Tables[0].Rows[0][0]);
                     if (ds.Tables.Count > 1)
                         foreach (DataRow row in ds.Tables[1].Rows)
                         {

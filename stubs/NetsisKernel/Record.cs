@@ -101,6 +101,8 @@ namespace NetsisKernel
                     return item;
                 }
                 if (index >= 0) return index < List(ret).Count ? List(ret)[index] : null;
+                // a line's one extra record: detayEkOku reads what detayEkYeni made
+                if (name.EndsWith("Oku") && List(ret).Count > 0) return List(ret)[0];
                 return Child(name, ret);
             }
             if (ret == typeof(int) && Has(name, "Count", "Adedi", "Sayisi"))
@@ -164,7 +166,7 @@ namespace NetsisKernel
             return (hit ?? (lists.Count == 1 ? lists.Values.First() : new List<object>())).Count;
         }
 
-        // Tables.txt: "Interface[:variant] TABLE KEY1,KEY2<PARENTKEY COLUMN=VALUE"; "Interface.Property COLUMN".
+        // Tables.txt: "Interface[:variant] TABLE KEY1,KEY2<PARENTKEY,KEY3<# COLUMN=VALUE" (# = numbered on save); "Interface.Property COLUMN".
         static readonly Dictionary<string, string[]> Map = LoadMap();
 
         static Dictionary<string, string[]> LoadMap()
@@ -187,6 +189,10 @@ namespace NetsisKernel
         string[] Table => TableOf(Face, Variant);
 
         string Column(string prop) => Map.TryGetValue(Face.Name + "." + prop, out var c) ? c[0] : prop;
+
+        // "Interface.Property COLUMN N": the table keeps the enum's number plus N (TBLMUHFIS.BA: 1 debit, 2 credit)
+        object Stored(string prop, object v, int sign) => Map.TryGetValue(Face.Name + "." + prop, out var c) && c.Length > 1 && !Empty(v)
+            ? (object)(int.Parse(Database.ToDb(v)) + sign * int.Parse(c[1])) : v;
 
         string Prop(string column) => Map.Where(m => m.Key.StartsWith(Face.Name + ".") && m.Value[0].Equals(column, StringComparison.OrdinalIgnoreCase))
             .Select(m => m.Key.Substring(Face.Name.Length + 1)).DefaultIfEmpty(column).First();
@@ -211,7 +217,7 @@ namespace NetsisKernel
                 var t = part.Table;
                 if (t == null) continue;
                 var row = part.values.Where(v => !v.Key.Contains("[") && Of(v.Value) == null && v.Key != "TransactSupport")
-                    .ToDictionary(v => part.Column(v.Key), v => v.Value, StringComparer.OrdinalIgnoreCase);
+                    .ToDictionary(v => part.Column(v.Key), v => part.Stored(v.Key, v.Value, 1), StringComparer.OrdinalIgnoreCase);
                 if (row.Count == 0) continue;
                 foreach (var f in part.Fixed) row[f[0]] = f[1];
                 foreach (var k in part.Keys)
@@ -219,7 +225,7 @@ namespace NetsisKernel
                     else if (keys.TryGetValue(k[1], out kv)) row[k[0]] = part.values[part.Prop(k[0])] = kv;
                 part.rowid = Db.Save(t[0], part.rowid, row);
                 // the kernel numbers new records: an empty IncKeyNo-like key gets the row's number
-                foreach (var k in part.Keys.Select(k => k[0]).Where(k => k.Replace("_", "").IndexOf("INCKEY", StringComparison.OrdinalIgnoreCase) >= 0 && (!row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0")))
+                foreach (var k in part.Keys.Where(k => k[1] == "#" || k[0].Replace("_", "").IndexOf("INCKEY", StringComparison.OrdinalIgnoreCase) >= 0).Select(k => k[0]).Where(k => !row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0"))
                 {
                     part.values[part.Prop(k)] = keys[k] = (int)part.rowid;
                     Db.Save(t[0], part.rowid, new Dictionary<string, object> { [k] = part.rowid });
@@ -230,7 +236,8 @@ namespace NetsisKernel
 
         void Remove()
         {
-            foreach (var part in Parts.Concat(Items).Where(p => p.Table != null && p.rowid > 0)) { Db.Delete(part.Table[0], part.rowid); part.rowid = 0; }
+            foreach (var part in Parts.Where(p => p.Table != null && p.rowid > 0)) { Db.Delete(part.Table[0], part.rowid); part.rowid = 0; }
+            foreach (var i in Items) i.Remove();
         }
 
         void Fill(Dictionary<string, object> row)
@@ -238,7 +245,7 @@ namespace NetsisKernel
             rowid = Convert.ToInt64(row["NETSIS_ROWID"]);
             values.Clear();
             foreach (var p in Face.GetProperties().Concat(Face.GetInterfaces().SelectMany(i => i.GetProperties())))
-                if (row.TryGetValue(Column(p.Name), out var v) && !IsFace(p.PropertyType)) values[p.Name] = v;
+                if (row.TryGetValue(Column(p.Name), out var v) && !IsFace(p.PropertyType)) values[p.Name] = Stored(p.Name, v, -1);
         }
 
         static IEnumerable<MethodInfo> Methods(Type face) => face.GetMethods().Concat(face.GetInterfaces().SelectMany(i => i.GetMethods()));
@@ -263,6 +270,13 @@ namespace NetsisKernel
                 foreach (var v in row) keys[v.Key] = v.Value;
             }
             if (strings.Count == 0 || !found) return found;
+            Lines(keys);
+            return found;
+        }
+
+        // The lines linked to the record's key values, each with its own lines (a slip line's extra record).
+        void Lines(Dictionary<string, object> keys)
+        {
             foreach (var m in Methods(Face).Where(m => IsFace(m.ReturnType) && Has(m.Name, "Yeni", "Ekle") && TableOf(m.ReturnType, Variant) != null))
             {
                 var item = Of(New(m.ReturnType, Db, Variant));
@@ -275,9 +289,11 @@ namespace NetsisKernel
                     var line = Of(New(m.ReturnType, Db, Variant));
                     line.Fill(row);
                     List(m.ReturnType).Add(line.GetTransparentProxy());
+                    var own = new Dictionary<string, object>(keys, StringComparer.OrdinalIgnoreCase);
+                    foreach (var v in row) own[v.Key] = v.Value;
+                    line.Lines(own);
                 }
             }
-            return found;
         }
     }
 }

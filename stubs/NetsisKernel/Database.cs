@@ -100,6 +100,8 @@ namespace NetsisKernel
 
         public static string Translate(string sql)
         {
+            // as on SQL Server, a date-only literal equals the stored midnight of that day
+            sql = Regex.Replace(sql, @"(?<![<>!])=\s*'(\d{4}-\d{2}-\d{2})'", " IN ('$1','$1 00:00:00')");
             return OutsideQuotes(sql.Trim().TrimEnd(';'), s =>
             {
                 s = Regex.Replace(s, @"(\bWITH\s*)?\(\s*NOLOCK\s*\)", " ", RegexOptions.IgnoreCase);

@@ -60,7 +60,7 @@ namespace NetOpenX50
         public NetGuvenlik yeniNetGuvenlik() => Make<NetGuvenlik>(null);
         public CariHareket yeniCariHareket(Sirket Sirket) => Make<CariHareket>(Sirket);
         public StokHareket yeniStokHareket(Sirket Sirket) => Make<StokHareket>(Sirket);
-        public Basim yeniBasim(Sirket Sirket) => Make<Basim>(Sirket);
+        public Basim yeniBasim(Sirket Sirket) => Record.New<Basim>(Db(Sirket), new Printer());
         public MaliGrup yeniMaliGrup(Sirket Sirket) => Make<MaliGrup>(Sirket);
         public Uretim yeniUretim(Sirket Sirket) => Make<Uretim>(Sirket);
         public StokPH yeniStokBakiye(Sirket Sirket, string StokKodu, int DepoKodu, string YapKod) => Make<StokPH>(Sirket);

@@ -14,6 +14,9 @@ namespace NetOpenX50
             if (string.IsNullOrWhiteSpace(company)) throw new ArgumentException("Company (database) name is empty.");
             if (string.IsNullOrWhiteSpace(user)) throw new ArgumentException("User name is empty.");
             last = new Database(company.Trim());
+            // the system's company list (NETSIS..SIRKETLER30) names each company the kernel opens
+            if (last.Read("SIRKETLER30", "SIRKET='" + company.Trim().Replace("'", "''") + "'", 1).Count == 0)
+                last.Save("SIRKETLER30", 0, new System.Collections.Generic.Dictionary<string, object> { ["SIRKET"] = company.Trim() });
             return Record.New<Sirket>(last, new Company(last));
         }
 

@@ -25,7 +25,7 @@ namespace NetsisKernel
         {
             if (string.IsNullOrWhiteSpace(PDFPath) || !Path.IsPathRooted(PDFPath))
                 PDFPath = Path.Combine(Path.GetTempPath(), (PDFPath ?? "") + Guid.NewGuid().ToString("N") + ".pdf");
-            var text = (title + " - dizayn " + design).Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)");
+            var text = (string.Join(" ", title.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)) + " - dizayn " + design).Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)");
             var content = "BT /F1 12 Tf 50 800 Td (" + text + ") Tj ET";
             var objects = new[]
             {

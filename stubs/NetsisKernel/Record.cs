@@ -190,9 +190,15 @@ namespace NetsisKernel
 
         string Column(string prop) => Map.TryGetValue(Face.Name + "." + prop, out var c) ? c[0] : prop;
 
-        // "Interface.Property COLUMN N": the table keeps the enum's number plus N (TBLMUHFIS.BA: 1 debit, 2 credit)
-        object Stored(string prop, object v, int sign) => Map.TryGetValue(Face.Name + "." + prop, out var c) && c.Length > 1 && !Empty(v)
-            ? (object)(int.Parse(Database.ToDb(v)) + sign * int.Parse(c[1])) : v;
+        // "Interface.Property COLUMN N": the table keeps the enum's number plus N (TBLMUHFIS.BA: 1 debit, 2 credit);
+        // "... COLUMN A,B,C": it keeps the enum's letter code, in the enum's order
+        object Stored(string prop, object v, int sign)
+        {
+            if (!Map.TryGetValue(Face.Name + "." + prop, out var c) || c.Length < 2 || Empty(v)) return v;
+            var codes = c[1].Split(',');
+            var i = sign < 0 && codes.Length > 1 ? Array.IndexOf(codes, Database.ToDb(v)) : int.Parse(Database.ToDb(v));
+            return codes.Length == 1 ? (object)(i + sign * int.Parse(c[1])) : sign > 0 ? codes[i] : (object)i;
+        }
 
         string Prop(string column) => Map.Where(m => m.Key.StartsWith(Face.Name + ".") && m.Value[0].Equals(column, StringComparison.OrdinalIgnoreCase))
             .Select(m => m.Key.Substring(Face.Name.Length + 1)).DefaultIfEmpty(column).First();

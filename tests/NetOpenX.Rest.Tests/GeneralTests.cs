@@ -75,15 +75,17 @@ namespace NetOpenX.Rest.Tests
         public void GLSlips_PostGetDetailsDelete_WithLinesAndTheirExtraRecords()
         {
             var line = new Func<string, int, string, object>((account, side, doc) => new { HesapKodu = account, BorcAlacak = side, Tutar = 50, Additional = new { BelgeNo = doc } });
-            Ok(service.Post("api/v2/GLSlips", new { AyKodu = 3, Fisno = "GS0000000000001", ACIK1 = "Acilis", Details = new[] { line("100", 0, "B1"), line("120", 1, "B2") } }));
+            Ok(service.Post("api/v2/GLSlips", new { AyKodu = 3, Fisno = "GS0000000000001", ACIK1 = "Acilis", FisTip = 3, Details = new[] { line("100", 0, "B1"), line("120", 1, "B2") } }));
 
             var listed = service.Get("api/v2/GLSlips?expandlevel=full&q=Fisno='GS0000000000001'");
             Assert.Equal(1, (int)listed["TotalCount"]);
+            Assert.Equal(3, (int)listed["Data"][0]["FisTip"]);
             var lines = listed["Data"][0]["Details"];
             Assert.Equal(new[] { "100:0:B1", "120:1:B2" }, lines.Select(l => $"{l["HesapKodu"]}:{l["BorcAlacak"]}:{l["Additional"]["BelgeNo"]}"));
 
             var read = Ok(service.Get("api/v2/GLSlips/3;GS0000000000001"));
             Assert.Equal("Acilis", (string)read["ACIK1"]);
+            Assert.Equal(3, (int)read["FisTip"]);
             Assert.Equal("B2", (string)read["Details"][1]["Additional"]["BelgeNo"]);
             Assert.Equal(2, Ok(service.Post("api/v2/GLSlips/Details", new { Month = 3, GLSlipsId = "GS0000000000001" }))["Details"].Count());
 
@@ -166,8 +168,10 @@ namespace NetOpenX.Rest.Tests
         [Fact]
         public void WorkFlow_PostThenList()
         {
-            Assert.True((int)Ok(service.Post("api/v2/WorkFlow", new { PATHKODU = "WFT1", ONAYNUMARASI = 5, Aciklama = "onay" }))["IncKeyNo"] > 0);
-            Assert.Equal("onay", (string)service.Get("api/v2/WorkFlow?q=PATHKODU='WFT1'")["Data"].Single()["Aciklama"]);
+            Assert.True((int)Ok(service.Post("api/v2/WorkFlow", new { PATHKODU = "WFT1", ONAYNUMARASI = 5, Aciklama = "onay", DURUMU = 1 }))["IncKeyNo"] > 0);
+            var listed = service.Get("api/v2/WorkFlow?q=PATHKODU='WFT1'")["Data"].Single();
+            Assert.Equal("onay", (string)listed["Aciklama"]);
+            Assert.Equal(1, (int)listed["DURUMU"]);
         }
 
         [Fact]

@@ -111,14 +111,16 @@ namespace NetsisKernel
                 return Number(args.OfType<string>().FirstOrDefault() ?? "", ret);
             if (name == "kayitOku" || Loads.Contains(name))
                 return Load(args);
-            if (Has(name, "Kaydet") || Saves.Contains(name))
+            // an operation named by its argument (Kasa.Islem(kiKaydet), Islem(kiIptal)) saves or removes
+            var op = args.OfType<Enum>().Select(e => e.ToString()).FirstOrDefault() ?? "";
+            if (Has(name, "Kaydet") || Saves.Contains(name) || Has(op, "Kaydet"))
             {
                 // a document whose lines were all removed is no longer kept (Dekomas: TumKalemleriSil + Tamamla deletes)
                 if (emptied && !Items.Any()) Remove();
                 else Write(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase));
                 return ret == typeof(bool) ? (object)true : Database.Default(ret);
             }
-            if (Has(name, "Sil"))
+            if (Has(name, "Sil") || op.EndsWith("Iptal"))
             {
                 var list = lists.Values.FirstOrDefault(l => index >= 0 && index < l.Count);
                 if (list != null) { Of(list[index]).Remove(); list.RemoveAt(index); }
@@ -230,8 +232,8 @@ namespace NetsisKernel
                     if (row.TryGetValue(k[0], out var kv) && !Empty(kv)) keys[k[0]] = kv;
                     else if (keys.TryGetValue(k[1], out kv)) row[k[0]] = part.values[part.Prop(k[0])] = kv;
                 part.rowid = Db.Save(t[0], part.rowid, row);
-                // the kernel numbers new records: an empty IncKeyNo-like key gets the row's number
-                foreach (var k in part.Keys.Where(k => k[1] == "#" || k[0].Replace("_", "").IndexOf("INCKEY", StringComparison.OrdinalIgnoreCase) >= 0).Select(k => k[0]).Where(k => !row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0"))
+                // the kernel numbers new records: an empty IncKeyNo-, OtoSiraNo-like, lone Sira or KEY<# key gets the row's number
+                foreach (var k in part.Keys.Where(k => k[1] == "#" || Has(k[0].Replace("_", ""), "INCKEY", "OTOSIRA") || (k[0] == "Sira" && part.Keys.Count() == 1)).Select(k => k[0]).Where(k => !row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0"))
                 {
                     part.values[part.Prop(k)] = keys[k] = (int)part.rowid;
                     Db.Save(t[0], part.rowid, new Dictionary<string, object> { [k] = part.rowid });
@@ -292,8 +294,9 @@ namespace NetsisKernel
                 List(m.ReturnType).Clear();
                 foreach (var row in Db.Read(item.Table[0], string.Join(" AND ", links), -1))
                 {
-                    var line = Of(New(m.ReturnType, Db, Variant));
-                    line.Fill(row);
+                    // the line already read as a part (OkunanKayit, OkunanCS) is that same record
+                    var line = Parts.FirstOrDefault(p => p.Table?[0] == item.Table[0] && p.rowid == Convert.ToInt64(row["NETSIS_ROWID"]));
+                    if (line == null) (line = Of(New(m.ReturnType, Db, Variant))).Fill(row);
                     List(m.ReturnType).Add(line.GetTransparentProxy());
                     var own = new Dictionary<string, object>(keys, StringComparer.OrdinalIgnoreCase);
                     foreach (var v in row) own[v.Key] = v.Value;

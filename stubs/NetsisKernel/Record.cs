@@ -129,7 +129,7 @@ namespace NetsisKernel
                 var list = lists.Values.FirstOrDefault(l => index >= 0 && index < l.Count);
                 if (list != null) { Of(list[index]).Remove(); list.RemoveAt(index); }
                 else if (name.StartsWith("Tum")) { foreach (var l in lists.Values) { l.ForEach(i => Of(i).Remove()); l.Clear(); } emptied = true; }
-                else { Find(); Remove(); }
+                else { foreach (var p in Parts.Where(p => p.rowid == 0 && p.Table != null)) p.rowid = p.Find(); Remove(); }
                 return Done(ret);
             }
             return Done(ret);
@@ -252,14 +252,13 @@ namespace NetsisKernel
             foreach (var i in Items) i.Write(new Dictionary<string, object>(keys, StringComparer.OrdinalIgnoreCase));
         }
 
-        // a record not read yet is found by the key values set on it
-        void Find()
+        // the row a record not read stands for: the one with its key values (kayitDuzelt edits by key)
+        long Find()
         {
-            foreach (var part in Parts.Where(p => p.Table != null && p.rowid == 0))
-            {
-                var f = part.Keys.Where(k => part.values.TryGetValue(part.Prop(k[0]), out var v) && !Empty(v)).Select(k => $"{k[0]}='{Database.ToDb(part.values[part.Prop(k[0])]).Replace("'", "''")}'").ToList();
-                if (f.Count > 0) part.rowid = Convert.ToInt64(part.Db.Read(part.Table[0], string.Join(" AND ", f), 1).FirstOrDefault()?["NETSIS_ROWID"] ?? 0L);
-            }
+            var f = Keys.Where(k => values.TryGetValue(Prop(k[0]), out var v) && !Empty(v)).Select(k => $"{k[0]}='{Database.ToDb(values[Prop(k[0])]).Replace("'", "''")}'").ToList();
+            if (f.Count == 0) return 0;
+            var row = Db.Read(Table[0], string.Join(" AND ", f.Concat(Fixed.Select(x => $"IFNULL({x[0]},'')='{x[1]}'"))), 1).FirstOrDefault();
+            return row == null ? 0 : Convert.ToInt64(row["NETSIS_ROWID"]);
         }
 
         void Remove()

@@ -173,7 +173,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
         public DateTime? Irsaliyetar { get; set; }
 
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
-        [JXCLassProperty("IRSALIYE_TARIH")]
+        [JXCLassProperty("KOSULKODU")]
         public string Stra_KosulK { get; set; }
 
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]

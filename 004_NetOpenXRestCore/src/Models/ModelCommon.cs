@@ -171,7 +171,7 @@ namespace NetOpenX.Rest.Core.Models
 
         public static Hashtable ColumnNames(this NetRS rs)
         {
-            Hashtable cols = new Hashtable();
+            Hashtable cols = new Hashtable(StringComparer.OrdinalIgnoreCase);
             for (int i = 0; i < rs.FieldCount; i++)
                 cols.Add(rs.Fields(i).FieldName, null);
             return cols;

@@ -78,7 +78,10 @@ namespace NetsisKernel
             var index = args.Where(a => a is int).Cast<int>().DefaultIfEmpty(-1).First();
             if (name.StartsWith("set_"))
             {
-                values[name.Substring(4) + (args.Length > 1 ? "[" + string.Join(",", args.Take(args.Length - 1)) + "]" : "")] = args[args.Length - 1];
+                var prop = name.Substring(4) + (args.Length > 1 ? "[" + string.Join(",", args.Take(args.Length - 1)) + "]" : "");
+                // properties on one column (e.g. DEPO_KODU, GirisDepoKodu) hold one value
+                foreach (var k in values.Keys.Where(k => Column(k).Equals(Column(prop), StringComparison.OrdinalIgnoreCase)).ToList()) values[k] = args[args.Length - 1];
+                values[prop] = args[args.Length - 1];
                 return null;
             }
             if (name.StartsWith("get_"))
@@ -206,7 +209,7 @@ namespace NetsisKernel
                 var t = part.Table;
                 if (t == null) continue;
                 var row = part.values.Where(v => !v.Key.Contains("[") && Of(v.Value) == null && v.Key != "TransactSupport")
-                    .ToDictionary(v => part.Column(v.Key), v => v.Value, StringComparer.OrdinalIgnoreCase);
+                    .GroupBy(v => part.Column(v.Key), StringComparer.OrdinalIgnoreCase).ToDictionary(g => g.Key, g => g.Last().Value, StringComparer.OrdinalIgnoreCase);
                 if (row.Count == 0) continue;
                 foreach (var f in part.Fixed) row[f[0]] = f[1];
                 foreach (var k in part.Keys)

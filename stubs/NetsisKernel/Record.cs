@@ -191,7 +191,7 @@ namespace NetsisKernel
 
         // key columns, each with the column of a related record it takes its value from
         IEnumerable<string[]> Keys => Table.Skip(1).Where(k => !k.Contains("=")).SelectMany(k => k.Split(','))
-            .Select(k => k.Split('<')).Select(k => new[] { Column(k[0]), k.Length > 1 ? k[1] : Column(k[0]) });
+            .Select(k => k.Split('<')).Select(k => k.Length > 1 ? new[] { Column(k[0]), k[1], "<" } : new[] { Column(k[0]), Column(k[0]) });
 
         IEnumerable<string[]> Fixed => Table.Skip(1).Where(k => k.Contains("=")).Select(k => k.Split('='));
 
@@ -213,7 +213,8 @@ namespace NetsisKernel
                 if (row.Count == 0) continue;
                 foreach (var f in part.Fixed) row[f[0]] = f[1];
                 foreach (var k in part.Keys)
-                    if (row.TryGetValue(k[0], out var kv) && !Empty(kv)) keys[k[0]] = kv;
+                    if (k.Length > 2 && keys.TryGetValue(k[1], out var kv) && !Empty(kv)) row[k[0]] = part.values[part.Prop(k[0])] = kv; // a line follows its header
+                    else if (row.TryGetValue(k[0], out kv) && !Empty(kv)) keys[k[0]] = kv;
                     else if (keys.TryGetValue(k[1], out kv)) row[k[0]] = part.values[part.Prop(k[0])] = kv;
                 part.rowid = Db.Save(t[0], part.rowid, row);
                 // the kernel numbers new records: an empty IncKeyNo-like key gets the row's number

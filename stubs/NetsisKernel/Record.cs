@@ -107,6 +107,8 @@ namespace NetsisKernel
             }
             if (ret == typeof(int) && Has(name, "Count", "Adedi", "Sayisi"))
                 return Count(name);
+            if (Has(name, "Artir") && ret == typeof(string))
+                return Increment(args.OfType<string>().FirstOrDefault() ?? "");
             if (Has(name, "Numara") && (ret == typeof(int) || ret == typeof(string)))
                 return Number(args.OfType<string>().FirstOrDefault() ?? "", ret);
             if (name == "kayitOku" || Loads.Contains(name))
@@ -136,11 +138,40 @@ namespace NetsisKernel
         // The next document number of a series: a counter per record kind and series in the company's database.
         object Number(string series, Type ret)
         {
-            var key = Face.Name + ":" + series;
+            var key = Face.Name + (Variant == null ? "" : ":" + Variant) + ":" + series;
             var row = Db.Read("NETSIS_NUMARA", "ANAHTAR='" + key.Replace("'", "''") + "'", 1).FirstOrDefault();
-            var next = Convert.ToInt64(Database.FromDb(row?["NUMARA"], typeof(long))) + 1;
+            var next = Math.Max(Convert.ToInt64(Database.FromDb(row?["NUMARA"], typeof(long))), ret == typeof(string) ? Last(series) : 0) + 1;
             Db.Save("NETSIS_NUMARA", row == null ? 0 : Convert.ToInt64(row["NETSIS_ROWID"]), new Dictionary<string, object> { ["ANAHTAR"] = key, ["NUMARA"] = next });
             return ret == typeof(int) ? (object)(int)next : series + next.ToString().PadLeft(Math.Max(1, 15 - series.Length), '0');
+        }
+
+        // the series' last number among the saved records of this kind (its own table or its parts')
+        long Last(string series)
+        {
+            long last = 0;
+            foreach (var f in new[] { Face }.Concat(Methods(Face).Where(c => c.GetParameters().Length == 0 && IsFace(c.ReturnType)).Select(c => c.ReturnType)))
+            {
+                var t = TableOf(f, Variant);
+                if (t == null || t.Length < 2 || !Db.Tables().Contains(t[0], StringComparer.OrdinalIgnoreCase)) continue;
+                var key = t[1].Split(',')[0].Split('<')[0];
+                var col = Map.TryGetValue(f.Name + "." + key, out var c) ? c[0] : key;
+                var filter = string.Concat(t.Skip(2).Where(k => k.Contains("=")).Select(k => k.Split('=')).Select(k => $" AND \"{k[0]}\"='{k[1]}'"));
+                try
+                {
+                    foreach (var r in Db.Run($"SELECT \"{col}\" FROM \"{t[0]}\" WHERE \"{col}\" LIKE '{series.Replace("'", "''")}%'" + filter, null))
+                        if (long.TryParse(Convert.ToString(r[0]).Substring(series.Length), out var n)) last = Math.Max(last, n);
+                }
+                catch (Exception) { }
+            }
+            return last;
+        }
+
+        // the number after the given one: its trailing digits counted up, their width kept
+        static string Increment(string no)
+        {
+            var digits = no.Length - no.Reverse().TakeWhile(char.IsDigit).Count();
+            var n = (digits < no.Length ? long.Parse(no.Substring(digits)) : 0) + 1;
+            return no.Substring(0, digits) + n.ToString().PadLeft(no.Length - digits, '0');
         }
 
         List<object> List(Type t)

@@ -247,6 +247,7 @@ namespace NetsisKernel
                     if (k.Length > 2 && keys.TryGetValue(k[1], out var kv) && !Empty(kv)) row[k[0]] = part.values[part.Prop(k[0])] = kv; // a line follows its header
                     else if (row.TryGetValue(k[0], out kv) && !Empty(kv)) keys[k[0]] = kv;
                     else if (keys.TryGetValue(k[1], out kv)) row[k[0]] = part.values[part.Prop(k[0])] = kv;
+                    else if (!row.ContainsKey(k[0]) && part.Face.GetProperty(part.Prop(k[0]))?.PropertyType == typeof(string)) row[k[0]] = ""; // the kernel writes every field
                 part.rowid = Db.Save(t[0], part.rowid, row);
                 // the kernel numbers new records: an empty IncKeyNo-like key gets the row's number
                 foreach (var k in part.Keys.Select(k => k[0]).Where(k => k.Replace("_", "").IndexOf("INCKEY", StringComparison.OrdinalIgnoreCase) >= 0 && (!row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0")))

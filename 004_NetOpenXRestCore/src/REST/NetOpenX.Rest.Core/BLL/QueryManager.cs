@@ -165,6 +165,7 @@ namespace NetOpenX.Rest.Core.BLL
             string query = (isOracle == true) ? QueryManager.SelectPagingQueryTextOracle : SelectPagingQueryText;
 
             query = query.Replace("#NOLOCK#", (!isOracle && pUseNoLock) ? "(NOLOCK)" : "");
+            query = query.Replace("#TABLE#.", tableName.Trim().Split(' ').Last() + "."); // a table expression is named by its alias
 
             string totalCountQuery = SelectPagingTotalCountQueryText;
 

@@ -146,7 +146,7 @@ namespace NetOpenX.Rest.Dorlevel
 
             if (Id != null && Id.Split(';').Count() > 0)
             {
-                string temp_id = Id.Split(';')[0] + ";;";
+                string temp_id = Id.Split(';')[0] + ";;;";
 
                 if (Id.Split(';').Count() > 1)
                     temp_id += Id.Split(';')[1];

@@ -128,7 +128,12 @@ namespace NetOpenX50
         public OtonomBakim yeniOtonomBakim(Sirket Sirket) => Make<OtonomBakim>(Sirket);
         public EIhracatEk yeniEIhracatEk(Sirket Sirket, TFaturaTip BelgeTip, string BelgeNo, string CariKod) => Make<EIhracatEk>(Sirket);
         public BankaHavaleEftVirman yeniBankaHavaleEftVirman(Sirket Sirket, TBankaHavaleEftTip BankaIslemTip, int GelGid, string BankaHesKodu) => Make<BankaHavaleEftVirman>(Sirket);
-        public PlanlamaKayitlari yeniPlanlamaKayitlari(Sirket Sirket, TStokPlanlamaKayitTip PlanlamaKayitTip) => Make<PlanlamaKayitlari>(Sirket);
+        public PlanlamaKayitlari yeniPlanlamaKayitlari(Sirket Sirket, TStokPlanlamaKayitTip PlanlamaKayitTip)
+        {
+            var p = Make<PlanlamaKayitlari>(Sirket);
+            Record.Of(p).Variant = ((int)PlanlamaKayitTip).ToString();
+            return p;
+        }
         public BankaHesTraAna yeniBankaHesTraAna(Sirket Sirket) => Make<BankaHesTraAna>(Sirket);
         public ProsesKontrol yeniProsesKontrol(Sirket Sirket) => Make<ProsesKontrol>(Sirket);
         public BankaSabit yeniBankaSabit(Sirket Sirket) => Make<BankaSabit>(Sirket);

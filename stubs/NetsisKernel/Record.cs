@@ -115,6 +115,7 @@ namespace NetsisKernel
                 return Load(args);
             if (Has(name, "Kaydet") || Saves.Contains(name))
             {
+                if (name == "kayitDuzelt") foreach (var p in Parts.Where(p => p.rowid == 0 && p.Table != null)) p.rowid = p.Find();
                 Write(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase));
                 return Done(ret);
             }
@@ -152,7 +153,7 @@ namespace NetsisKernel
             foreach (var f in new[] { Face }.Concat(Methods(Face).Where(c => c.GetParameters().Length == 0 && IsFace(c.ReturnType)).Select(c => c.ReturnType)))
             {
                 var t = TableOf(f, Variant);
-                if (t == null || t.Length < 2 || !Db.Tables().Contains(t[0], StringComparer.OrdinalIgnoreCase)) continue;
+                if (t == null || t.Length < 2) continue;
                 var key = t[1].Split(',')[0].Split('<')[0];
                 var col = Map.TryGetValue(f.Name + "." + key, out var c) ? c[0] : key;
                 var filter = string.Concat(t.Skip(2).Where(k => k.Contains("=")).Select(k => k.Split('=')).Select(k => $" AND \"{k[0]}\"='{k[1]}'"));
@@ -247,7 +248,7 @@ namespace NetsisKernel
                     if (k.Length > 2 && keys.TryGetValue(k[1], out var kv) && !Empty(kv)) row[k[0]] = part.values[part.Prop(k[0])] = kv; // a line follows its header
                     else if (row.TryGetValue(k[0], out kv) && !Empty(kv)) keys[k[0]] = kv;
                     else if (keys.TryGetValue(k[1], out kv)) row[k[0]] = part.values[part.Prop(k[0])] = kv;
-                    else if (!row.ContainsKey(k[0]) && part.Face.GetProperty(part.Prop(k[0]))?.PropertyType == typeof(string)) row[k[0]] = ""; // the kernel writes every field
+                    else if (!row.ContainsKey(k[0]) && part.Face.GetProperty(part.Prop(k[0]), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)?.PropertyType == typeof(string)) row[k[0]] = ""; // the kernel writes every field
                 part.rowid = Db.Save(t[0], part.rowid, row);
                 // the kernel numbers new records: an empty IncKeyNo-like key gets the row's number
                 foreach (var k in part.Keys.Select(k => k[0]).Where(k => k.Replace("_", "").IndexOf("INCKEY", StringComparison.OrdinalIgnoreCase) >= 0 && (!row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0")))
@@ -257,6 +258,15 @@ namespace NetsisKernel
                 }
             }
             foreach (var i in Items) i.Write(new Dictionary<string, object>(keys, StringComparer.OrdinalIgnoreCase));
+        }
+
+        // the row a record not read stands for: the one with its key values (kayitDuzelt edits by key)
+        long Find()
+        {
+            var f = Keys.Where(k => values.TryGetValue(Prop(k[0]), out var v) && !Empty(v)).Select(k => $"{k[0]}='{Database.ToDb(values[Prop(k[0])]).Replace("'", "''")}'").ToList();
+            if (f.Count == 0) return 0;
+            var row = Db.Read(Table[0], string.Join(" AND ", f.Concat(Fixed.Select(x => $"IFNULL({x[0]},'')='{x[1]}'"))), 1).FirstOrDefault();
+            return row == null ? 0 : Convert.ToInt64(row["NETSIS_ROWID"]);
         }
 
         void Remove()
@@ -284,8 +294,11 @@ namespace NetsisKernel
             var keys = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             foreach (var part in Parts.Where(p => p.Table != null))
             {
+                // key values match the key columns by position; empty ones match any, a variant's fixed columns narrow the read
+                var byKey = args.Where(a => a == null || a is string || a is int || a is DateTime).Zip(part.Keys, (v, k) => new { v, k }).Where(x => !Empty(x.v) && x.v.ToString().Trim().Length > 0)
+                    .Select(x => $"{x.k[0]}='{Database.ToDb(x.v).Replace("'", "''")}'").ToList();
                 var filter = strings.OfType<string>().FirstOrDefault(s => Has(s, "=", " LIKE ", " IN "))
-                    ?? string.Join(" AND ", strings.Zip(part.Keys, (v, k) => $"{k[0]}='{Database.ToDb(v).Replace("'", "''")}'"));
+                    ?? string.Join(" AND ", byKey.Concat(byKey.Count > 0 ? part.Fixed.Select(f => $"IFNULL({f[0]},'')='{f[1]}'") : new string[0]));
                 if (filter.Length == 0) { found |= part.rowid > 0; continue; }
                 var row = Db.Read(part.Table[0], filter, 1).FirstOrDefault();
                 if (row == null) continue;

@@ -39,7 +39,8 @@ namespace NetOpenX50
         public Kasa yeniKasa(Sirket Sirket) => Make<Kasa>(Sirket);
         public Fatura yeniFatura(Sirket Sirket, TFaturaTip FaturaTipi)
         {
-            var f = Make<Fatura>(Sirket);
+            var totals = new InvoiceTotals();
+            var f = totals.Self = (Fatura)Record.New(typeof(Fatura), Db(Sirket), totals);
             Record.Of(f).Variant = FaturaTipi.ToString();
             f.FaturaTip = FaturaTipi;
             return f;

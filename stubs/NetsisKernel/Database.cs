@@ -176,7 +176,7 @@ namespace NetsisKernel
         {
             switch (v)
             {
-                case null: return null;
+                case null: case DBNull _: return null;
                 case bool b: return b ? "1" : "0";
                 case Enum e: return Convert.ToInt32(e).ToString(CultureInfo.InvariantCulture);
                 case sbyte c: return c == 0 ? null : ((char)(byte)c).ToString();

@@ -14,6 +14,9 @@ namespace NetOpenX50
             if (string.IsNullOrWhiteSpace(company)) throw new ArgumentException("Company (database) name is empty.");
             if (string.IsNullOrWhiteSpace(user)) throw new ArgumentException("User name is empty.");
             last = new Database(company.Trim());
+            // the system's company list (NETSIS..SIRKETLER30) names each company the kernel opens
+            if (last.Read("SIRKETLER30", "SIRKET='" + company.Trim().Replace("'", "''") + "'", 1).Count == 0)
+                last.Save("SIRKETLER30", 0, new System.Collections.Generic.Dictionary<string, object> { ["SIRKET"] = company.Trim() });
             return Record.New<Sirket>(last, new Company(last));
         }
 
@@ -50,7 +53,12 @@ namespace NetOpenX50
         public Stok yeniStok(Sirket Sirket) => Make<Stok>(Sirket);
         public Kur yeniKur(Sirket Sirket) => Make<Kur>(Sirket);
         public Doviz yeniDoviz(Sirket Sirket) => Make<Doviz>(Sirket);
-        public CekSenetAna yeniCekSenAna(Sirket Sirket, TCekSenType Tip) => Make<CekSenetAna>(Sirket);
+        public CekSenetAna yeniCekSenAna(Sirket Sirket, TCekSenType Tip)
+        {
+            var c = Make<CekSenetAna>(Sirket);
+            Record.Of(c).Variant = Tip.ToString();
+            return c;
+        }
         public double sayiYuvarla(double Sayi, int Ondalik) => Math.Round(Sayi, Ondalik, MidpointRounding.AwayFromZero);
         public IReceteAna yeniReceteAna(Sirket Sirket) => Make<IReceteAna>(Sirket);
         public object yeniMaliyet(Sirket Sirket, TMaliyetTipi MaliyetTipi) => default(object);
@@ -61,7 +69,7 @@ namespace NetOpenX50
         public NetGuvenlik yeniNetGuvenlik() => Make<NetGuvenlik>(null);
         public CariHareket yeniCariHareket(Sirket Sirket) => Make<CariHareket>(Sirket);
         public StokHareket yeniStokHareket(Sirket Sirket) => Make<StokHareket>(Sirket);
-        public Basim yeniBasim(Sirket Sirket) => Make<Basim>(Sirket);
+        public Basim yeniBasim(Sirket Sirket) => Record.New<Basim>(Db(Sirket), new Printer());
         public MaliGrup yeniMaliGrup(Sirket Sirket) => Make<MaliGrup>(Sirket);
         public Uretim yeniUretim(Sirket Sirket) => Make<Uretim>(Sirket);
         public StokPH yeniStokBakiye(Sirket Sirket, string StokKodu, int DepoKodu, string YapKod) => Make<StokPH>(Sirket);

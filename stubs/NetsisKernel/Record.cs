@@ -21,6 +21,7 @@ namespace NetsisKernel
         readonly Dictionary<string, object> children = new Dictionary<string, object>();
         readonly Dictionary<Type, List<object>> lists = new Dictionary<Type, List<object>>();
         long rowid;
+        bool emptied;
 
         Record(Type face, Database db, object behavior) : base(face)
         {
@@ -103,6 +104,8 @@ namespace NetsisKernel
                     return item;
                 }
                 if (index >= 0) return index < List(ret).Count ? List(ret)[index] : null;
+                // a line's one extra record: detayEkOku reads what detayEkYeni made
+                if (name.EndsWith("Oku") && List(ret).Count > 0) return List(ret)[0];
                 return Child(name, ret);
             }
             if (ret == typeof(int) && Has(name, "Count", "Adedi", "Sayisi"))
@@ -113,17 +116,21 @@ namespace NetsisKernel
                 return Number(args.OfType<string>().FirstOrDefault() ?? "", ret);
             if (name == "kayitOku" || Loads.Contains(name))
                 return Load(args);
-            if (Has(name, "Kaydet") || Saves.Contains(name))
+            // an operation named by its argument (Kasa.Islem(kiKaydet), Islem(kiIptal)) saves or removes
+            var op = args.OfType<Enum>().Select(e => e.ToString()).FirstOrDefault() ?? "";
+            if (Has(name, "Kaydet") || Saves.Contains(name) || Has(op, "Kaydet"))
             {
                 if (name == "kayitDuzelt") foreach (var p in Parts.Where(p => p.rowid == 0 && p.Table != null)) p.rowid = p.Find();
-                Write(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase));
+                // a document whose lines were all removed is no longer kept (Dekomas: TumKalemleriSil + Tamamla deletes)
+                if (emptied && !Items.Any()) Remove();
+                else Write(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase));
                 return Done(ret);
             }
-            if (Has(name, "Sil"))
+            if (Has(name, "Sil") || op.EndsWith("Iptal"))
             {
                 var list = lists.Values.FirstOrDefault(l => index >= 0 && index < l.Count);
                 if (list != null) { Of(list[index]).Remove(); list.RemoveAt(index); }
-                else if (name.StartsWith("Tum")) { foreach (var l in lists.Values) { l.ForEach(i => Of(i).Remove()); l.Clear(); } }
+                else if (name.StartsWith("Tum")) { foreach (var l in lists.Values) { l.ForEach(i => Of(i).Remove()); l.Clear(); } emptied = true; }
                 else Remove();
                 return Done(ret);
             }
@@ -143,6 +150,11 @@ namespace NetsisKernel
             var row = Db.Read("NETSIS_NUMARA", "ANAHTAR='" + key.Replace("'", "''") + "'", 1).FirstOrDefault();
             var next = Math.Max(Convert.ToInt64(Database.FromDb(row?["NUMARA"], typeof(long))), ret == typeof(string) ? Last(series) : 0) + 1;
             Db.Save("NETSIS_NUMARA", row == null ? 0 : Convert.ToInt64(row["NETSIS_ROWID"]), new Dictionary<string, object> { ["ANAHTAR"] = key, ["NUMARA"] = next });
+            // a record numbered by itself (Dekomas.YeniNumaraAl) holds the series and the number in its keys
+            if (ret == typeof(int) && Table != null)
+                foreach (var p in Face.GetProperties().Concat(Face.GetInterfaces().SelectMany(i => i.GetProperties())).Where(p => Keys.Any(k => k[0].Equals(Column(p.Name), StringComparison.OrdinalIgnoreCase))))
+                    if (p.PropertyType == typeof(int)) values[p.Name] = (int)next;
+                    else if (p.PropertyType == typeof(string) && series.Length > 0) values[p.Name] = series;
             return ret == typeof(int) ? (object)(int)next : series + next.ToString().PadLeft(Math.Max(1, 15 - series.Length), '0');
         }
 
@@ -194,7 +206,7 @@ namespace NetsisKernel
             return (hit ?? (lists.Count == 1 ? lists.Values.First() : new List<object>())).Count;
         }
 
-        // Tables.txt: "Interface[:variant] TABLE KEY1,KEY2<PARENTKEY COLUMN=VALUE"; "Interface.Property COLUMN".
+        // Tables.txt: "Interface[:variant] TABLE KEY1,KEY2<PARENTKEY,KEY3<# COLUMN=VALUE" (# = numbered on save); "Interface.Property COLUMN".
         static readonly Dictionary<string, string[]> Map = LoadMap();
 
         static Dictionary<string, string[]> LoadMap()
@@ -217,6 +229,16 @@ namespace NetsisKernel
         string[] Table => TableOf(Face, Variant);
 
         string Column(string prop) => Map.TryGetValue(Face.Name + "." + prop, out var c) ? c[0] : prop;
+
+        // "Interface.Property COLUMN N": the table keeps the enum's number plus N (TBLMUHFIS.BA: 1 debit, 2 credit);
+        // "... COLUMN A,B,C": it keeps the enum's letter code, in the enum's order
+        object Stored(string prop, object v, int sign)
+        {
+            if (!Map.TryGetValue(Face.Name + "." + prop, out var c) || c.Length < 2 || Empty(v)) return v;
+            var codes = c[1].Split(',');
+            var i = sign < 0 && codes.Length > 1 ? Array.IndexOf(codes, Database.ToDb(v)) : int.Parse(Database.ToDb(v));
+            return codes.Length == 1 ? (object)(i + sign * int.Parse(c[1])) : sign > 0 ? codes[i] : (object)i;
+        }
 
         string Prop(string column) => Map.Where(m => m.Key.StartsWith(Face.Name + ".") && m.Value[0].Equals(column, StringComparison.OrdinalIgnoreCase))
             .Select(m => m.Key.Substring(Face.Name.Length + 1)).DefaultIfEmpty(column).First();
@@ -241,7 +263,7 @@ namespace NetsisKernel
                 var t = part.Table;
                 if (t == null) continue;
                 var row = part.values.Where(v => !v.Key.Contains("[") && Of(v.Value) == null && v.Key != "TransactSupport")
-                    .GroupBy(v => part.Column(v.Key), StringComparer.OrdinalIgnoreCase).ToDictionary(g => g.Key, g => g.Last().Value, StringComparer.OrdinalIgnoreCase);
+                    .GroupBy(v => part.Column(v.Key), StringComparer.OrdinalIgnoreCase).ToDictionary(g => g.Key, g => part.Stored(g.Last().Key, g.Last().Value, 1), StringComparer.OrdinalIgnoreCase);
                 if (row.Count == 0) continue;
                 foreach (var f in part.Fixed) row[f[0]] = f[1];
                 foreach (var k in part.Keys)
@@ -250,8 +272,8 @@ namespace NetsisKernel
                     else if (keys.TryGetValue(k[1], out kv)) row[k[0]] = part.values[part.Prop(k[0])] = kv;
                     else if (!row.ContainsKey(k[0]) && part.Face.GetProperty(part.Prop(k[0]), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)?.PropertyType == typeof(string)) row[k[0]] = ""; // the kernel writes every field
                 part.rowid = Db.Save(t[0], part.rowid, row);
-                // the kernel numbers new records: an empty IncKeyNo-like key gets the row's number
-                foreach (var k in part.Keys.Select(k => k[0]).Where(k => k.Replace("_", "").IndexOf("INCKEY", StringComparison.OrdinalIgnoreCase) >= 0 && (!row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0")))
+                // the kernel numbers new records: an empty IncKeyNo-, OtoSiraNo-like, lone Sira or KEY<# key gets the row's number
+                foreach (var k in part.Keys.Where(k => k[1] == "#" || Has(k[0].Replace("_", ""), "INCKEY", "OTOSIRA") || (k[0] == "Sira" && part.Keys.Count() == 1)).Select(k => k[0]).Where(k => !row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0"))
                 {
                     part.values[part.Prop(k)] = keys[k] = (int)part.rowid;
                     Db.Save(t[0], part.rowid, new Dictionary<string, object> { [k] = part.rowid });
@@ -271,7 +293,8 @@ namespace NetsisKernel
 
         void Remove()
         {
-            foreach (var part in Parts.Concat(Items).Where(p => p.Table != null && p.rowid > 0)) { Db.Delete(part.Table[0], part.rowid); part.rowid = 0; }
+            foreach (var part in Parts.Where(p => p.Table != null && p.rowid > 0)) { Db.Delete(part.Table[0], part.rowid); part.rowid = 0; }
+            foreach (var i in Items) i.Remove();
         }
 
         void Fill(Dictionary<string, object> row)
@@ -279,7 +302,7 @@ namespace NetsisKernel
             rowid = Convert.ToInt64(row["NETSIS_ROWID"]);
             values.Clear();
             foreach (var p in Face.GetProperties().Concat(Face.GetInterfaces().SelectMany(i => i.GetProperties())))
-                if (row.TryGetValue(Column(p.Name), out var v) && !IsFace(p.PropertyType)) values[p.Name] = v;
+                if (row.TryGetValue(Column(p.Name), out var v) && !IsFace(p.PropertyType)) values[p.Name] = Stored(p.Name, v, -1);
         }
 
         static IEnumerable<MethodInfo> Methods(Type face) => face.GetMethods().Concat(face.GetInterfaces().SelectMany(i => i.GetMethods()));
@@ -307,6 +330,13 @@ namespace NetsisKernel
                 foreach (var v in row) keys[v.Key] = v.Value;
             }
             if (strings.Count == 0 || !found) return found;
+            Lines(keys);
+            return found;
+        }
+
+        // The lines linked to the record's key values, each with its own lines (a slip line's extra record).
+        void Lines(Dictionary<string, object> keys)
+        {
             foreach (var m in Methods(Face).Where(m => IsFace(m.ReturnType) && Has(m.Name, "Yeni", "Ekle") && TableOf(m.ReturnType, Variant) != null))
             {
                 var item = Of(New(m.ReturnType, Db, Variant));
@@ -316,12 +346,15 @@ namespace NetsisKernel
                 List(m.ReturnType).Clear();
                 foreach (var row in Db.Read(item.Table[0], string.Join(" AND ", links), -1))
                 {
-                    var line = Of(New(m.ReturnType, Db, Variant));
-                    line.Fill(row);
+                    // the line already read as a part (OkunanKayit, OkunanCS) is that same record
+                    var line = Parts.FirstOrDefault(p => p.Table?[0] == item.Table[0] && p.rowid == Convert.ToInt64(row["NETSIS_ROWID"]));
+                    if (line == null) (line = Of(New(m.ReturnType, Db, Variant))).Fill(row);
                     List(m.ReturnType).Add(line.GetTransparentProxy());
+                    var own = new Dictionary<string, object>(keys, StringComparer.OrdinalIgnoreCase);
+                    foreach (var v in row) own[v.Key] = v.Value;
+                    line.Lines(own);
                 }
             }
-            return found;
         }
     }
 }

@@ -42,7 +42,8 @@ namespace NetOpenX50
         public Kasa yeniKasa(Sirket Sirket) => Make<Kasa>(Sirket);
         public Fatura yeniFatura(Sirket Sirket, TFaturaTip FaturaTipi)
         {
-            var f = Make<Fatura>(Sirket);
+            var totals = new InvoiceTotals();
+            var f = totals.Self = (Fatura)Record.New(typeof(Fatura), Db(Sirket), totals);
             Record.Of(f).Variant = FaturaTipi.ToString();
             f.FaturaTip = FaturaTipi;
             return f;
@@ -136,7 +137,12 @@ namespace NetOpenX50
         public OtonomBakim yeniOtonomBakim(Sirket Sirket) => Make<OtonomBakim>(Sirket);
         public EIhracatEk yeniEIhracatEk(Sirket Sirket, TFaturaTip BelgeTip, string BelgeNo, string CariKod) => Make<EIhracatEk>(Sirket);
         public BankaHavaleEftVirman yeniBankaHavaleEftVirman(Sirket Sirket, TBankaHavaleEftTip BankaIslemTip, int GelGid, string BankaHesKodu) => Make<BankaHavaleEftVirman>(Sirket);
-        public PlanlamaKayitlari yeniPlanlamaKayitlari(Sirket Sirket, TStokPlanlamaKayitTip PlanlamaKayitTip) => Make<PlanlamaKayitlari>(Sirket);
+        public PlanlamaKayitlari yeniPlanlamaKayitlari(Sirket Sirket, TStokPlanlamaKayitTip PlanlamaKayitTip)
+        {
+            var p = Make<PlanlamaKayitlari>(Sirket);
+            Record.Of(p).Variant = ((int)PlanlamaKayitTip).ToString();
+            return p;
+        }
         public BankaHesTraAna yeniBankaHesTraAna(Sirket Sirket) => Make<BankaHesTraAna>(Sirket);
         public ProsesKontrol yeniProsesKontrol(Sirket Sirket) => Make<ProsesKontrol>(Sirket);
         public BankaSabit yeniBankaSabit(Sirket Sirket) => Make<BankaSabit>(Sirket);

@@ -80,7 +80,10 @@ namespace NetsisKernel
             var index = args.Where(a => a is int).Cast<int>().DefaultIfEmpty(-1).First();
             if (name.StartsWith("set_"))
             {
-                values[name.Substring(4) + (args.Length > 1 ? "[" + string.Join(",", args.Take(args.Length - 1)) + "]" : "")] = args[args.Length - 1];
+                var prop = name.Substring(4) + (args.Length > 1 ? "[" + string.Join(",", args.Take(args.Length - 1)) + "]" : "");
+                // properties on one column (e.g. DEPO_KODU, GirisDepoKodu) hold one value
+                foreach (var k in values.Keys.Where(k => Column(k).Equals(Column(prop), StringComparison.OrdinalIgnoreCase)).ToList()) values[k] = args[args.Length - 1];
+                values[prop] = args[args.Length - 1];
                 return null;
             }
             if (name.StartsWith("get_"))
@@ -111,6 +114,8 @@ namespace NetsisKernel
             }
             if (ret == typeof(int) && Has(name, "Count", "Adedi", "Sayisi"))
                 return Count(name);
+            if (Has(name, "Artir") && ret == typeof(string))
+                return Increment(args.OfType<string>().FirstOrDefault() ?? "");
             if (Has(name, "Numara") && (ret == typeof(int) || ret == typeof(string)))
                 return Number(args.OfType<string>().FirstOrDefault() ?? "", ret);
             if (name == "kayitOku" || Loads.Contains(name))
@@ -119,10 +124,11 @@ namespace NetsisKernel
             var op = args.OfType<Enum>().Select(e => e.ToString()).FirstOrDefault() ?? "";
             if (Has(name, "Kaydet") || Saves.Contains(name) || Has(op, "Kaydet"))
             {
+                if (name == "kayitDuzelt") foreach (var p in Parts.Where(p => p.rowid == 0 && p.Table != null)) p.rowid = p.Find();
                 // a document whose lines were all removed is no longer kept (Dekomas: TumKalemleriSil + Tamamla deletes)
                 if (emptied && !Items.Any()) Remove();
                 else Write(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase));
-                return ret == typeof(bool) ? (object)true : Database.Default(ret);
+                return Done(ret);
             }
             if (Has(name, "Sil") || op.EndsWith("Iptal"))
             {
@@ -144,9 +150,9 @@ namespace NetsisKernel
         // The next document number of a series: a counter per record kind and series in the company's database.
         object Number(string series, Type ret)
         {
-            var key = Face.Name + ":" + series;
+            var key = Face.Name + (Variant == null ? "" : ":" + Variant) + ":" + series;
             var row = Db.Read("NETSIS_NUMARA", "ANAHTAR='" + key.Replace("'", "''") + "'", 1).FirstOrDefault();
-            var next = Convert.ToInt64(Database.FromDb(row?["NUMARA"], typeof(long))) + 1;
+            var next = Math.Max(Convert.ToInt64(Database.FromDb(row?["NUMARA"], typeof(long))), ret == typeof(string) ? Last(series) : 0) + 1;
             Db.Save("NETSIS_NUMARA", row == null ? 0 : Convert.ToInt64(row["NETSIS_ROWID"]), new Dictionary<string, object> { ["ANAHTAR"] = key, ["NUMARA"] = next });
             // a record numbered by itself (Dekomas.YeniNumaraAl) holds the series and the number in its keys
             if (ret == typeof(int) && Table != null)
@@ -154,6 +160,35 @@ namespace NetsisKernel
                     if (p.PropertyType == typeof(int)) values[p.Name] = (int)next;
                     else if (p.PropertyType == typeof(string) && series.Length > 0) values[p.Name] = series;
             return ret == typeof(int) ? (object)(int)next : series + next.ToString().PadLeft(Math.Max(1, 15 - series.Length), '0');
+        }
+
+        // the series' last number among the saved records of this kind (its own table or its parts')
+        long Last(string series)
+        {
+            long last = 0;
+            foreach (var f in new[] { Face }.Concat(Methods(Face).Where(c => c.GetParameters().Length == 0 && IsFace(c.ReturnType)).Select(c => c.ReturnType)))
+            {
+                var t = TableOf(f, Variant);
+                if (t == null || t.Length < 2) continue;
+                var key = t[1].Split(',')[0].Split('<')[0];
+                var col = Map.TryGetValue(f.Name + "." + key, out var c) ? c[0] : key;
+                var filter = string.Concat(t.Skip(2).Where(k => k.Contains("=")).Select(k => k.Split('=')).Select(k => $" AND \"{k[0]}\"='{k[1]}'"));
+                try
+                {
+                    foreach (var r in Db.Run($"SELECT \"{col}\" FROM \"{t[0]}\" WHERE \"{col}\" LIKE '{series.Replace("'", "''")}%'" + filter, null))
+                        if (long.TryParse(Convert.ToString(r[0]).Substring(series.Length), out var n)) last = Math.Max(last, n);
+                }
+                catch (Exception) { }
+            }
+            return last;
+        }
+
+        // the number after the given one: its trailing digits counted up, their width kept
+        static string Increment(string no)
+        {
+            var digits = no.Length - no.Reverse().TakeWhile(char.IsDigit).Count();
+            var n = (digits < no.Length ? long.Parse(no.Substring(digits)) : 0) + 1;
+            return no.Substring(0, digits) + n.ToString().PadLeft(no.Length - digits, '0');
         }
 
         List<object> List(Type t)
@@ -214,7 +249,7 @@ namespace NetsisKernel
 
         // key columns, each with the column of a related record it takes its value from
         IEnumerable<string[]> Keys => Table.Skip(1).Where(k => !k.Contains("=")).SelectMany(k => k.Split(','))
-            .Select(k => k.Split('<')).Select(k => new[] { Column(k[0]), k.Length > 1 ? k[1] : Column(k[0]) });
+            .Select(k => k.Split('<')).Select(k => k.Length > 1 ? new[] { Column(k[0]), k[1], "<" } : new[] { Column(k[0]), Column(k[0]) });
 
         IEnumerable<string[]> Fixed => Table.Skip(1).Where(k => k.Contains("=")).Select(k => k.Split('='));
 
@@ -235,12 +270,14 @@ namespace NetsisKernel
                 var t = part.Table;
                 if (t == null) continue;
                 var row = part.values.Where(v => !v.Key.Contains("[") && Of(v.Value) == null && v.Key != "TransactSupport")
-                    .ToDictionary(v => part.Column(v.Key), v => part.Stored(v.Key, v.Value, 1), StringComparer.OrdinalIgnoreCase);
+                    .GroupBy(v => part.Column(v.Key), StringComparer.OrdinalIgnoreCase).ToDictionary(g => g.Key, g => part.Stored(g.Last().Key, g.Last().Value, 1), StringComparer.OrdinalIgnoreCase);
                 if (row.Count == 0) continue;
                 foreach (var f in part.Fixed) row[f[0]] = f[1];
                 foreach (var k in part.Keys)
-                    if (row.TryGetValue(k[0], out var kv) && !Empty(kv)) keys[k[0]] = kv;
+                    if (k.Length > 2 && keys.TryGetValue(k[1], out var kv) && !Empty(kv)) row[k[0]] = part.values[part.Prop(k[0])] = kv; // a line follows its header
+                    else if (row.TryGetValue(k[0], out kv) && !Empty(kv)) keys[k[0]] = kv;
                     else if (keys.TryGetValue(k[1], out kv)) row[k[0]] = part.values[part.Prop(k[0])] = kv;
+                    else if (!row.ContainsKey(k[0]) && part.Face.GetProperty(part.Prop(k[0]), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase)?.PropertyType == typeof(string)) row[k[0]] = ""; // the kernel writes every field
                 part.rowid = Db.Save(t[0], part.rowid, row);
                 // the kernel numbers new records: an empty IncKeyNo-, OtoSiraNo-like, lone Sira or KEY<# key gets the row's number
                 foreach (var k in part.Keys.Where(k => k[1] == "#" || Has(k[0].Replace("_", ""), "INCKEY", "OTOSIRA") || (k[0] == "Sira" && part.Keys.Count() == 1)).Select(k => k[0]).Where(k => !row.TryGetValue(k, out var kv) || Empty(kv) || Database.ToDb(kv) == "0"))
@@ -289,8 +326,11 @@ namespace NetsisKernel
             var keys = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             foreach (var part in Parts.Where(p => p.Table != null))
             {
+                // key values match the key columns by position; empty ones match any, a variant's fixed columns narrow the read
+                var byKey = args.Where(a => a == null || a is string || a is int || a is DateTime).Zip(part.Keys, (v, k) => new { v, k }).Where(x => !Empty(x.v) && x.v.ToString().Trim().Length > 0)
+                    .Select(x => $"{x.k[0]}='{Database.ToDb(x.v).Replace("'", "''")}'").ToList();
                 var filter = strings.OfType<string>().FirstOrDefault(s => Has(s, "=", " LIKE ", " IN "))
-                    ?? string.Join(" AND ", strings.Zip(part.Keys, (v, k) => $"{k[0]}='{Database.ToDb(v).Replace("'", "''")}'"));
+                    ?? string.Join(" AND ", byKey.Concat(byKey.Count > 0 ? part.Fixed.Select(f => $"IFNULL({f[0]},'')='{f[1]}'") : new string[0]));
                 if (filter.Length == 0) { found |= part.rowid > 0; continue; }
                 var row = Db.Read(part.Table[0], filter, 1).FirstOrDefault();
                 if (row == null) continue;

@@ -185,13 +185,13 @@ namespace NetOpenX.Rest.Core.Models.OAuth
                 {
                     if (NNetRS.isAssigned())
                     {
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(NNetRS);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(NNetRS)) System.Runtime.InteropServices.Marshal.ReleaseComObject(NNetRS);
                         NNetRS = null;
                     }
                     if (NSirket.isAssigned())
                     {
                         LogOff();
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(NSirket);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(NSirket)) System.Runtime.InteropServices.Marshal.ReleaseComObject(NSirket);
                         NSirket = null;
                     }
                 }
@@ -220,19 +220,19 @@ namespace NetOpenX.Rest.Core.Models.OAuth
                 {
                     if (NNetRS.isAssigned())
                     {
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(NNetRS);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(NNetRS)) System.Runtime.InteropServices.Marshal.ReleaseComObject(NNetRS);
                         NNetRS = null;
                     }
                     if (NSirket.isAssigned())
                     {
                         LogOff();
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(NSirket);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(NSirket)) System.Runtime.InteropServices.Marshal.ReleaseComObject(NSirket);
                         NSirket = null;
                     }
                     if (NKernel.isAssigned())
                     {
                         NKernel.FreeNetsisLibrary();
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(NKernel);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(NKernel)) System.Runtime.InteropServices.Marshal.ReleaseComObject(NKernel);
                         NKernel = null;
                     }
                 }

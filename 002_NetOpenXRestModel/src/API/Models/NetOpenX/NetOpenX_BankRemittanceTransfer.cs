@@ -4,108 +4,109 @@ using NetOpenX.Rest.Core.Models.Attributes;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {
-    public partial class BankRemittanceTransfer : global::NetOpenX.Rest.Core.Interface.IModel
+    using NetOpenX = global::NetOpenX;
+    public partial class BankRemittanceTransfer : NetOpenX.Rest.Core.Interface.IModel
     {
         #region Properties
 
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("LIBORORAN")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("LIBORORAN")]
         public double? LiborOran { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("SPREADORAN")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("SPREADORAN")]
         public double? SpreadOran { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("IHRACAT")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("IHRACAT")]
         public string Ihracat { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("TAKSIT")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("TAKSIT")]
         public int? Taksit { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("DONEM")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("DONEM")]
         public int? Donem { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("TAKSITTUTAR")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("TAKSITTUTAR")]
         public double? TaksitTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("TAKSITDOVTUTAR")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("TAKSITDOVTUTAR")]
         public double? TaksitDovTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("KALANTUTAR")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("KALANTUTAR")]
         public double? KalanTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("KALANDOVTUTAR")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("KALANDOVTUTAR")]
         public double? KalanDovTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("HANGITAKSIT")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("HANGITAKSIT")]
         public int? HangiTaksit { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("BASITFAIZKULLAN")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("BASITFAIZKULLAN")]
         public string BasitFaizKullan { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("ODEPLAN")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("ODEPLAN")]
         public string OdePlan { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("FAIZVERGIDAHIL")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("FAIZVERGIDAHIL")]
         public string FaizVergiDahil { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZABA")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZABA")]
         public string CezaBA { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAMUHKODU")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAMUHKODU")]
         public string CezaMuhKodu { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZATUTAR")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZATUTAR")]
         public double? CezaTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZADOVIZTIPI")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZADOVIZTIPI")]
         public int? CezaDovizTipi { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZADOVIZTUTAR")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZADOVIZTUTAR")]
         public double? CezaDovizTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZANETHESKODU")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZANETHESKODU")]
         public string CezaNetHesKodu { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAPROJEKODU")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAPROJEKODU")]
         public string CezaProjeKodu { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAMUHREFKOD")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAMUHREFKOD")]
         public string CezaMuhRefKod { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAORANI")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("CEZAORANI")]
         public double? CezaOrani { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("ERKENKAPATILMIS")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("ERKENKAPATILMIS")]
         public string ErkenKapatilmis { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("ARAODEME")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("ARAODEME")]
         public string AraOdeme { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("KREDI_NO")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("KREDI_NO")]
         public string Kredi_No { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJBA")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJBA")]
         public string StopajBA { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJMUHKODU")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJMUHKODU")]
         public string StopajMuhKodu { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJTUTAR")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJTUTAR")]
         public double? StopajTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJDOVIZTIPI")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJDOVIZTIPI")]
         public int? StopajDovizTipi { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJDOVIZTUTAR")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJDOVIZTUTAR")]
         public double? StopajDovizTutar { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJNETHESKODU")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJNETHESKODU")]
         public string StopajNetHesKodu { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJPROJEKODU")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJPROJEKODU")]
         public string StopajProjeKodu { get; set; }
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        [global::NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJMUHREFKOD")]
+        [NetOpenX.Rest.Core.Models.Attributes.JXCLassProperty("STOPAJMUHREFKOD")]
         public string StopajMuhRefKod { get; set; }
         #endregion
 

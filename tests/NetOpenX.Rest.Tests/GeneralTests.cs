@@ -24,12 +24,6 @@ namespace NetOpenX.Rest.Tests
             return answer["Data"];
         }
 
-        private static void Refused(JToken answer, string error = null)
-        {
-            Assert.False((bool)answer["IsSuccessful"], answer.ToString());
-            if (error != null) Assert.Contains(error, (string)answer["ErrorDesc"]);
-        }
-
         private JToken Put(string path, object body) => service.Call(HttpMethod.Put, path, body);
         private JToken Delete(string path) => service.Call(HttpMethod.Delete, path);
         private int Count(string path) => (int)service.Get(path)["TotalCount"];
@@ -126,7 +120,7 @@ namespace NetOpenX.Rest.Tests
             Ok(Put("api/v2/Project/PRJ1", new { Proje_Aciklama = "Ikinci" }));
             Assert.Equal("Ikinci", (string)Ok(service.Get("api/v2/Project/PRJ1"))["Proje_Aciklama"]);
             Ok(Delete("api/v2/Project/PRJ1"));
-            Refused(service.Get("api/v2/Project/PRJ1"));
+            ServiceFixture.Refused(service.Get("api/v2/Project/PRJ1"));
         }
 
         [Fact]
@@ -144,12 +138,12 @@ namespace NetOpenX.Rest.Tests
             var rows = Ok(service.Get("api/v2/Queries/NetRS?tsql=" + Uri.EscapeDataString("SELECT KOD, ISIM FROM QRYTEST WHERE KOD='Q1'")));
             Assert.Equal("Birinci", (string)rows.Single()["ISIM"]);
 
-            Refused(service.Post("api/v2/Queries/NetRS", new { TSql = "SELEC KOD FROM" }), "errorTSQLParseFailure");
-            Refused(service.Post("api/v2/Queries/NetRS", new { TSql = "SELECT 1; SELECT 2" }), "errorTSQLParseOneStatement");
-            Refused(service.Post("api/v2/Queries/NetRS", new { TSql = "EXEC sp_who" }), "Exec Method not allowed");
-            Refused(service.Post("api/v2/Queries/NetRS", new { TSql = "DROP TABLE QRYTEST" }), "not a valid data select statement");
-            Refused(service.Post("api/v2/Queries", new { TSql = "SELECT 1" }), "Oracle not supported");
-            Refused(service.Get("api/v2/Queries?tsql=SELECT%201"), "Oracle not supported");
+            ServiceFixture.Refused(service.Post("api/v2/Queries/NetRS", new { TSql = "SELEC KOD FROM" }), "errorTSQLParseFailure");
+            ServiceFixture.Refused(service.Post("api/v2/Queries/NetRS", new { TSql = "SELECT 1; SELECT 2" }), "errorTSQLParseOneStatement");
+            ServiceFixture.Refused(service.Post("api/v2/Queries/NetRS", new { TSql = "EXEC sp_who" }), "Exec Method not allowed");
+            ServiceFixture.Refused(service.Post("api/v2/Queries/NetRS", new { TSql = "DROP TABLE QRYTEST" }), "not a valid data select statement");
+            ServiceFixture.Refused(service.Post("api/v2/Queries", new { TSql = "SELECT 1" }), "Oracle not supported");
+            ServiceFixture.Refused(service.Get("api/v2/Queries?tsql=SELECT%201"), "Oracle not supported");
         }
 
         [Fact]
@@ -186,12 +180,12 @@ namespace NetOpenX.Rest.Tests
         [Fact]
         public void ErrorPaths_AnswerTheCodesOwnErrors()
         {
-            Refused(service.Get("api/v2/StatementsHeader/SHA"), "Id format is invalid");
-            Refused(service.Get("api/v2/GLAccounts/NOSUCH"));
-            Refused(Put("api/v2/GLAccounts/NOSUCH", new { MuPlanTemelBilgi = new { Hs_Adi = "x" } }));
-            Refused(Put("api/v2/ForExs/abc", new { ISIM = "x" }), "Invalid id.");
-            Refused(service.Get("api/v2/ExRates/2024-03-05"), "Id format is invalid");
-            Refused(service.Post("api/v2/EDocument", new { BelgeNo = "ED2" }));
+            ServiceFixture.Refused(service.Get("api/v2/StatementsHeader/SHA"), "Id format is invalid");
+            ServiceFixture.Refused(service.Get("api/v2/GLAccounts/NOSUCH"));
+            ServiceFixture.Refused(Put("api/v2/GLAccounts/NOSUCH", new { MuPlanTemelBilgi = new { Hs_Adi = "x" } }));
+            ServiceFixture.Refused(Put("api/v2/ForExs/abc", new { ISIM = "x" }), "Invalid id.");
+            ServiceFixture.Refused(service.Get("api/v2/ExRates/2024-03-05"), "Id format is invalid");
+            ServiceFixture.Refused(service.Post("api/v2/EDocument", new { BelgeNo = "ED2" }));
             Assert.Contains("GLSlips/{id}", new HttpClient().GetStringAsync(service.BaseUrl + "api/v2/services/GLSlips").Result);
             Assert.Contains("Seri_No", new HttpClient().GetStringAsync(service.BaseUrl + "api/v2/definitions/StatementsHeader").Result);
         }

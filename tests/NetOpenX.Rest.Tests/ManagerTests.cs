@@ -90,14 +90,6 @@ namespace NetOpenX.Rest.Tests
             return ws;
         }
 
-        public static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
 
         /// <summary>Runs one of the built exes under mono; its exit code and output.</summary>
         public int Run(string exe, string args, out string output)
@@ -203,7 +195,7 @@ namespace NetOpenX.Rest.Tests
         public void StartMakesTheRegisteredServiceAnswerAndStopEndsIt()
         {
             var ws = fx.NewServiceFolder("service");
-            var url = "http://127.0.0.1:" + ManagerFixture.FreePort() + "/";
+            var url = "http://127.0.0.1:" + ServiceFixture.FreePort() + "/";
             controller.ChangeConfigFilePath(ws);
             var par = FormValues(url);
             par.LogInfo = true;
@@ -253,7 +245,7 @@ namespace NetOpenX.Rest.Tests
         public void SsoReadFillsConnectionLicenceAndSsoSettings()
         {
             var ws = fx.NewServiceFolder("sso");
-            var port = ManagerFixture.FreePort();
+            var port = ServiceFixture.FreePort();
             var connection = new SymmetricAlgorithms<TripleDESCryptoServiceProvider>("<ENCRYPTION_KEY>", "<ENCRYPTION_IV>").Encryption(
                 new ServiceParams.SSODBConnectionParams { ApplicationName = "NetOpenXRest", DbUserName = "SSOUSER", DBPassword = "secret" }.Serialize());
             var settings = Path.Combine(fx.Root, "sso-settings.json");

@@ -20,12 +20,6 @@ namespace NetOpenX.Rest.Tests
             return answer["Data"];
         }
 
-        private void Refused(JToken answer, string message)
-        {
-            Assert.False((bool)answer["IsSuccessful"], answer.ToString());
-            Assert.Contains(message, (string)answer["ErrorDesc"]);
-        }
-
         private JToken Put(string path, object body) => service.Call(HttpMethod.Put, "api/v2/" + path, body);
         private JToken Delete(string path) => service.Call(HttpMethod.Delete, "api/v2/" + path);
         private int Count(string path) => (int)service.Get("api/v2/" + path)["TotalCount"];
@@ -191,22 +185,22 @@ namespace NetOpenX.Rest.Tests
         [Fact]
         public void Production_UnknownDocumentsAndLines_GiveTheCodesOwnErrors()
         {
-            Refused(Put("QualityControls/QC-NONE", new { RedMiktari = 1 }), "Belge bulunamadı");
-            Refused(service.Post("api/v2/QualityControls/DeleteQualityControlTransaction", new { QualityControlNumber = "QC-NONE", QualityControlTransactionOrderNo = "1" }), "İşlem Sıra No bulunamadı");
-            Refused(service.Post("api/v2/QualityControls/DeleteQualityControlMeasurement", new { QualityControlNumber = "QC-NONE", QualityControlTransactionOrderNo = "1", QualityControlMeasurementOrderNo = "1" }), "İşlem Sıra No bulunamadı");
-            Refused(Put("ProcessControl/PC-NONE", new { Aciklama = "x" }), "Belge bulunamadı");
-            Refused(Delete("ProcessControl/PC-NONE;1"), "Silme işlemi başarısız");
-            Refused(Delete("MaintenanceOrders/MO-NONE"), "Belge bulunamadı");
-            Refused(Put("MaintenanceOrders/MO-NONE", new { EmirAciklama = "x" }), "Belge bulunamadı");
+            ServiceFixture.Refused(Put("QualityControls/QC-NONE", new { RedMiktari = 1 }), "Belge bulunamadı");
+            ServiceFixture.Refused(service.Post("api/v2/QualityControls/DeleteQualityControlTransaction", new { QualityControlNumber = "QC-NONE", QualityControlTransactionOrderNo = "1" }), "İşlem Sıra No bulunamadı");
+            ServiceFixture.Refused(service.Post("api/v2/QualityControls/DeleteQualityControlMeasurement", new { QualityControlNumber = "QC-NONE", QualityControlTransactionOrderNo = "1", QualityControlMeasurementOrderNo = "1" }), "İşlem Sıra No bulunamadı");
+            ServiceFixture.Refused(Put("ProcessControl/PC-NONE", new { Aciklama = "x" }), "Belge bulunamadı");
+            ServiceFixture.Refused(Delete("ProcessControl/PC-NONE;1"), "Silme işlemi başarısız");
+            ServiceFixture.Refused(Delete("MaintenanceOrders/MO-NONE"), "Belge bulunamadı");
+            ServiceFixture.Refused(Put("MaintenanceOrders/MO-NONE", new { EmirAciklama = "x" }), "Belge bulunamadı");
         }
 
         [Fact]
         public void MaintenanceOrders_UnknownProcedureLines_GiveTheCodesOwnErrors()
         {
             Ok(service.Post("api/v2/MaintenanceOrders", new { BakimEmriNo = "MO0002", MaintenanceProcedureList = new[] { new { SIRANO = "1" } } }));
-            Refused(service.Post("api/v2/MaintenanceOrders/DeleteMaintenanceOrderProcedure", new { MaintenanceOrderNumber = "MO0002", MaintenanceProcedureOrderNo = "9" }), "İşlem Sıra No bulunamadı");
-            Refused(service.Post("api/v2/MaintenanceOrders/DeleteMaintenanceOrderProcedureItem", new { MaintenanceOrderNumber = "MO0002", MaintenanceProcedureOrderNo = "1", MaintenanceProcedureItemOrderNo = "5" }), "Stok Sıra No bulunamadı");
-            Refused(service.Post("api/v2/MaintenanceOrders/DeleteMaintenanceOrderProcedureEmployee", new { MaintenanceOrderNumber = "MO0002", MaintenanceProcedureOrderNo = "1", MaintenanceProcedureEmployeeOrderNo = "5" }), "Personel Sıra No bulunamadı");
+            ServiceFixture.Refused(service.Post("api/v2/MaintenanceOrders/DeleteMaintenanceOrderProcedure", new { MaintenanceOrderNumber = "MO0002", MaintenanceProcedureOrderNo = "9" }), "İşlem Sıra No bulunamadı");
+            ServiceFixture.Refused(service.Post("api/v2/MaintenanceOrders/DeleteMaintenanceOrderProcedureItem", new { MaintenanceOrderNumber = "MO0002", MaintenanceProcedureOrderNo = "1", MaintenanceProcedureItemOrderNo = "5" }), "Stok Sıra No bulunamadı");
+            ServiceFixture.Refused(service.Post("api/v2/MaintenanceOrders/DeleteMaintenanceOrderProcedureEmployee", new { MaintenanceOrderNumber = "MO0002", MaintenanceProcedureOrderNo = "1", MaintenanceProcedureEmployeeOrderNo = "5" }), "Personel Sıra No bulunamadı");
             Assert.Equal(1, (int)Ok(service.Get("api/v2/MaintenanceOrders/MO0002"))["BakimEmriIslemiCount"]);
         }
     }

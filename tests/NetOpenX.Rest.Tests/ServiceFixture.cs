@@ -30,11 +30,7 @@ namespace NetOpenX.Rest.Tests
         {
             DataFolder = Path.Combine(Path.GetTempPath(), "netopenx-rest-tests-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("NETSIS_KERNEL_DATA", DataFolder);
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            BaseUrl = "http://127.0.0.1:" + port + "/";
+            BaseUrl = "http://127.0.0.1:" + FreePort() + "/";
             ServiceParamManager.Self.Update(new ServiceParams
             {
                 ServiceHttpUrl = BaseUrl, MinThreadCount = 1, MaxThreadCount = 5,
@@ -43,6 +39,22 @@ namespace NetOpenX.Rest.Tests
                     new ServiceParams.SSODBConnectionParams { ApplicationName = "NetOpenXRest", DbUserName = "NETSIS", DBPassword = "NETSIS" }.Serialize())
             });
             Assert.True(ServiceManager.Self.Start());
+        }
+
+        public static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        /// <summary>Asserts that an answer is the code's own error result, with the given text in its description.</summary>
+        public static void Refused(JToken answer, string error = null)
+        {
+            Assert.False((bool)answer["IsSuccessful"], answer.ToString());
+            if (error != null) Assert.Contains(error, (string)answer["ErrorDesc"]);
         }
 
         public static Dictionary<string, string> LoginForm(string company = Company, string user = "NETSIS") => new Dictionary<string, string>

@@ -21,12 +21,6 @@ namespace NetOpenX.Rest.Tests
             return answer;
         }
 
-        private static void Fails(JToken answer, string error)
-        {
-            Assert.False((bool)answer["IsSuccessful"], answer.ToString());
-            Assert.Contains(error, (string)answer["ErrorDesc"]);
-        }
-
         private JToken Post(string path, object body) => Ok(service.Post(path, body));
         private JToken Get(string path) => Ok(service.Get(path));
 
@@ -46,7 +40,7 @@ namespace NetOpenX.Rest.Tests
             Assert.Equal("Civata", (string)Get("api/v2/Items/PrimInfo?q=STOK_KODU='STI001'")["Data"][0]["Stok_Adi"]);
 
             Ok(service.Call(HttpMethod.Delete, "api/v2/Items/STI001"));
-            Fails(service.Get("api/v2/Items/STI001"), "empty");
+            ServiceFixture.Refused(service.Get("api/v2/Items/STI001"), "empty");
         }
 
         [Fact]
@@ -84,7 +78,7 @@ namespace NetOpenX.Rest.Tests
             Assert.All(invoice["Kalems"], l => Assert.Equal("STW000000000001", (string)l["Irsaliyeno"]));
 
             Post("api/v2/ItemSlips/DeleteItemSlipLinkedWaybill", new { DocumentType = "ftSFat", DocumentNumber = "STF000000000001", CustomerCode = "STC001" });
-            Fails(service.Get("api/v2/ItemSlips/ftSIrs;STW000000000001;STC001"), "empty");
+            ServiceFixture.Refused(service.Get("api/v2/ItemSlips/ftSIrs;STW000000000001;STC001"), "empty");
 
             Post("api/v2/ItemSlips/ChangeNumber", new { DocumentType = "ftSFat", DocumentNumber = "STF000000000001", CustomerCode = "STC001", NewDocumentNumber = "STF000000000009" });
             Post("api/v2/ItemSlips/ChangeCode", new { DocumentType = "ftSFat", DocumentNumber = "STF000000000009", CustomerCode = "STC001", NewCustomerCode = "STC002" });
@@ -93,7 +87,7 @@ namespace NetOpenX.Rest.Tests
             Assert.Equal("2026-02-01 00:00:00", (string)changed["Kalems"][0]["Irsaliyetar"]);
 
             Ok(service.Call(HttpMethod.Delete, "api/v2/ItemSlips/ftSFat;STF000000000009;STC002"));
-            Fails(service.Get("api/v2/ItemSlips/ftSFat;STF000000000009;STC002"), "empty");
+            ServiceFixture.Refused(service.Get("api/v2/ItemSlips/ftSFat;STF000000000009;STC002"), "empty");
         }
 
         [Fact]
@@ -123,7 +117,7 @@ namespace NetOpenX.Rest.Tests
             Post("api/v2/ItemSlips/SendEMailDesign", doc);
             Get("api/v2/ItemSlips/ContractsOpenPrice?restRecord=1");
             Post("api/v2/ItemSlips/Delete", doc);
-            Fails(service.Get("api/v2/ItemSlips/ftSFat;STN000000000007;STC003"), "empty");
+            ServiceFixture.Refused(service.Get("api/v2/ItemSlips/ftSFat;STN000000000007;STC003"), "empty");
         }
 
         [Fact]
@@ -158,7 +152,7 @@ namespace NetOpenX.Rest.Tests
             Assert.Equal(new[] { "STH002" }, Get("api/v2/BOM/STM001")["Data"]["BOMItemList"].Select(i => (string)i["Ham_Kodu"]));
 
             Ok(service.Call(HttpMethod.Delete, "api/v2/BOM/STM001"));
-            Fails(service.Get("api/v2/BOM/STM001"), "Reçete bulunamadı");
+            ServiceFixture.Refused(service.Get("api/v2/BOM/STM001"), "Reçete bulunamadı");
         }
 
         [Fact]
@@ -186,22 +180,22 @@ namespace NetOpenX.Rest.Tests
         [Fact]
         public void StockResources_UnknownRecords_GiveErrorResults()
         {
-            Fails(service.Get("api/v2/Items/STX999"), "empty");
-            Fails(service.Get("api/v2/ItemTransactions/999999"), "empty");
-            Fails(service.Call(HttpMethod.Delete, "api/v2/ItemTransactions/999999"), "empty");
-            Fails(service.Get("api/v2/ItemSlips/ftSFat;STX999;STX"), "empty");
-            Fails(service.Post("api/v2/ItemSlips/ChangeNumber", new { DocumentType = "ftSFat", DocumentNumber = "STX999", NewDocumentNumber = "STX998" }), "Belge bulunamadı");
-            Fails(service.Post("api/v2/ItemSlips/IrsToFat", new { DocumentType = "ftSIrs", DocumentNumber = "STX999", ItemSlip = new { FaturaTip = "ftSFat" } }), "Belge bulunamadı");
-            Fails(service.Post("api/v2/ItemSlips/DeleteItemSlipLinkedWaybill", new { DocumentType = "ftSFat", DocumentNumber = "STX999" }), "Belge bulunamadı");
-            Fails(service.Get("api/v2/BOM/STX999"), "Reçete bulunamadı");
+            ServiceFixture.Refused(service.Get("api/v2/Items/STX999"), "empty");
+            ServiceFixture.Refused(service.Get("api/v2/ItemTransactions/999999"), "empty");
+            ServiceFixture.Refused(service.Call(HttpMethod.Delete, "api/v2/ItemTransactions/999999"), "empty");
+            ServiceFixture.Refused(service.Get("api/v2/ItemSlips/ftSFat;STX999;STX"), "empty");
+            ServiceFixture.Refused(service.Post("api/v2/ItemSlips/ChangeNumber", new { DocumentType = "ftSFat", DocumentNumber = "STX999", NewDocumentNumber = "STX998" }), "Belge bulunamadı");
+            ServiceFixture.Refused(service.Post("api/v2/ItemSlips/IrsToFat", new { DocumentType = "ftSIrs", DocumentNumber = "STX999", ItemSlip = new { FaturaTip = "ftSFat" } }), "Belge bulunamadı");
+            ServiceFixture.Refused(service.Post("api/v2/ItemSlips/DeleteItemSlipLinkedWaybill", new { DocumentType = "ftSFat", DocumentNumber = "STX999" }), "Belge bulunamadı");
+            ServiceFixture.Refused(service.Get("api/v2/BOM/STX999"), "Reçete bulunamadı");
         }
 
         [Fact]
         public void StockResources_MissingInput_GiveErrorResults()
         {
-            Fails(service.Post("api/v2/ItemSlips", new { FaturaTip = "ftSFat" }), "FatUst class is empty");
-            Fails(service.Post("api/v2/PlanningRecord", new { BASTAR = "2026-01-01" }), "CARI_KOD veya STOK_KODU");
-            Fails(service.Post("api/v2/DynamicWarehsSlips", new { BelgeNumarasi = "STX999" }), "must have a value");
+            ServiceFixture.Refused(service.Post("api/v2/ItemSlips", new { FaturaTip = "ftSFat" }), "FatUst class is empty");
+            ServiceFixture.Refused(service.Post("api/v2/PlanningRecord", new { BASTAR = "2026-01-01" }), "CARI_KOD veya STOK_KODU");
+            ServiceFixture.Refused(service.Post("api/v2/DynamicWarehsSlips", new { BelgeNumarasi = "STX999" }), "must have a value");
         }
 
         [Fact]

@@ -169,8 +169,6 @@ namespace NetOpenX.Rest.Core.BLL
 
             string totalCountQuery = SelectPagingTotalCountQueryText;
 
-            query = query.Replace("#TABLE#.", tableName.Substring(tableName.LastIndexOf(' ') + 1) + ".");
-
             query = query.Replace("#TABLE#", tableName);
 
             totalCountQuery = totalCountQuery.Replace("#TABLE#", tableName);

@@ -25,6 +25,9 @@ namespace Swashbuckle.Swagger
             if (primitive != null) return primitive;
             if (type.IsEnum)
                 return new Schema { type = "integer", format = "int32", @enum = Enum.GetValues(type).Cast<object>().Select(Convert.ToInt64).Cast<object>().ToList() };
+            if (type == typeof(object) || type.Namespace == "Newtonsoft.Json.Linq" || type.Namespace == "System.Net.Http"
+                || typeof(System.Web.Http.IHttpActionResult).IsAssignableFrom(type))
+                return new Schema { type = "object" };
             var dict = type.GetInterfaces().Concat(new[] { type })
                 .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IDictionary<,>));
             if (dict != null) return new Schema { type = "object", additionalProperties = GetOrRegister(dict.GetGenericArguments()[1]) };
@@ -34,9 +37,6 @@ namespace Swashbuckle.Swagger
                     : type.GetInterfaces().Concat(new[] { type }).FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))?.GetGenericArguments()[0];
                 return new Schema { type = "array", items = item == null ? new Schema { type = "object" } : GetOrRegister(item) };
             }
-            if (type == typeof(object) || type.Namespace == "Newtonsoft.Json.Linq" || type.Namespace == "System.Net.Http"
-                || typeof(System.Web.Http.IHttpActionResult).IsAssignableFrom(type))
-                return new Schema { type = "object" };
 
             string id = SchemaId(type);
             if (!Definitions.ContainsKey(id))

@@ -34,7 +34,7 @@ namespace NetOpenX.Rest.Tests
             ServiceParamManager.Self.Update(new ServiceParams
             {
                 ServiceHttpUrl = BaseUrl, MinThreadCount = 1, MaxThreadCount = 5,
-                AccessTokenTimeOut = 20, RefreshTokenTimeOut = 60, LogErrors = true,
+                AccessTokenTimeOut = 20, RefreshTokenTimeOut = 60, LogErrors = true, IsSwaggerActivated = true,
                 ConnectionString = new SymmetricAlgorithms<TripleDESCryptoServiceProvider>("<ENCRYPTION_KEY>", "<ENCRYPTION_IV>").Encryption(
                     new ServiceParams.SSODBConnectionParams { ApplicationName = "NetOpenXRest", DbUserName = "NETSIS", DBPassword = "NETSIS" }.Serialize())
             });

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
@@ -82,6 +83,30 @@ namespace NetOpenX.Rest.Tests
             service.Post("api/v2/ARPs?transid=" + rolledBack, Account("T002", "Geri Alinan Cari"));
             service.Get("api/v2/RollBackTransaction?transId=" + rolledBack);
             Assert.Equal(0, (int)service.Get("api/v2/ARPs?q=CARI_KOD='T002'")["TotalCount"]);
+        }
+
+        [Fact]
+        public void SwaggerDocsV2_DescribesTheApiV2Operations_WithTheFiltersTagsAndParameters()
+        {
+            using (var client = new HttpClient())
+            {
+                var doc = JObject.Parse(client.GetStringAsync(service.BaseUrl + "swagger/docs/v2").Result);
+                Assert.Equal("v2", (string)doc["info"]["version"]);
+                var list = doc["paths"]["/api/v2/ARPs"]["get"];
+                Assert.Equal("Finans|Cari|Kayıt", (string)list["tags"][0]);
+                Assert.Contains("transid", list["parameters"].Select(p => (string)p["name"]));
+                Assert.Contains("Finans|Cari|Kayıt", doc["tags"].Select(t => (string)t["name"]));
+                Assert.Equal(HttpStatusCode.OK, client.GetAsync(service.BaseUrl + "api/v2/public/Ping").Result.StatusCode);
+            }
+        }
+
+        [Fact]
+        public void Services_DescribesTheWholeService_AndTheServiceGoesOn()
+        {
+            var paths = service.Get("api/v2/services")["paths"];
+            Assert.NotNull(paths["/api/v2/definitions/ARPs"]);
+            Assert.NotNull(paths["/api/v2/Items/{id}"]);
+            Assert.Equal(HttpStatusCode.OK, service.Send(HttpMethod.Get, "api/v2/ARPs").StatusCode);
         }
     }
 }

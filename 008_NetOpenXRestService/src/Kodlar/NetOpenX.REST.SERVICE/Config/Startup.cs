@@ -31,7 +31,7 @@ namespace NetOpenX.Rest.Service.Config
             // Swagger 
             var thisAssembly = typeof(SwaggerConfig).Assembly;
 
-            SwaggerDocsConfig = new SwaggerDocsConfig();
+            configuration.EnableSwagger(c => { SwaggerDocsConfig = c;
 
             foreach (string SwaggerVersion in SwaggerVersions)
             {
@@ -51,7 +51,7 @@ namespace NetOpenX.Rest.Service.Config
             SwaggerDocsConfig.DocumentFilter<Helper.Extensions.ApplyDocumentVendorExtensions>();
             SwaggerDocsConfig.OperationFilter<Helper.Extensions.ApplyParametersExtension>();
 
-            configuration.EnableSwagger(c => c = SwaggerDocsConfig);
+            });
         }
 
         public static bool ResolveVersionSupportByRouteConstraint(ApiDescription apiDesc, string targetApiVersion)

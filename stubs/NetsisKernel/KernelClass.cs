@@ -9,7 +9,7 @@ namespace NetOpenX50
     {
         Database last;
 
-        Sirket Open(string company, string user)
+        Sirket Open(string company, string user, int branch = 0)
         {
             if (string.IsNullOrWhiteSpace(company)) throw new ArgumentException("Company (database) name is empty.");
             if (string.IsNullOrWhiteSpace(user)) throw new ArgumentException("User name is empty.");
@@ -17,6 +17,9 @@ namespace NetOpenX50
             // the system's company list (NETSIS..SIRKETLER30) names each company the kernel opens
             if (last.Read("SIRKETLER30", "SIRKET='" + company.Trim().Replace("'", "''") + "'", 1).Count == 0)
                 last.Save("SIRKETLER30", 0, new System.Collections.Generic.Dictionary<string, object> { ["SIRKET"] = company.Trim() });
+            // the branches each user has logged into (KulYetkiliSube)
+            if (last.Read("KULSUBE", $"KULLANICI='{user.Trim().Replace("'", "''")}' AND SUBE_KODU='{branch}'", 1).Count == 0)
+                last.Save("KULSUBE", 0, new System.Collections.Generic.Dictionary<string, object> { ["KULLANICI"] = user.Trim(), ["SUBE_KODU"] = branch });
             return Record.New<Sirket>(last, new Company(last));
         }
 
@@ -38,7 +41,7 @@ namespace NetOpenX50
         public string Version => typeof(KernelClass).Assembly.GetName().Version.ToString();
 
         public void FreeNetsisLibrary() { }
-        public Sirket yeniSirket(TVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string NetKul, string NetSifre, int Sube_Kodu) => Open(vtAdi, NetKul);
+        public Sirket yeniSirket(TVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string NetKul, string NetSifre, int Sube_Kodu) => Open(vtAdi, NetKul, Sube_Kodu);
         public Kasa yeniKasa(Sirket Sirket) => Make<Kasa>(Sirket);
         public Fatura yeniFatura(Sirket Sirket, TFaturaTip FaturaTipi)
         {
@@ -90,7 +93,7 @@ namespace NetOpenX50
         public MuPlan YeniMuPlan(Sirket Sirket) => Make<MuPlan>(Sirket);
         public void SetCallerApplication(string Data) { }
         public CrmSkySabit yeniCRMSikayet(Sirket Sirket, bool IsForWEB) => Make<CrmSkySabit>(Sirket);
-        public Sirket yeniSirketEx(TVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string NetKul, string NetSifre, int Sube_Kodu, bool SessionUpdate, int SessionId) => Open(vtAdi, NetKul);
+        public Sirket yeniSirketEx(TVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string NetKul, string NetSifre, int Sube_Kodu, bool SessionUpdate, int SessionId) => Open(vtAdi, NetKul, Sube_Kodu);
         public BscTabloRapor yeniBscTablo(Sirket Sirket, string ModelKodu, bool IsForWin) => Make<BscTabloRapor>(Sirket);
         public BscGrafikRapor yeniBscGrafik(Sirket Sirket, string ModelKodu, bool IsForWin) => Make<BscGrafikRapor>(Sirket);
         public CrmAnketCevapSabit yeniCRMAnketCevap(Sirket Sirket, bool IsForWin) => Make<CrmAnketCevapSabit>(Sirket);
@@ -113,15 +116,15 @@ namespace NetOpenX50
         public AccountIntegration yeniMuhasebeEntegrasyon(Sirket Sirket, bool InTransaction, bool ExactSearchForIntegrationReferenceKey, bool WithLog, bool FromTable, int ModuleNumber, int ProgramNumber) => Make<AccountIntegration>(Sirket);
         public Dekomas yeniDekomas(Sirket Sirket) => Make<Dekomas>(Sirket);
         public IsEmri yeniIsEmri(Sirket Sirket) => Make<IsEmri>(Sirket);
-        public Sirket yeniSirketWithToken(TVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string SsoKulAdi, string SsoKulSifre, string SsoToken, int Sube_Kodu, bool PasswordEncrypted) => Open(vtAdi, SsoKulAdi + SsoToken);
+        public Sirket yeniSirketWithToken(TVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string SsoKulAdi, string SsoKulSifre, string SsoToken, int Sube_Kodu, bool PasswordEncrypted) => Open(vtAdi, SsoKulAdi + SsoToken, Sube_Kodu);
         public HizliTahsilatAna YeniHizliTahsilatAna(Sirket Sirket) => Make<HizliTahsilatAna>(Sirket);
         public SubIsEmriAna yeniSubIsEmriAna(Sirket Sirket) => Make<SubIsEmriAna>(Sirket);
         public UAK yeniUAK(Sirket Sirket) => Make<UAK>(Sirket);
         public FisAna yeniFis(Sirket Sirket) => Make<FisAna>(Sirket);
         public SerbestUSK yeniSerbestUSK(Sirket Sirket) => Make<SerbestUSK>(Sirket);
         public BaglantiAna yeniBaglantiAna(Sirket Sirket) => Make<BaglantiAna>(Sirket);
-        public SirketList KulYetkiliSube(string Sirket, string User) => Make<SirketList>(null);
-        public Sirket yeniSirketWithHash(TVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string NetKul, string NetSifre, int Sube_Kodu, string HashCode) => Open(vtAdi, NetKul);
+        public SirketList KulYetkiliSube(string Sirket, string User) => Record.New<SirketList>(null, new UserBranches(Sirket, User));
+        public Sirket yeniSirketWithHash(TVTTipi vtTipi, string vtAdi, string vtKulAdi, string vtKulSifre, string NetKul, string NetSifre, int Sube_Kodu, string HashCode) => Open(vtAdi, NetKul, Sube_Kodu);
         public EBelge yeniEBelge(Sirket Sirket, TEBelgeTip EBelgeTipi) => Make<EBelge>(Sirket);
         public KaliteKontrol yeniKaliteKontrol(Sirket Sirket) => Make<KaliteKontrol>(Sirket);
         public FabrikaSonDurum yeniFabrikaSonDurum(Sirket Sirket) => Make<FabrikaSonDurum>(Sirket);

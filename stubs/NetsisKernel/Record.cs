@@ -346,7 +346,9 @@ namespace NetsisKernel
         // The lines linked to the record's key values, each with its own lines (a slip line's extra record).
         void Lines(Dictionary<string, object> keys)
         {
-            foreach (var m in Methods(Face).Where(m => IsFace(m.ReturnType) && !m.ReturnType.IsAssignableFrom(Face) && Has(m.Name, "Yeni", "Ekle") && TableOf(m.ReturnType, Variant) != null))
+            // lines are made by a Yeni/Ekle call or read by index (BaglantiAna.get_Baglanti)
+            foreach (var m in Methods(Face).Where(m => IsFace(m.ReturnType) && !m.ReturnType.IsAssignableFrom(Face) && (Has(m.Name, "Yeni", "Ekle") || m.GetParameters().Select(p => p.ParameterType).SequenceEqual(new[] { typeof(int) }))
+                && TableOf(m.ReturnType, Variant) != null).GroupBy(m => m.ReturnType).Select(g => g.First()))
             {
                 var item = Of(New(m.ReturnType, Db, Variant));
                 var links = item.Keys.Where(k => keys.ContainsKey(k[1])).Select(k => $"{k[0]}='{Database.ToDb(keys[k[1]]).Replace("'", "''")}'")
@@ -356,7 +358,7 @@ namespace NetsisKernel
                 foreach (var row in Db.Read(item.Table[0], string.Join(" AND ", links), -1))
                 {
                     // the line already read as a part (OkunanKayit, OkunanCS) is that same record
-                    var line = Parts.FirstOrDefault(p => p.Table?[0] == item.Table[0] && p.rowid == Convert.ToInt64(row["NETSIS_ROWID"]));
+                    var line = Parts.FirstOrDefault(p => m.ReturnType.IsAssignableFrom(p.Face) && p.Table?[0] == item.Table[0] && p.rowid == Convert.ToInt64(row["NETSIS_ROWID"]));
                     if (line == null) (line = Of(New(m.ReturnType, Db, Variant))).Fill(row);
                     List(m.ReturnType).Add(line.GetTransparentProxy());
                     var own = new Dictionary<string, object>(keys, StringComparer.OrdinalIgnoreCase);

@@ -76,4 +76,30 @@ namespace NetsisKernel
         public string DBConnectionParams => db.FilePath;
         public void LogOff() => db.Close();
     }
+
+    // The company a user may work in, with the branches the user has logged into (SirketList, SirketInfo).
+    public class UserBranches
+    {
+        readonly List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
+
+        public UserBranches(string company, string user)
+        {
+            SirketAdi = company;
+            if (string.IsNullOrWhiteSpace(company) || string.IsNullOrWhiteSpace(user)) return;
+            var db = new Database(company.Trim());
+            rows = db.Read("KULSUBE", $"KULLANICI='{user.Trim().Replace("'", "''")}' ORDER BY SUBE_KODU", -1);
+            db.Close();
+        }
+
+        public int SirketSayisi => rows.Count > 0 ? 1 : 0;
+        public SirketInfo get_SirketInfo(int Index) => Record.New<SirketInfo>(null, this);
+        public string SirketAdi { get; }
+        public int SubeSayisi => rows.Count;
+        public SubeInfo get_SubeInfo(int Index) => Record.New<SubeInfo>(null, new Branch { SubeKodu = (int)Database.FromDb(rows[Index]["SUBE_KODU"], typeof(int)) });
+
+        public class Branch
+        {
+            public int SubeKodu { get; set; }
+        }
+    }
 }

@@ -129,6 +129,11 @@ namespace NetOpenX.Rest.Tests
             Assert.Contains(ServiceFixture.Company, service.Get("api/v2/CompaniesInfo")["Data"].Select(c => (string)c["SirketAdi"]));
             Assert.Equal(ServiceFixture.Company, (string)Ok(service.Get("api/v2/CompaniesInfo/" + ServiceFixture.Company))["SirketAdi"]);
             Assert.Empty(Ok(service.Get("api/v2/ContractsMain/BG0001"))["Baglantis"]);
+            foreach (var line in new[] { "1, 'BGC01', 'ilk', 100", "2, 'BGC01', 'ikinci', 250", "3, 'BGC02', 'baska', 1" })
+                Ok(service.Post("api/v2/Queries/NetRS", new { TSql = "INSERT INTO TBLBAGLANTI (BaglantiNo, CariKod, Aciklama, BagTutar) VALUES (" + line + ")" }));
+            var contracts = Ok(service.Get("api/v2/ContractsMain/BGC01"))["Baglantis"];
+            Assert.Equal(new[] { "ilk", "ikinci" }, contracts.Select(c => (string)c["Aciklama"]));
+            Assert.Equal(250.0, (double)contracts[1]["BagTutar"]);
         }
 
         [Fact]

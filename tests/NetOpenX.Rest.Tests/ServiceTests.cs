@@ -53,6 +53,20 @@ namespace NetOpenX.Rest.Tests
         }
 
         [Fact]
+        public void AuthorizedBranches_ListsTheBranchesTheUserLoggedInto()
+        {
+            var form = ServiceFixture.LoginForm(user: "BRANCHUSER");
+            form["branchcode"] = "2";
+            Assert.False(string.IsNullOrEmpty((string)service.Login(form)["access_token"]));
+            using (var client = new HttpClient())
+            {
+                string url = service.BaseUrl + "api/v2/public/AuthorizedBranches?company=" + ServiceFixture.Company + "&username=";
+                Assert.Equal(new[] { 2 }, JObject.Parse(client.GetStringAsync(url + "BRANCHUSER").Result)["Data"].Select(b => (int)b["SubeKodu"]));
+                Assert.Empty(JObject.Parse(client.GetStringAsync(url + "NOBODY").Result)["Data"]);
+            }
+        }
+
+        [Fact]
         public void ARPs_PostGetPutDelete()
         {
             var posted = service.Post("api/v2/ARPs", Account("S001", "Birinci Cari"));

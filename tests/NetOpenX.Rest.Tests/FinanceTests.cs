@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -104,31 +105,49 @@ namespace NetOpenX.Rest.Tests
         [Fact]
         public void SafeDeposits_PostGetLastBalanceDelete()
         {
-            var posted = Ok(service.Post("api/v2/SafeDeposits", new { KsMas_Kod = "SD01", IO = "G", Tip = "C", Tutar = 500.0, Aciklama = "kasa" }))["Data"];
+            var vat = new[] { new { Kod = "V1", Tutar = 400.0, Kdv_Oran = 20.0 }, new { Kod = "V2", Tutar = 100.0, Kdv_Oran = 10.0 } };
+            var posted = Ok(service.Post("api/v2/SafeDeposits", new { KsMas_Kod = "SD01", IO = "G", Tip = "C", Tutar = 500.0, Aciklama = "kasa", KdvKalems = vat }))["Data"];
             string id = (string)posted["Sira"];
-            Assert.Equal(500.0, (double)Ok(service.Get("api/v2/SafeDeposits/" + id))["Data"]["Tutar"]);
+            var read = Ok(service.Get("api/v2/SafeDeposits/" + id))["Data"];
+            Assert.Equal(500.0, (double)read["Tutar"]);
+            Assert.Equal(2, ((JArray)read["KdvKalems"]).Count);
+            Assert.Equal("V2", (string)read["KdvKalems"][1]["Kod"]);
+            Assert.Equal(10.0, (double)read["KdvKalems"][1]["Kdv_Oran"]);
             Assert.Equal("kasa", (string)Ok(service.Get("api/v2/SafeDeposits?q=KSMAS_KOD='SD01'"))["Data"][0]["Aciklama"]);
             // the kernel's balance object has no table: the stand-in answers an empty balance
             Assert.NotNull(Ok(service.Get("api/v2/SafeDeposits/LastBalance?id=" + id))["Data"]);
 
             Delete("api/v2/SafeDeposits/" + id);
             Assert.Equal(0, Count("api/v2/SafeDeposits?q=KSMAS_KOD='SD01'"));
+            Assert.False((bool)service.Get("api/v2/SafeDeposits/" + id)["IsSuccessful"]);
         }
 
         [Fact]
         public void StatementsAndMixedReceipts_AnswerThroughTheKernel()
         {
-            // DekCekSen and HizliTahsilatAna have no table: the stand-in's plain answers
+            // DekCekSen has no table: the stand-in's plain answers
             var statement = new { StatementCheckPNoteType = 0, CheckPNoteType = 0, CheckAndPNoteStatementData = new { SC_NO = "CS01" } };
             Assert.True((bool)Ok(service.Post("api/v2/CheckAndPNoteStatements/CheckPNotesStatementPayment", statement))["Data"]);
             Assert.True((bool)Ok(service.Post("api/v2/CheckAndPNoteStatements/DebitCheckPNotesStatementPayment", statement))["Data"]);
 
             var receipt = new { KasaKod = "MR01", BelgeNo = "MR0000000000001", CariKod = "MRC01", IslemTarihi = "2024-03-01" };
-            Assert.Equal("MR01", (string)Ok(service.Post("api/v2/MixedReceiptsMain", receipt))["Data"]["KasaKod"]);
-            Assert.Equal("MR01", (string)Ok(service.Post("api/v2/MixedReceiptsMain/Details", receipt))["Data"]["KasaKod"]);
-            Assert.Equal("MR01", (string)Ok(service.Get("api/v2/MixedReceiptsMain/MR01;MR0000000000001;MRC01;2024-03-01"))["Data"]["KasaKod"]);
+            var lines = new[] { new { KasaKod = "MR01", Tutar = 40.0, Aciklama = "nakit" }, new { KasaKod = "MR02", Tutar = 60.0, Aciklama = "kart" } };
+            var posted = Ok(service.Post("api/v2/MixedReceiptsMain", new { receipt.KasaKod, receipt.BelgeNo, receipt.CariKod, receipt.IslemTarihi, Tahsilats = lines }))["Data"];
+            Assert.Equal("MRC01", (string)posted["CariKod"]);
+            Assert.Equal(2, (int)posted["TahsilatKalemAdedi"]);
+            var details = Ok(service.Post("api/v2/MixedReceiptsMain/Details", receipt))["Data"];
+            Assert.Equal("MR0000000000001", (string)details["BelgeNo"]);
+            Assert.Equal(60.0, (double)details["Tahsilats"][1]["Tutar"]);
+            Assert.Equal("MR02", (string)details["Tahsilats"][1]["KasaKod"]);
+            const string second = "api/v2/MixedReceiptsMain/MR01;MR0000000000002;MRC01;2024-03-01";
+            Ok(service.Post("api/v2/MixedReceiptsMain", new { receipt.KasaKod, BelgeNo = "MR0000000000002", receipt.CariKod, receipt.IslemTarihi, Tahsilats = lines.Take(1) }));
+            Assert.Equal("nakit", (string)Assert.Single((JArray)Ok(service.Get(second))["Data"]["Tahsilats"])["Aciklama"]);
+
+            // deleted receipts read back empty (no document number), and one posted again has none of the old lines
             Ok(service.Post("api/v2/MixedReceiptsMain/Delete", receipt));
-            Delete("api/v2/MixedReceiptsMain/MR01;MR0000000000001;MRC01;2024-03-01");
+            Delete(second);
+            Assert.Empty((JArray)Ok(service.Post("api/v2/MixedReceiptsMain", receipt))["Data"]["Tahsilats"]);
+            Assert.True(string.IsNullOrEmpty((string)Ok(service.Get(second))["Data"]["BelgeNo"]));
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -136,7 +137,9 @@ namespace NetOpenX.Rest.Tests
         [Fact]
         public void ProcessControl_PostListGetPutDelete()
         {
-            Assert.Equal("PC-G1", (string)Ok(service.Post("api/v2/ProcessControl", new { ProsesKontrolNo = "PC0001", GrupKodu = "PC-G1", Aciklama = "proses" }))["GrupKodu"]);
+            var posted = Ok(service.Post("api/v2/ProcessControl", new { ProsesKontrolNo = "PC0001", GrupKodu = "PC-G1", Aciklama = "proses",
+                ProcessControlMeasurementList = new[] { new { OlcumKodu = "PC-O1", OlcumDegeri = "1.5" }, new { OlcumKodu = "PC-O2", OlcumDegeri = "2.5" } } }));
+            Assert.Equal("PC-G1", (string)posted["GrupKodu"]);
             Assert.Equal("proses", (string)service.Get("api/v2/ProcessControl?q=BELGENO='PC0001'")["Data"][0]["Aciklama"]);
 
             // a POST of an existing number updates it
@@ -146,6 +149,11 @@ namespace NetOpenX.Rest.Tests
             Assert.Equal("ikinci", (string)read["Aciklama"]);
             Assert.Equal("PC-G2", (string)read["GrupKodu"]);
             Assert.Equal(1, Count("ProcessControl?q=BELGENO='PC0001'"));
+            Assert.Equal(new[] { "1.5", "2.5" }, read["ProcessControlMeasurementList"].Select(o => (string)o["OlcumDegeri"]));
+
+            // a measurement is deleted by the control's number and its own
+            Ok(Delete("ProcessControl/PC0001;" + (int)read["ProcessControlMeasurementList"][0]["OlcumSiraNo"]));
+            Assert.Equal("PC-O2", (string)Ok(service.Get("api/v2/ProcessControl/PC0001"))["ProcessControlMeasurementList"].Single()["OlcumKodu"]);
 
             Ok(Delete("ProcessControl/PC0001"));
             Assert.Equal(0, Count("ProcessControl?q=BELGENO='PC0001'"));
@@ -154,18 +162,42 @@ namespace NetOpenX.Rest.Tests
         [Fact]
         public void MaintenanceOrders_PostGetPut_DeleteProcedure_Delete()
         {
-            var posted = Ok(service.Post("api/v2/MaintenanceOrders", new { BakimEmriNo = "MO0001", EmirAciklama = "bakim", ARIZAKODU = "MO-AR", MaintenanceProcedureList = new[] { new { SIRANO = "1" } } }));
-            Assert.Equal("1", (string)posted["MaintenanceProcedureList"][0]["SIRANO"]);
+            var posted = Ok(service.Post("api/v2/MaintenanceOrders", new
+            {
+                BakimEmriNo = "MO0001", EmirAciklama = "bakim", ARIZAKODU = "MO-AR",
+                MaintenanceProcedureList = new object[]
+                {
+                    new { SIRANO = "1", MaintenanceProcedureItemList = new[] { new { SIRANO = "1", StokKodu = "MO-ST1", Miktar = 2 }, new { SIRANO = "2", StokKodu = "MO-ST2", Miktar = 3 } },
+                          MaintenanceProcedureEmployeeList = new[] { new { SIRANO = "1", PersonelId = 7 }, new { SIRANO = "2", PersonelId = 8 } } },
+                    new { SIRANO = "2" }
+                }
+            }));
+            Assert.Equal(new[] { "1", "2" }, posted["MaintenanceProcedureList"].Select(p => (string)p["SIRANO"]));
+            Ok(service.Post("api/v2/MaintenanceOrders", new { BakimEmriNo = "MO0003" }));
+            // the list counts each order once, whatever its procedures
+            Assert.Equal(2, Count("MaintenanceOrders?q=BELGENO IN ('MO0001','MO0003')"));
             Assert.Equal("MO-AR", (string)service.Get("api/v2/MaintenanceOrders?q=BELGENO='MO0001'")["Data"][0]["ARIZAKODU"]);
 
             Ok(Put("MaintenanceOrders/MO0001", new { BakimEmriNo = "MO0001", EmirAciklama = "degisti" }));
-            Assert.Equal("degisti", (string)Ok(service.Get("api/v2/MaintenanceOrders/MO0001"))["EmirAciklama"]);
+            var order = Ok(service.Get("api/v2/MaintenanceOrders/MO0001"));
+            Assert.Equal("degisti", (string)order["EmirAciklama"]);
+            var procedure = order["MaintenanceProcedureList"][0];
+            Assert.Equal(new[] { "MO-ST1:2", "MO-ST2:3" }, procedure["MaintenanceProcedureItemList"].Select(i => $"{i["StokKodu"]}:{i["Miktar"]}"));
+            Assert.Equal(new[] { 7, 8 }, procedure["MaintenanceProcedureEmployeeList"].Select(e => (int)e["PersonelId"]));
+
+            // a part and an employee are deleted by their numbers, the others stay
+            Ok(service.Post("api/v2/MaintenanceOrders/DeleteMaintenanceOrderProcedureItem", new { MaintenanceOrderNumber = "MO0001", MaintenanceProcedureOrderNo = "1", MaintenanceProcedureItemOrderNo = "1" }));
+            Ok(service.Post("api/v2/MaintenanceOrders/DeleteMaintenanceOrderProcedureEmployee", new { MaintenanceOrderNumber = "MO0001", MaintenanceProcedureOrderNo = "1", MaintenanceProcedureEmployeeOrderNo = "2" }));
+            procedure = Ok(service.Get("api/v2/MaintenanceOrders/MO0001"))["MaintenanceProcedureList"][0];
+            Assert.Equal("MO-ST2", (string)procedure["MaintenanceProcedureItemList"].Single()["StokKodu"]);
+            Assert.Equal(7, (int)procedure["MaintenanceProcedureEmployeeList"].Single()["PersonelId"]);
 
             Ok(service.Post("api/v2/MaintenanceOrders/DeleteMaintenanceOrderProcedure", new { MaintenanceOrderNumber = "MO0001", MaintenanceProcedureOrderNo = "1" }));
-            Assert.Equal(0, (int)Ok(service.Get("api/v2/MaintenanceOrders/MO0001"))["BakimEmriIslemiCount"]);
+            Assert.Equal("2", (string)Ok(service.Get("api/v2/MaintenanceOrders/MO0001"))["MaintenanceProcedureList"].Single()["SIRANO"]);
 
             Ok(Delete("MaintenanceOrders/MO0001"));
-            Assert.Equal(0, Count("MaintenanceOrders?q=BELGENO='MO0001'"));
+            Ok(Delete("MaintenanceOrders/MO0003"));
+            Assert.Equal(0, Count("MaintenanceOrders?q=BELGENO IN ('MO0001','MO0003')"));
         }
 
         [Theory]

@@ -77,6 +77,12 @@ namespace NetsisKernel
                 var r = own.Invoke(behavior, args);
                 return own.ReturnType == typeof(void) ? Done(ret) : r;
             }
+            // a call naming one of the record's lines by its index (KalemSeriEkle(KalemIndex, ...), KalemSeriGetir(KalemIndex, SeriIndex)) is that line's
+            if (OnLine(m) && args[0] is int at)
+            {
+                var line = Of(lists.FirstOrDefault(l => l.Key.Name.EndsWith("Kalem")).Value?.ElementAtOrDefault(at));
+                return line == null ? Done(ret) : line.Dispatch(m, new object[] { null }.Concat(args.Skip(1)).ToArray());
+            }
             var index = args.Where(a => a is int).Cast<int>().DefaultIfEmpty(-1).First();
             if (name.StartsWith("set_"))
             {
@@ -92,20 +98,23 @@ namespace NetsisKernel
                 var key = name + (args.Length > 0 ? "[" + string.Join(",", args) + "]" : "");
                 if (values.TryGetValue(key, out var v))
                     return v == null || ret.IsInstanceOfType(v) ? v : Database.FromDb(v, ret);
+                // a line made on its header is at its place among the header's lines
+                if (name == "Index" && parent != null) return parent.List(Face).FindIndex(o => Of(o) == this);
                 if (!IsFace(ret) && !Has(name, "Count", "Adedi", "Sayisi")) return Database.Default(ret);
             }
             foreach (var a in args.Where(a => Of(a) != null && Has(name, "Ekle", "Add")))
                 List(Of(a).Face).Add(a);
-            if (IsFace(ret))
+            var kind = Kind(m) ?? ret;
+            if (IsFace(kind))
             {
                 if (Has(name, "Yeni", "Ekle", "Add"))
                 {
                     // a new record (or this one, when the call renews it) takes the arguments named as its properties
-                    var item = ret.IsAssignableFrom(Face) && Has(name, "Yeni") ? this : Of(New(ret, Db, Variant));
-                    if (item != this) { item.parent = this; List(ret).Add(item.GetTransparentProxy()); }
+                    var item = kind.IsAssignableFrom(Face) && Has(name, "Yeni") ? this : Of(New(kind, Db, Variant));
+                    if (item != this) { item.parent = this; List(kind).Add(item.GetTransparentProxy()); }
                     foreach (var p in m.GetParameters().Where(p => args[p.Position] != null && Props(item.Face).Any(q => q.Name.Equals(p.Name, StringComparison.OrdinalIgnoreCase))))
                         item.values[p.Name] = args[p.Position];
-                    return item.GetTransparentProxy();
+                    return IsFace(ret) ? item.GetTransparentProxy() : List(kind).Count - 1;
                 }
                 if (index >= 0) return index < List(ret).Count ? List(ret)[index] : null;
                 // a line's one extra record: detayEkOku reads what detayEkYeni made
@@ -143,6 +152,12 @@ namespace NetsisKernel
 
         // what a kernel call that went well answers
         static object Done(Type ret) => ret == typeof(bool) ? true : Database.Default(ret);
+
+        static bool OnLine(MethodInfo m) => m.GetParameters().FirstOrDefault()?.Name == "KalemIndex";
+
+        // the kind of record a Yeni/Ekle call adds: the one it answers, or (an Ekle on a line answering its index) the one its Getir reads
+        static Type Kind(MethodInfo m) => !Has(m.Name, "Yeni", "Ekle", "Add") ? null : IsFace(m.ReturnType) ? m.ReturnType : !OnLine(m) || !m.Name.EndsWith("Ekle") ? null
+            : Methods(m.DeclaringType).FirstOrDefault(g => IsFace(g.ReturnType) && g.Name.StartsWith(m.Name.Substring(0, m.Name.Length - 4)))?.ReturnType;
 
         static readonly HashSet<string> Saves = new HashSet<string> { "kayitYeni", "kayitDuzelt", "Sakla", "Tamamla", "HareketleriIsle" };
         static readonly HashSet<string> Loads = new HashSet<string> { "Oku", "BelgeGetir", "BelgeYukle", "FisYukle", "UAKOku", "PlanlamaKayitGetir" };
@@ -206,7 +221,9 @@ namespace NetsisKernel
         int Count(string name)
         {
             var stem = name.Replace("Count", "").Replace("Adedi", "").Replace("Sayisi", "");
-            var hit = lists.Where(l => Has(l.Key.Name, stem) || Has(stem, l.Key.Name)).Select(l => l.Value).FirstOrDefault();
+            // the lines of the kind named, else of the kind its Oku/Getir reads (SeriSayisi: SeriOku's)
+            var hit = lists.Where(l => Has(l.Key.Name, stem) || Has(stem, l.Key.Name)).Select(l => l.Value).FirstOrDefault()
+                ?? Methods(Face).Where(g => IsFace(g.ReturnType) && g.Name.StartsWith(stem)).Select(g => lists.TryGetValue(g.ReturnType, out var l) ? l : new List<object>()).FirstOrDefault();
             return (hit ?? (lists.Count == 1 ? lists.Values.First() : new List<object>())).Count;
         }
 
@@ -343,25 +360,25 @@ namespace NetsisKernel
             return found;
         }
 
-        // The lines linked to the record's key values, each with its own lines (a slip line's extra record).
-        void Lines(Dictionary<string, object> keys)
+        // The lines linked to the record's key values, each with its own lines (a slip line's extra record, the serials its header adds to it).
+        void Lines(Dictionary<string, object> keys, IEnumerable<MethodInfo> onLine = null)
         {
-            foreach (var m in Methods(Face).Where(m => IsFace(m.ReturnType) && !m.ReturnType.IsAssignableFrom(Face) && Has(m.Name, "Yeni", "Ekle") && TableOf(m.ReturnType, Variant) != null))
+            foreach (var kind in Methods(Face).Where(m => !OnLine(m)).Concat(onLine ?? new MethodInfo[0]).Select(Kind).Distinct().Where(k => k != null && !k.IsAssignableFrom(Face) && TableOf(k, Variant) != null))
             {
-                var item = Of(New(m.ReturnType, Db, Variant));
+                var item = Of(New(kind, Db, Variant));
                 var links = item.Keys.Where(k => keys.ContainsKey(k[1])).Select(k => $"{k[0]}='{Database.ToDb(keys[k[1]]).Replace("'", "''")}'")
                     .Concat(item.Fixed.Select(f => $"{f[0]}='{f[1]}'")).ToList();
                 if (links.Count == 0) continue;
-                List(m.ReturnType).Clear();
+                List(kind).Clear();
                 foreach (var row in Db.Read(item.Table[0], string.Join(" AND ", links), -1))
                 {
                     // the line already read as a part (OkunanKayit, OkunanCS) is that same record
                     var line = Parts.FirstOrDefault(p => p.Table?[0] == item.Table[0] && p.rowid == Convert.ToInt64(row["NETSIS_ROWID"]));
-                    if (line == null) (line = Of(New(m.ReturnType, Db, Variant))).Fill(row);
-                    List(m.ReturnType).Add(line.GetTransparentProxy());
+                    if (line == null) (line = Of(New(kind, Db, Variant))).Fill(row);
+                    List(kind).Add(line.GetTransparentProxy());
                     var own = new Dictionary<string, object>(keys, StringComparer.OrdinalIgnoreCase);
                     foreach (var v in row) own[v.Key] = v.Value;
-                    line.Lines(own);
+                    line.Lines(own, Methods(Face).Where(OnLine));
                 }
             }
         }

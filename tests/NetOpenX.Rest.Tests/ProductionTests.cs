@@ -82,11 +82,20 @@ namespace NetOpenX.Rest.Tests
         [Fact]
         public void FinishedGoodsReceiptWChanges_SaveGetDelete_ProduceAndFromProductionOrder()
         {
-            var saved = Ok(service.Post("api/v2/FinishedGoodsReceiptWChanges/Save", new { FisSeri = "FW", UretSon_Mamul = "FW-STOK", UretSon_Miktar = 2, UretSon_Depo = 1 }));
+            var saved = Ok(service.Post("api/v2/FinishedGoodsReceiptWChanges/Save", new
+            {
+                FisSeri = "FW", UretSon_Mamul = "FW-STOK", UretSon_Miktar = 2, UretSon_Depo = 1,
+                Kalem = new object[] { new { StokKodu = "FW-HAM1", Miktar = 4 }, new { StokKodu = "FW-HAM2", Miktar = 6, KalemSeri = new[] { new { Seri1 = "FW-S1", Miktar = 6 } } } }
+            }));
             string fisNo = (string)saved["UretSon_FisNo"];
             Assert.StartsWith("FW", fisNo);
             Assert.Equal("FW-STOK", (string)service.Get("api/v2/FinishedGoodsReceiptWChanges?q=URETSON_FISNO='" + fisNo + "'")["Data"][0]["UretSon_Mamul"]);
-            Assert.Equal(2.0, (double)Ok(service.Get("api/v2/FinishedGoodsReceiptWChanges/" + fisNo))["UretSon_Miktar"]);
+            var read = Ok(service.Get("api/v2/FinishedGoodsReceiptWChanges/" + fisNo));
+            Assert.Equal(2.0, (double)read["UretSon_Miktar"]);
+            Assert.Equal(new[] { "FW-HAM1", "FW-HAM2" }, read["Kalem"].Select(k => (string)k["StokKodu"]));
+            Assert.Equal(6.0, (double)read["Kalem"][1]["Miktar"]);
+            Assert.Empty(read["Kalem"][0]["KalemSeri"]);
+            Assert.Equal("FW-S1", (string)read["Kalem"][1]["KalemSeri"].Single()["Seri1"]);
 
             var produced = Ok(service.Post("api/v2/FinishedGoodsReceiptWChanges/ReceiptProduce", new { FisSeri = "FW", UretSon_Mamul = "FW-STOK", UretSon_Miktar = 5 }));
             Assert.NotEqual(fisNo, (string)produced["UretSon_FisNo"]);

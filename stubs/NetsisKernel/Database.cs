@@ -164,6 +164,12 @@ namespace NetsisKernel
             return (long)Run("SELECT last_insert_rowid()", null)[0][0];
         }
 
+        // Adds a row with these values unless the table holds one already.
+        public void SaveOnce(string table, IDictionary<string, object> values)
+        {
+            if (Read(table, string.Join(" AND ", values.Select(v => $"{v.Key}='{ToDb(v.Value).Replace("'", "''")}'")), 1).Count == 0) Save(table, 0, values);
+        }
+
         public void Delete(string table, long rowid) => Run($"DELETE FROM \"{Canon(table)}\" WHERE rowid=" + rowid, null);
 
         // The rows the filter finds (at most limit, all when negative), with their rowid as NETSIS_ROWID.

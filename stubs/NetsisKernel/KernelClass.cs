@@ -15,11 +15,9 @@ namespace NetOpenX50
             if (string.IsNullOrWhiteSpace(user)) throw new ArgumentException("User name is empty.");
             last = new Database(company.Trim());
             // the system's company list (NETSIS..SIRKETLER30) names each company the kernel opens
-            if (last.Read("SIRKETLER30", "SIRKET='" + company.Trim().Replace("'", "''") + "'", 1).Count == 0)
-                last.Save("SIRKETLER30", 0, new System.Collections.Generic.Dictionary<string, object> { ["SIRKET"] = company.Trim() });
+            last.SaveOnce("SIRKETLER30", new System.Collections.Generic.Dictionary<string, object> { ["SIRKET"] = company.Trim() });
             // the branches each user has logged into (KulYetkiliSube)
-            if (last.Read("KULSUBE", $"KULLANICI='{user.Trim().Replace("'", "''")}' AND SUBE_KODU='{branch}'", 1).Count == 0)
-                last.Save("KULSUBE", 0, new System.Collections.Generic.Dictionary<string, object> { ["KULLANICI"] = user.Trim(), ["SUBE_KODU"] = branch });
+            last.SaveOnce("KULSUBE", new System.Collections.Generic.Dictionary<string, object> { ["KULLANICI"] = user.Trim(), ["SUBE_KODU"] = branch });
             return Record.New<Sirket>(last, new Company(last));
         }
 

@@ -516,7 +516,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             attr = table.ContainsKey("FaturaTip") ? table["FaturaTip"] : null;
             if (attr.isAssigned() && colList.ContainsKey(attr.ColumnName))
             {
-                this.FaturaTip = (JTFaturaTip?)ModelCommon.GetValue(rs, attr).ToJEnum();
+                this.FaturaTip = ((string)ModelCommon.GetValue(rs, attr)).JTFaturaTipValue();
             }
 
             attr = table.ContainsKey("SonNumaraYazilsin") ? table["SonNumaraYazilsin"] : null;

@@ -57,7 +57,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             this.MuhasebelesmisBelge = dal.MuhasebelesmisBelge;
             this.UseLog = dal.UseLog;
             this.EvrakAdedi = dal.EvrakAdedi;
-            this.OkunanCS.ToJson(dal.OkunanCS);
+            (this.OkunanCS ?? (this.OkunanCS = new CheckAndPNotes())).ToJson(dal.OkunanCS);
             try
             {
                 this.Tip = (JTCekSenType)dal.Tip.ToJEnum();

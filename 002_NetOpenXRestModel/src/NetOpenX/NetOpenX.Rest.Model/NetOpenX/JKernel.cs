@@ -39,7 +39,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
         public Nullable<bool> IsCallerAppNetsis { get; set; }
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public string RegistryDBUser { get; set; }
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+        [JsonIgnore]
         public string RegistryDBPassword { get; set; }
         [JsonIgnore]
         public Nullable<JTIntDorlevelAppEnv> NetsisAppEnv { get; set; }

@@ -289,11 +289,11 @@ namespace NetOpenX.Rest.Model.NetOpenX
         public Int32? IncKeyNo2 { get; set; }
 
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
-        [JXCLassProperty("FIRMA_DOVTUT")]
+        [JXCLassProperty("")]
         public Double? TesMik { get; set; }
 
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
-        [JXCLassProperty("FIRMA_DOVMAL")]
+        [JXCLassProperty("")]
         public Double? TesMFMik { get; set; }
 
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]

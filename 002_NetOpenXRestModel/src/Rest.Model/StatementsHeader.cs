@@ -248,7 +248,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
                 }
                 catch (Exception)
                 {
-                    this.D_Yedek1 = DateTime.MinValue;
+                    dal.D_Yedek1 = (DateTime)this.D_Yedek1;
                 }
             }
             if (this.D_Yedek2 != null)
@@ -260,7 +260,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
                 }
                 catch (Exception)
                 {
-                    this.D_Yedek2 = DateTime.MinValue;
+                    dal.D_Yedek2 = (DateTime)this.D_Yedek2;
                 }
             }
 

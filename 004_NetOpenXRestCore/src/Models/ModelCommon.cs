@@ -162,7 +162,7 @@ namespace NetOpenX.Rest.Core.Models
             else if(o is double || o is decimal || o is float? || o is double?)
                 return Convert.ToDouble(o);
             else if(o is int || o is int? || o is short || o is Int32 || o is Int64)
-                return Convert.ToInt32(o);
+                return o is Int64 ? (object)Convert.ToInt64(o) : Convert.ToInt32(o);
             else if(o is Byte[])
                 return Convert.ToBase64String((Byte[])o);
             else

@@ -111,6 +111,8 @@ namespace NetOpenX.Rest.Core.DB
             //DataReader nesnesini kapatýr,sisteme geri gönderir.
             if (reader.isAssigned()) reader.Dispose();
 
+            if (dbConnect == null) return;
+
             dbConnect.Close();
             dbConnect.Dispose();
             dbConnect = null;

@@ -39,9 +39,9 @@ namespace NetOpenX.Rest.Core.BLL
 
             OAuthItem oAuth = new OAuthItem(jNetSirketInformation);
             oAuth.LogIn(true);
-            oAuth.OpenTransaction();
             try
             {
+                oAuth.OpenTransaction();
                 foreach (var item in List.Items)
                 {
                     // auth edilen bilgiler eklenir

@@ -99,6 +99,7 @@ namespace NetOpenX.Rest.Core.Models.OAuth
         public DTO.TResult<bool> ReLogIn()
         {
             Dispose(true);
+            disposed = false;
             return LogIn();
         }
 
@@ -113,6 +114,7 @@ namespace NetOpenX.Rest.Core.Models.OAuth
             catch (Exception ex)
             {
                 LogMe.Add(ex, "OpenTransaction");
+                throw;
             }
         }
 
@@ -137,6 +139,7 @@ namespace NetOpenX.Rest.Core.Models.OAuth
             catch (Exception ex)
             {
                 LogMe.Add(ex, "Commit");
+                throw;
             }
         }
 

@@ -270,8 +270,17 @@ namespace NetOpenX.Rest.Core.BLL
             EventWaitHandle waitHandle = new EventWaitHandle(false, EventResetMode.ManualReset);
 
             //Create a Callback for asynchronous call.
+            Exception actionError = null;
             AsyncCallback asyncCallback = (ar) =>
             {
+                try
+                {
+                    action.EndInvoke(ar);
+                }
+                catch (Exception ex)
+                {
+                    actionError = ex;
+                }
                 //If the control reaches here without being abort, means the task is completed successfully which in our case is to print a message, set the EventWaitHandle to Ture.
                 waitHandle.Set();
             };
@@ -285,6 +294,10 @@ namespace NetOpenX.Rest.Core.BLL
                     //if the control reaches here it means default timeout period is completed and the task is still not completed. Right now we are just throwing the exception.
                     throw new Exception("Failed to complete in the timeout specified.");
                 }
+            }
+            else if (actionError != null)
+            {
+                throw actionError;
             }
 
         }

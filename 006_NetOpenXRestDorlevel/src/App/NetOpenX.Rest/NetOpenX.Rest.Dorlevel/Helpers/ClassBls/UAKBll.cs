@@ -78,8 +78,12 @@ namespace NetOpenX.Rest.Dorlevel
                             object lcoker = new object();
                             Parallel.ForEach(rslt, x =>
                             {
-                                Id = $"{x.IsEmriNo};{x.CONFSIRANO}";
-                                var sr = GetInternalById();
+                                Core.Models.DTO.TResult<ProductionFlow> sr;
+                                lock (lcoker)
+                                {
+                                    Id = $"{x.IsEmriNo};{x.CONFSIRANO}";
+                                    sr = GetInternalById();
+                                }
                                 if ((sr).isAssigned() && (sr.Data).isAssigned())
                                 {
                                     lock (lcoker)

@@ -78,8 +78,12 @@ namespace NetOpenX.Rest.Dorlevel
                             object lcoker = new object();
                             Parallel.ForEach(rslt, x =>
                             {
-                                Id = x.IncKeyNo.ToString();
-                                var sr = GetInternalById();
+                                Core.Models.DTO.TResult<FinishedGoodsReceipt> sr;
+                                lock (lcoker)
+                                {
+                                    Id = x.IncKeyNo.ToString();
+                                    sr = GetInternalById();
+                                }
                                 if ((sr).isAssigned() && (sr.Data).isAssigned())
                                 {
                                     lock (lcoker)

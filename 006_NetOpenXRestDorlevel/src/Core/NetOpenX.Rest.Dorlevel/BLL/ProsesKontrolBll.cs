@@ -110,8 +110,12 @@ namespace NetOpenX.Rest.Dorlevel
                             var lcoker = new object();
                             Parallel.ForEach(lst, x =>
                             {
-                                Id = x.ProsesKontrolNo;
-                                var td = GetInternalById();
+                                TResult<ProcessControl> td;
+                                lock (lcoker)
+                                {
+                                    Id = x.ProsesKontrolNo;
+                                    td = GetInternalById();
+                                }
                                 if (td.isAssigned() && td.Data.isAssigned())
                                 {
                                     lock (lcoker)

@@ -177,9 +177,14 @@ namespace NetOpenX.Rest.Dorlevel
 
                             Parallel.ForEach(list, (x) =>
                             {
-                                Id = x.BakimEmriNo;
+                                TResult<MaintenanceOrder> item;
 
-                                var item = GetInternalById();
+                                lock (lcoker)
+                                {
+                                    Id = x.BakimEmriNo;
+
+                                    item = GetInternalById();
+                                }
 
                                 if(item.isAssigned() && item.Data.isAssigned())
                                 {
@@ -218,7 +223,10 @@ namespace NetOpenX.Rest.Dorlevel
             try
             {
                 tmpObj = Auth.NKernel.yeniBakimEmri(Auth.NSirket);
-                tmpObj.BelgeYukle(param.MaintenanceOrderNumber);
+                if (!tmpObj.BelgeYukle(param.MaintenanceOrderNumber))
+                {
+                    throw new Exception("Belge bulunamadı.");
+                }
 
                 data.ToJson(tmpObj);
 

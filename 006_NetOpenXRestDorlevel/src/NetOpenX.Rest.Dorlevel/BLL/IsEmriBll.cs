@@ -71,8 +71,12 @@ namespace NetOpenX.Rest.Dorlevel
                             object locker = new object();
                             Parallel.ForEach(ret, x =>
                             {
-                                Id = x.IsEmriNo;
-                                var detail = GetInternalById();
+                                TResult<JIsEmri> detail;
+                                lock (locker)
+                                {
+                                    Id = x.IsEmriNo;
+                                    detail = GetInternalById();
+                                }
                                 if (detail.isAssigned() && detail.Data.isAssigned())
                                 {
                                     lock (locker)

@@ -145,8 +145,12 @@ namespace NetOpenX.Rest.Dorlevel
                             object lcoker = new object();
                             Parallel.ForEach(xfaturalar, x =>
                             {
-                                Id = x.KaliteKontrolNo;
-                                var faturaJson = GetInternalById();
+                                TResult<QualityControl> faturaJson;
+                                lock (lcoker)
+                                {
+                                    Id = x.KaliteKontrolNo;
+                                    faturaJson = GetInternalById();
+                                }
                                 if (faturaJson.isAssigned() && faturaJson.Data.isAssigned())
                                 {
                                     lock (lcoker)
@@ -263,12 +267,13 @@ namespace NetOpenX.Rest.Dorlevel
                 if ((EditXkttKKar.KaliteKontrolNo != ""))
                 {
                     Data.ToComUpdated(ref EditXkttKKar);
-                    EditXkttKKar.Kaydet();
+                    if (!EditXkttKKar.Kaydet())
+                        throw new Exception("Kayıt yapılamadı");
 
                     for (int i = 0; i < EditXkttKKar.HareketCount(); i++)
                     {
                         var tmpNoxKaliteKontrolHareketi = EditXkttKKar.HareketGetir(i);
-                        var tmpNxtkkhkk = Data.QualityControlTransactionList.FirstOrDefault(x => x.SIRANO == tmpNoxKaliteKontrolHareketi.SIRANO);
+                        var tmpNxtkkhkk = Data.QualityControlTransactionList?.FirstOrDefault(x => x.SIRANO == tmpNoxKaliteKontrolHareketi.SIRANO);
                         if (tmpNxtkkhkk != null)
                         {
                             tmpNxtkkhkk.ToComUpdated(ref tmpNoxKaliteKontrolHareketi);
@@ -277,7 +282,7 @@ namespace NetOpenX.Rest.Dorlevel
                             for (int j = 0; j < EditXkttKKar.OlcumCount(i); j++)
                             {
                                 var tmpNoxKaliteKontrolOlcumu = EditXkttKKar.OlcumGetir(i, j);
-                                var tmpNxtkkomkk = tmpNxtkkhkk.QualityControlMeasurementList.FirstOrDefault(x => x.OlcumSiraNo == tmpNoxKaliteKontrolOlcumu.OlcumSiraNo);
+                                var tmpNxtkkomkk = tmpNxtkkhkk.QualityControlMeasurementList?.FirstOrDefault(x => x.OlcumSiraNo == tmpNoxKaliteKontrolOlcumu.OlcumSiraNo);
                                 if (tmpNxtkkomkk != null)
                                 {
                                     tmpNxtkkomkk.ToComUpdated(ref tmpNoxKaliteKontrolOlcumu);

@@ -211,6 +211,8 @@ namespace NetOpenX.Rest.Dorlevel
                     Data.CariEkBilgi.ToJson(cariEkBilgi);
                     Data.CariTemelBilgi.ToJson(cariTemelBilgi);
                 }
+                else
+                    return new TResult<ARPs>(ErrorHelper.ErrorCode.ERROR_CODE_EXECUTION_FAILED, new Exception("Record not found"));
 
                 return new TResult<ARPs>(Data);
             }
@@ -247,7 +249,8 @@ namespace NetOpenX.Rest.Dorlevel
                     cari.TransactSupport = false;
 
                 // Kaydı oku ve silme moduna al
-                cari.kayitOku(NetOpenX50.TOkumaTipi.oktIndeks1, $"CASABIT.CARI_KOD='{$"{Id}".Replace("'", "''")}'");
+                if (!cari.kayitOku(NetOpenX50.TOkumaTipi.oktIndeks1, $"CASABIT.CARI_KOD='{$"{Id}".Replace("'", "''")}'"))
+                    return new TResult<string>(ErrorHelper.ErrorCode.ERROR_CODE_EXECUTION_FAILED, new Exception("Record not found"));
                 cari.kayitOku(NetOpenX50.TOkumaTipi.oktSonrakiIlk);
                 cari.kayitSil();
 

@@ -162,6 +162,10 @@ namespace NetOpenX.Rest.Dorlevel
                     Data.StokEkBilgi.ToJson(stokEkBlg);
                     Data.StokTemelBilgi.ToJson(stokTmlBlg);                     
                 }                
+                else
+                {
+                    throw new Exception(string.Format("Stok kaydı bulunamadı: {0}", Id));
+                }
                 return new TResult<Items>(Data);
             }
             catch (Exception ex)
@@ -196,7 +200,10 @@ namespace NetOpenX.Rest.Dorlevel
                 {
                     stok.TransactSupport = false;
                 }
-                stok.kayitOku(NetOpenX50.TOkumaTipi.gtfIndeks, string.Format("STSABIT.STOK_KODU='{0}'", (Id + "").Replace("'", "''")));
+                if (!stok.kayitOku(NetOpenX50.TOkumaTipi.gtfIndeks, string.Format("STSABIT.STOK_KODU='{0}'", (Id + "").Replace("'", "''"))))
+                {
+                    throw new Exception(string.Format("Stok kaydı bulunamadı: {0}", Id));
+                }
                 stok.kayitOku(NetOpenX50.TOkumaTipi.gtfIlk, "");
                 stok.kayitSil();                
                 return new TResult<string>() { Data = "" };

@@ -183,7 +183,8 @@ namespace NetOpenX.Rest.Dorlevel
 					nKur.TransactSupport = false;
 
 				var spl = Id.Split(';');
-				nKur.kayitOku(TOkumaTipi.noLock, $"DOVIZ.TARIH='{spl[0].Replace("'", "''")}' AND DOVIZ.SIRA={int.Parse(spl[1])}");
+				if (!nKur.kayitOku(TOkumaTipi.noLock, $"DOVIZ.TARIH='{spl[0].Replace("'", "''")}' AND DOVIZ.SIRA={int.Parse(spl[1])}"))
+					return new TResult<string> { Data = "", IsSuccessful = false };
 				nKur.kayitOku(TOkumaTipi.normal, "");
 				nKur.kayitSil();
 

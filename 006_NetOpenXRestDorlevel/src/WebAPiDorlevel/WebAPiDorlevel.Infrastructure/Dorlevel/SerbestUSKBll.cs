@@ -348,7 +348,7 @@ namespace NetOpenX.Rest.Dorlevel
                         {
                             foreach (var srl in upd.KalemSeri)
                             {
-                                _obj.KalemSeriEkle(i, srl.Seri1, srl.Seri2, srl.Aciklama1, srl.Aciklama2, srl.Miktar ?? 0, 0,"","","","",0);
+                                _obj.KalemSeriEkle(i, srl.Seri1, srl.Seri2, srl.Aciklama1, srl.Aciklama2, srl.Miktar ?? 0, srl.Miktar2 ?? 0, srl.Seri3, srl.Seri4, srl.ACIKLAMA3, srl.Aciklama4, (srl.SonKulTar ?? DateTime.MinValue).ToOADate());
                             }
                         }
                     }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
+using System.Runtime.InteropServices;
 using System.Web.Http;
 using System.Web.Http.Description;
 using NetOpenX.Rest.Core.Base;
@@ -52,19 +53,30 @@ namespace NetOpenX.Rest.Service.Controllers
             try
             {
                 var kernel = new NetOpenX50.KernelClass();
-                var list = kernel.KulYetkiliSube(company, username);
-                var branches = new List<BranchsInfo>();
-                for (int i = 0; i < list.SirketSayisi; i++)
+                object listRef = null;
+                try
                 {
-                    var sirket = list.get_SirketInfo(i);
-                    for (int j = 0; j < sirket.SubeSayisi; j++)
+                    var list = kernel.KulYetkiliSube(company, username);
+                    listRef = list;
+                    var branches = new List<BranchsInfo>();
+                    for (int i = 0; i < list.SirketSayisi; i++)
                     {
-                        var branch = new BranchsInfo();
-                        branch.ToJson(sirket.get_SubeInfo(j));
-                        branches.Add(branch);
+                        var sirket = list.get_SirketInfo(i);
+                        for (int j = 0; j < sirket.SubeSayisi; j++)
+                        {
+                            var branch = new BranchsInfo();
+                            branch.ToJson(sirket.get_SubeInfo(j));
+                            branches.Add(branch);
+                        }
                     }
+                    return Request.CreateResponse(HttpStatusCode.OK, new TSelectData<BranchsInfo>() { Data = branches, IsSuccessful = true, TotalCount = branches.Count });
                 }
-                return Request.CreateResponse(HttpStatusCode.OK, new TSelectData<BranchsInfo>() { Data = branches, IsSuccessful = true, TotalCount = branches.Count });
+                finally
+                {
+                    if (listRef != null && Marshal.IsComObject(listRef))
+                        Marshal.ReleaseComObject(listRef);
+                    if (Marshal.IsComObject(kernel)) Marshal.ReleaseComObject(kernel);
+                }
             }
             catch (Exception ex)
             {

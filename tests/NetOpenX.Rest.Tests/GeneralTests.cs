@@ -96,6 +96,7 @@ namespace NetOpenX.Rest.Tests
             Assert.Equal(30.7, (double)Ok(service.Get("api/v2/ExRates/2024-03-05;11"))["DOV_SATIS"]);
             Ok(Put("api/v2/ExRates/2024-03-05;11", new { DOV_SATIS = 31.0 }));
             Assert.Equal(31.0, (double)Ok(service.Post("api/v2/ExRates/Details", new { Date = "2024-03-05", ForExsId = 11 }))["DOV_SATIS"]);
+            ServiceFixture.Refused(service.Post("api/v2/ExRates/Delete", new { Date = "2024-03-05", ForExsId = 99 }));
             Ok(service.Post("api/v2/ExRates/Delete", new { Date = "2024-03-05", ForExsId = 11 }));
             Assert.Equal(0, Count("api/v2/ExRates?q=Sira=11"));
         }

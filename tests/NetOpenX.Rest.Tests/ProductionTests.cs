@@ -96,6 +96,14 @@ namespace NetOpenX.Rest.Tests
             Assert.Equal(6.0, (double)read["Kalem"][1]["Miktar"]);
             Assert.Empty(read["Kalem"][0]["KalemSeri"]);
             Assert.Equal("FW-S1", (string)read["Kalem"][1]["KalemSeri"].Single()["Seri1"]);
+            Ok(service.Post("api/v2/FinishedGoodsReceiptWChanges/Save", new
+            {
+                UretSon_FisNo = fisNo, UretSon_Mamul = "FW-STOK", UretSon_Miktar = 2, UretSon_Depo = 1,
+                Kalem = new object[] { new { IncKeyNo = (int)read["Kalem"][1]["IncKeyNo"], StokKodu = "FW-HAM2", Miktar = 6, KalemSeri = new[] { new { Seri1 = "FW-S1", Seri3 = "FW-S3", Miktar = 6, Miktar2 = 2 } } } }
+            }));
+            var series = Ok(service.Get("api/v2/FinishedGoodsReceiptWChanges/" + fisNo))["Kalem"].Single(k => (string)k["StokKodu"] == "FW-HAM2")["KalemSeri"].Single();
+            Assert.Equal("FW-S3", (string)series["Seri3"]);
+            Assert.Equal(2.0, (double)series["Miktar2"]);
 
             var produced = Ok(service.Post("api/v2/FinishedGoodsReceiptWChanges/ReceiptProduce", new { FisSeri = "FW", UretSon_Mamul = "FW-STOK", UretSon_Miktar = 5 }));
             Assert.NotEqual(fisNo, (string)produced["UretSon_FisNo"]);
@@ -232,6 +240,7 @@ namespace NetOpenX.Rest.Tests
             ServiceFixture.Refused(Put("ProcessControl/PC-NONE", new { Aciklama = "x" }), "Belge bulunamadı");
             ServiceFixture.Refused(Delete("ProcessControl/PC-NONE;1"), "Silme işlemi başarısız");
             ServiceFixture.Refused(Delete("MaintenanceOrders/MO-NONE"), "Belge bulunamadı");
+            ServiceFixture.Refused(service.Get("api/v2/MaintenanceOrders/MO-NONE"), "Belge bulunamadı");
             ServiceFixture.Refused(Put("MaintenanceOrders/MO-NONE", new { EmirAciklama = "x" }), "Belge bulunamadı");
         }
 

@@ -79,6 +79,8 @@ namespace NetOpenX.Rest.Tests
             var put = service.Call(HttpMethod.Put, "api/v2/ARPs/S001", Account("S001", "Yeni Isim"));
             Assert.True((bool)put["IsSuccessful"], put.ToString());
             Assert.Equal("Yeni Isim", (string)service.Get("api/v2/ARPs/S001")["Data"]["CariTemelBilgi"]["CARI_ISIM"]);
+            ServiceFixture.Refused(service.Call(HttpMethod.Put, "api/v2/ARPs/S999", Account("S999", "Yok")), "Record not found");
+            ServiceFixture.Refused(service.Call(HttpMethod.Delete, "api/v2/ARPs/S999"), "Record not found");
 
             Assert.True((bool)service.Call(HttpMethod.Delete, "api/v2/ARPs/S001")["IsSuccessful"]);
             Assert.Equal(0, (int)service.Get("api/v2/ARPs?q=CARI_KOD='S001'")["TotalCount"]);

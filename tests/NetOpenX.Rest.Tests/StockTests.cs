@@ -64,10 +64,13 @@ namespace NetOpenX.Rest.Tests
         {
             Post("api/v2/ItemSlips", Slip("ftSIrs", "STW000000000001", "STC001", new object[]
             {
-                new { StokKodu = "STS001", STra_GCMIK = 2, STra_BF = 10, STra_KDV = 20 }, new { StokKodu = "STS002", STra_GCMIK = 1, STra_BF = 5 }
+                new { StokKodu = "STS001", STra_GCMIK = 2, STra_BF = 10, STra_KDV = 20, Firmadovtut = 5.0 }, new { StokKodu = "STS002", STra_GCMIK = 1, STra_BF = 5 }
             }));
             Assert.Equal(1, (int)Get("api/v2/ItemSlips?docType=ftSIrs&q=FATIRS_NO='STW000000000001'")["TotalCount"]);
             Assert.Equal(2, (int)Get("api/v2/ItemSlips/ftSIrs;STW000000000001;STC001")["Data"]["KalemAdedi"]);
+            var firstLine = Get("api/v2/ItemSlips/ftSIrs;STW000000000001;STC001")["Data"]["Kalems"][0];
+            Assert.Equal(5.0, (double)firstLine["Firmadovtut"]);
+            Assert.Null(firstLine["TesMik"]);
 
             var invoice = Post("api/v2/ItemSlips/IrsToFat", new
             {
@@ -181,6 +184,8 @@ namespace NetOpenX.Rest.Tests
         public void StockResources_UnknownRecords_GiveErrorResults()
         {
             ServiceFixture.Refused(service.Get("api/v2/Items/STX999"), "empty");
+            ServiceFixture.Refused(service.Call(HttpMethod.Put, "api/v2/Items/STX999", new { StokTemelBilgi = new { Stok_Adi = "x" } }), "Stok kaydı bulunamadı");
+            ServiceFixture.Refused(service.Call(HttpMethod.Delete, "api/v2/Items/STX999"), "Stok kaydı bulunamadı");
             ServiceFixture.Refused(service.Get("api/v2/ItemTransactions/999999"), "empty");
             ServiceFixture.Refused(service.Call(HttpMethod.Delete, "api/v2/ItemTransactions/999999"), "empty");
             ServiceFixture.Refused(service.Get("api/v2/ItemSlips/ftSFat;STX999;STX"), "empty");

@@ -173,13 +173,13 @@ namespace NetOpenX.Rest.Dorlevel
 
                         if(Query.qpm.IsExpandLevelFull)
                         {
-                            object lcoker = new object();
+                            object locker = new object();
 
                             Parallel.ForEach(list, (x) =>
                             {
                                 TResult<MaintenanceOrder> item;
 
-                                lock (lcoker)
+                                lock (locker)
                                 {
                                     Id = x.BakimEmriNo;
 
@@ -188,7 +188,7 @@ namespace NetOpenX.Rest.Dorlevel
 
                                 if(item.isAssigned() && item.Data.isAssigned())
                                 {
-                                    lock (lcoker)
+                                    lock (locker)
                                     {
                                         var index = list.FindIndex(i => i.BakimEmriNo == x.BakimEmriNo);
 

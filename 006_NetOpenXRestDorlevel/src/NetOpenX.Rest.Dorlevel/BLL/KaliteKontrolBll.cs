@@ -142,18 +142,18 @@ namespace NetOpenX.Rest.Dorlevel
                         }
                         if (Query.qpm.IsExpandLevelFull)
                         {
-                            object lcoker = new object();
+                            object locker = new object();
                             Parallel.ForEach(xfaturalar, x =>
                             {
                                 TResult<QualityControl> faturaJson;
-                                lock (lcoker)
+                                lock (locker)
                                 {
                                     Id = x.KaliteKontrolNo;
                                     faturaJson = GetInternalById();
                                 }
                                 if (faturaJson.isAssigned() && faturaJson.Data.isAssigned())
                                 {
-                                    lock (lcoker)
+                                    lock (locker)
                                     {
                                         var updatedxfaturaIndex = xfaturalar.FindIndex(i => i.KaliteKontrolNo == x.KaliteKontrolNo);
                                         xfaturalar[updatedxfaturaIndex] = faturaJson.Data;

@@ -107,18 +107,18 @@ namespace NetOpenX.Rest.Dorlevel
                         }
                         if (Query.qpm.IsExpandLevelFull)
                         {
-                            var lcoker = new object();
+                            var locker = new object();
                             Parallel.ForEach(lst, x =>
                             {
                                 TResult<ProcessControl> td;
-                                lock (lcoker)
+                                lock (locker)
                                 {
                                     Id = x.ProsesKontrolNo;
                                     td = GetInternalById();
                                 }
                                 if (td.isAssigned() && td.Data.isAssigned())
                                 {
-                                    lock (lcoker)
+                                    lock (locker)
                                     {
                                         var inx = lst.FindIndex(i => i.ProsesKontrolNo == x.ProsesKontrolNo);
                                         lst[inx] = td.Data;

@@ -123,19 +123,19 @@ namespace NetOpenX.Rest.Dorlevel
 
                         if (this.Query.qpm.IsExpandLevelFull)
                         {
-                            object lcoker = new object();
+                            object locker = new object();
 
                             Parallel.ForEach(retData, x =>
                             {
                                 TResult<BOM> res;
-                                lock (lcoker)
+                                lock (locker)
                                 {
                                     this.Id = x.PrmMamulKodu + ";" + x.MamulYapKod;
                                     res = this.GetInternalById();
                                 }
                                 if (UtiliyExtentions.isAssigned(res) && UtiliyExtentions.isAssigned(res.Data))
                                 {
-                                    lock (lcoker)
+                                    lock (locker)
                                     {
                                         var index = retData.FindIndex(i => (i.PrmMamulKodu == x.PrmMamulKodu && i.MamulYapKod == x.MamulYapKod));
                                         retData[index] = res.Data;

@@ -87,7 +87,7 @@ namespace NetOpenX.Rest.Dorlevel
 
                         if (Query.qpm.IsExpandLevelFull)
                         {
-                            object lcoker = new object();
+                            object locker = new object();
 
                             Parallel.ForEach(data, x =>
                             {
@@ -95,7 +95,7 @@ namespace NetOpenX.Rest.Dorlevel
 
                                 if (res.isAssigned() && res.Data.isAssigned())
                                 {
-                                    lock (lcoker)
+                                    lock (locker)
                                     {
                                         var index = data.FindIndex(d => d.IncKeyNo == x.IncKeyNo);
 

@@ -75,18 +75,18 @@ namespace NetOpenX.Rest.Dorlevel
 
                         if (Query.qpm.IsExpandLevelFull)
                         {
-                            object lcoker = new object();
+                            object locker = new object();
                             Parallel.ForEach(rslt, x =>
                             {
                                 Core.Models.DTO.TResult<FinishedGoodsReceipt> sr;
-                                lock (lcoker)
+                                lock (locker)
                                 {
                                     Id = x.IncKeyNo.ToString();
                                     sr = GetInternalById();
                                 }
                                 if ((sr).isAssigned() && (sr.Data).isAssigned())
                                 {
-                                    lock (lcoker)
+                                    lock (locker)
                                     {
                                         int index = rslt.FindIndex(i => i.IncKeyNo == x.IncKeyNo);
                                         rslt[index] = sr.Data;

@@ -10,12 +10,11 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 
-using logis = NetOpenX50;
-using r = NetOpenX.Rest.Model.NetOpenX;
+using RestModel = NetOpenX.Rest.Model.NetOpenX;
 
 namespace NetOpenX.Rest.Dorlevel
 {
-    public class BankaHesapTraBll : BaseBll<r.BankAccountTransaction>, IBaseBll<r.BankAccountTransaction>
+    public class BankaHesapTraBll : BaseBll<RestModel.BankAccountTransaction>, IBaseBll<RestModel.BankAccountTransaction>
     {
         public BankaHesapTraBll(Core.Models.TaskParams prms) : base(prms)
         {
@@ -23,14 +22,14 @@ namespace NetOpenX.Rest.Dorlevel
         }
 
         #region GET SERVICE
-        public TSelectData<r.BankAccountTransaction> GetInternal()
+        public TSelectData<RestModel.BankAccountTransaction> GetInternal()
         {
-            List<r.BankAccountTransaction> rL = new List<r.BankAccountTransaction>();
+            List<RestModel.BankAccountTransaction> rL = new List<RestModel.BankAccountTransaction>();
             Conn cnn = null;
             try
             {
                 cnn = GetConnection();
-                Query.GenerateSelectQuery(typeof(r.BankAccountTransaction), "", true);
+                Query.GenerateSelectQuery(typeof(RestModel.BankAccountTransaction), "", true);
 
                 int rowCount = 0;
                 using (var ds = cnn.ReadDataAsDS(Query.LastCountQuery + ";" + Query.LastQuery))
@@ -41,21 +40,21 @@ namespace NetOpenX.Rest.Dorlevel
                         var dt = ds.Tables[1];
                         //Copy paging properties
                         Query.Copy();
-                        r.BankAccountTransaction rtObj = null;
+                        RestModel.BankAccountTransaction rtObj = null;
                         foreach (System.Data.DataRow dr in dt.Rows)
                         {
-                            rtObj = new r.BankAccountTransaction();
+                            rtObj = new RestModel.BankAccountTransaction();
                             rtObj.ToJson(dr);
                             rL.Add(rtObj);
                         }
                     }
                 }
 
-                return new TSelectData<r.BankAccountTransaction>(rL, Query.qpm, rowCount);
+                return new TSelectData<RestModel.BankAccountTransaction>(rL, Query.qpm, rowCount);
             }
             catch (Exception ex)
             {
-                return new TSelectData<r.BankAccountTransaction>(ErrorHelper.ErrorCode.SqlError, ex);
+                return new TSelectData<RestModel.BankAccountTransaction>(ErrorHelper.ErrorCode.SqlError, ex);
             }
             finally 
             { 
@@ -66,21 +65,21 @@ namespace NetOpenX.Rest.Dorlevel
             }
         }
 
-        public TResult<r.BankAccountTransaction> GetInternalById()
+        public TResult<RestModel.BankAccountTransaction> GetInternalById()
         {
-            logis.BankaHesTraAna commBjk = null;
-            logis.BankaHesTra tra = null;
-            r.BankAccountTransaction bAccTran = new r.BankAccountTransaction();
+            NetOpenX50.BankaHesTraAna commBjk = null;
+            NetOpenX50.BankaHesTra tra = null;
+            RestModel.BankAccountTransaction bAccTran = new RestModel.BankAccountTransaction();
             try
             {
                 commBjk = Auth.NKernel.yeniBankaHesTraAna(Auth.NSirket);
-                if (commBjk.kayitOku(logis.TOkumaTipi.oktSingle, "OTOSIRANO=" + ToSqlNumber(this.Id)))
+                if (commBjk.kayitOku(NetOpenX50.TOkumaTipi.oktSingle, "OTOSIRANO=" + ToSqlNumber(this.Id)))
                 {
-                    commBjk.kayitOku(logis.TOkumaTipi.oktCurrent, "");
+                    commBjk.kayitOku(NetOpenX50.TOkumaTipi.oktCurrent, "");
                     if (commBjk.OkunanHesTra.isAssigned())
                     {
                         bAccTran.ToJson(commBjk.OkunanHesTra);
-                        return new TResult<r.BankAccountTransaction>(bAccTran, Query.qpm);
+                        return new TResult<RestModel.BankAccountTransaction>(bAccTran, Query.qpm);
                     }
                     else
                     {
@@ -95,7 +94,7 @@ namespace NetOpenX.Rest.Dorlevel
             }
             catch (Exception ex)
             {
-                return new TResult<r.BankAccountTransaction>(ErrorHelper.ErrorCode.SqlError, ex);
+                return new TResult<RestModel.BankAccountTransaction>(ErrorHelper.ErrorCode.SqlError, ex);
             }
             finally 
             {
@@ -107,10 +106,10 @@ namespace NetOpenX.Rest.Dorlevel
         #endregion
 
         #region POST SERVICE
-        public TResult<r.BankAccountTransaction> PostInternal()
+        public TResult<RestModel.BankAccountTransaction> PostInternal()
         {
-            logis.BankaHesTraAna commBjk = null;
-            logis.BankaHesTra tra = null;
+            NetOpenX50.BankaHesTraAna commBjk = null;
+            NetOpenX50.BankaHesTra tra = null;
             try
             {
                 commBjk = Auth.NKernel.yeniBankaHesTraAna(Auth.NSirket);
@@ -126,23 +125,23 @@ namespace NetOpenX.Rest.Dorlevel
             }
             catch (Exception ex)
             {
-                return new TResult<r.BankAccountTransaction>(ErrorHelper.ErrorCode.SqlError, ex);
+                return new TResult<RestModel.BankAccountTransaction>(ErrorHelper.ErrorCode.SqlError, ex);
             }
             finally { DisposeComObject(commBjk); }
         }
         #endregion
 
         #region PUT SERVICE
-        public TResult<r.BankAccountTransaction> PutInternal()
+        public TResult<RestModel.BankAccountTransaction> PutInternal()
         {
-            logis.BankaHesTraAna commBjk = null;
-            logis.BankaHesTra tra = null;
+            NetOpenX50.BankaHesTraAna commBjk = null;
+            NetOpenX50.BankaHesTra tra = null;
             try
             {
                 commBjk = Auth.NKernel.yeniBankaHesTraAna(Auth.NSirket);
-                if (commBjk.kayitOku(logis.TOkumaTipi.oktSingle, "OTOSIRANO=" + ToSqlNumber(this.Id)))
+                if (commBjk.kayitOku(NetOpenX50.TOkumaTipi.oktSingle, "OTOSIRANO=" + ToSqlNumber(this.Id)))
                 {
-                    commBjk.kayitOku(logis.TOkumaTipi.oktCurrent, "");
+                    commBjk.kayitOku(NetOpenX50.TOkumaTipi.oktCurrent, "");
                     if (commBjk.OkunanHesTra.isAssigned())
                     {
                         tra = commBjk.OkunanHesTra;
@@ -167,7 +166,7 @@ namespace NetOpenX.Rest.Dorlevel
             }
             catch (Exception ex)
             {
-                return new TResult<r.BankAccountTransaction>(ErrorHelper.ErrorCode.SqlError, ex);
+                return new TResult<RestModel.BankAccountTransaction>(ErrorHelper.ErrorCode.SqlError, ex);
             }
             finally { DisposeComObject(commBjk); }
         }
@@ -176,14 +175,14 @@ namespace NetOpenX.Rest.Dorlevel
         #region DELETE SERVICE
         public TResult<string> DeleteInternal()
         {
-            logis.BankaHesTraAna commBjk = null;
-            r.BankAccountTransaction rsp = new r.BankAccountTransaction();
+            NetOpenX50.BankaHesTraAna commBjk = null;
+            RestModel.BankAccountTransaction rsp = new RestModel.BankAccountTransaction();
             try
             {
                 commBjk = Auth.NKernel.yeniBankaHesTraAna(Auth.NSirket);
-                if (commBjk.kayitOku(logis.TOkumaTipi.oktSingle, "OTOSIRANO=" + ToSqlNumber(this.Id)))
+                if (commBjk.kayitOku(NetOpenX50.TOkumaTipi.oktSingle, "OTOSIRANO=" + ToSqlNumber(this.Id)))
                 {
-                    commBjk.kayitOku(logis.TOkumaTipi.oktCurrent, "");
+                    commBjk.kayitOku(NetOpenX50.TOkumaTipi.oktCurrent, "");
                     if (commBjk.OkunanHesTra.isAssigned())
                     {
                         commBjk.kayitSil();
@@ -220,9 +219,9 @@ namespace NetOpenX.Rest.Dorlevel
             return "0";
         }
 
-        public TResult<r.BankAccountTransaction> PatchInternal()
+        public TResult<RestModel.BankAccountTransaction> PatchInternal()
         {
-            return new TResult<r.BankAccountTransaction>(ErrorHelper.ErrorCode.NotSupported);
+            return new TResult<RestModel.BankAccountTransaction>(ErrorHelper.ErrorCode.NotSupported);
         }
     }
 }

@@ -8,26 +8,25 @@ using NetOpenX.Rest.Utils;
 using System;
 using System.Collections.Generic;
 
-using logis = NetOpenX50;
-using r = NetOpenX.Rest.Model.NetOpenX;
+using RestModel = NetOpenX.Rest.Model.NetOpenX;
 
 namespace NetOpenX.Rest.Dorlevel
 {
-    public class BankaHavaleEftVirmanBll : BaseBll<r.BankRemittanceTransfer>, IBaseBll<r.BankRemittanceTransfer>
+    public class BankaHavaleEftVirmanBll : BaseBll<RestModel.BankRemittanceTransfer>, IBaseBll<RestModel.BankRemittanceTransfer>
     {
         public BankaHavaleEftVirmanBll(Core.Models.TaskParams prms) : base(prms)
         {
         }
 
         #region GET SERVICE
-        public TSelectData<r.BankRemittanceTransfer> GetInternal()
+        public TSelectData<RestModel.BankRemittanceTransfer> GetInternal()
         {
-            List<r.BankRemittanceTransfer> rL = new List<r.BankRemittanceTransfer>();
+            List<RestModel.BankRemittanceTransfer> rL = new List<RestModel.BankRemittanceTransfer>();
             Conn cnn = null;
             try
             {
                 cnn = GetConnection();
-                Query.GenerateSelectQuery(typeof(r.BankRemittanceTransfer), "", true);
+                Query.GenerateSelectQuery(typeof(RestModel.BankRemittanceTransfer), "", true);
 
                 int rowCount = 0;
                 using (var ds = cnn.ReadDataAsDS(Query.LastCountQuery + ";" + Query.LastQuery))
@@ -38,21 +37,21 @@ namespace NetOpenX.Rest.Dorlevel
                         var dt = ds.Tables[1];
                         //Copy paging properties
                         Query.Copy();
-                        r.BankRemittanceTransfer rtObj = null;
+                        RestModel.BankRemittanceTransfer rtObj = null;
                         foreach (System.Data.DataRow dr in dt.Rows)
                         {
-                            rtObj = new r.BankRemittanceTransfer();
+                            rtObj = new RestModel.BankRemittanceTransfer();
                             rtObj.ToJson(dr);
                             rL.Add(rtObj);
                         }
                     }
                 }
 
-                return new TSelectData<r.BankRemittanceTransfer>(rL, Query.qpm, rowCount);
+                return new TSelectData<RestModel.BankRemittanceTransfer>(rL, Query.qpm, rowCount);
             }
             catch (Exception ex)
             {
-                return new TSelectData<r.BankRemittanceTransfer>(ErrorHelper.ErrorCode.SqlError, ex);
+                return new TSelectData<RestModel.BankRemittanceTransfer>(ErrorHelper.ErrorCode.SqlError, ex);
             }
             finally
             {
@@ -63,22 +62,22 @@ namespace NetOpenX.Rest.Dorlevel
             }
         }
 
-        public TResult<r.BankRemittanceTransfer> GetInternalById()
+        public TResult<RestModel.BankRemittanceTransfer> GetInternalById()
         {
-            logis.BankaHavaleEftVirman commBjk =  null;
-            logis.BankaLogTra tra = null;
-            r.BankRemittanceTransfer bAccTran = new r.BankRemittanceTransfer();
+            NetOpenX50.BankaHavaleEftVirman commBjk =  null;
+            NetOpenX50.BankaLogTra tra = null;
+            RestModel.BankRemittanceTransfer bAccTran = new RestModel.BankRemittanceTransfer();
             try
             {
                 BankRemittanceTransferParam dto = GetParam();
-                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, (logis.TBankaHavaleEftTip)dto.BankaHavaleEftTip.Value, dto.GelGid, dto.BankaHesKodu);
-                if (commBjk.kayitOku(logis.TOkumaTipi.oktSingle, "REFERANSNO='" + EscapeSql(dto.ReferansNo) + "'"))
+                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, (NetOpenX50.TBankaHavaleEftTip)dto.BankaHavaleEftTip.Value, dto.GelGid, dto.BankaHesKodu);
+                if (commBjk.kayitOku(NetOpenX50.TOkumaTipi.oktSingle, "REFERANSNO='" + EscapeSql(dto.ReferansNo) + "'"))
                 {
-                    commBjk.kayitOku(logis.TOkumaTipi.oktCurrent, "");
+                    commBjk.kayitOku(NetOpenX50.TOkumaTipi.oktCurrent, "");
                     if (commBjk.OkunanKayit.isAssigned())
                     {
                         bAccTran.ToJson(commBjk.OkunanKayit);
-                        return new TResult<r.BankRemittanceTransfer>(bAccTran, Query.qpm);
+                        return new TResult<RestModel.BankRemittanceTransfer>(bAccTran, Query.qpm);
                     }
                     else
                     {
@@ -93,7 +92,7 @@ namespace NetOpenX.Rest.Dorlevel
             }
             catch (Exception ex)
             {
-                return new TResult<r.BankRemittanceTransfer>(ErrorHelper.ErrorCode.SqlError, ex);
+                return new TResult<RestModel.BankRemittanceTransfer>(ErrorHelper.ErrorCode.SqlError, ex);
             }
             finally
             {
@@ -105,13 +104,13 @@ namespace NetOpenX.Rest.Dorlevel
         #endregion
 
         #region POST SERVICE
-        public TResult<r.BankRemittanceTransfer> PostInternal()
+        public TResult<RestModel.BankRemittanceTransfer> PostInternal()
         {
-            logis.BankaHavaleEftVirman commBjk = null;
-            logis.BankaLogTra tra = null;
+            NetOpenX50.BankaHavaleEftVirman commBjk = null;
+            NetOpenX50.BankaLogTra tra = null;
             try
             {
-                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, (logis.TBankaHavaleEftTip)Data.IslemTipi.GetValueOrDefault(), GetGelGidFromBA(Data.GelGidBA), "");
+                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, (NetOpenX50.TBankaHavaleEftTip)Data.IslemTipi.GetValueOrDefault(), GetGelGidFromBA(Data.GelGidBA), "");
                 if (UseTrans)
                 {
                     commBjk.TransactSupport = false;
@@ -125,7 +124,7 @@ namespace NetOpenX.Rest.Dorlevel
             }
             catch (Exception ex)
             {
-                return new TResult<r.BankRemittanceTransfer>(ErrorHelper.ErrorCode.SqlError, ex);
+                return new TResult<RestModel.BankRemittanceTransfer>(ErrorHelper.ErrorCode.SqlError, ex);
             }
             finally
             {
@@ -143,23 +142,23 @@ namespace NetOpenX.Rest.Dorlevel
         #endregion
 
         #region PUT SERVICE
-        public TResult<r.BankRemittanceTransfer> PutInternal()
+        public TResult<RestModel.BankRemittanceTransfer> PutInternal()
         {
-            logis.BankaHavaleEftVirman commBjk = null;
-            logis.BankaLogTra tra = null;
+            NetOpenX50.BankaHavaleEftVirman commBjk = null;
+            NetOpenX50.BankaLogTra tra = null;
             try
             {
                 BankRemittanceTransferParam dto = GetParam();
-                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, (logis.TBankaHavaleEftTip)dto.BankaHavaleEftTip.GetValueOrDefault(), dto.GelGid, dto.BankaHesKodu);
+                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, (NetOpenX50.TBankaHavaleEftTip)dto.BankaHavaleEftTip.GetValueOrDefault(), dto.GelGid, dto.BankaHesKodu);
 
                 if (UseTrans)
                 {
                     commBjk.TransactSupport = false;
                 }
 
-                if (commBjk.kayitOku(logis.TOkumaTipi.oktSingle, "REFERANSNO='" + EscapeSql(dto.ReferansNo) + "'"))
+                if (commBjk.kayitOku(NetOpenX50.TOkumaTipi.oktSingle, "REFERANSNO='" + EscapeSql(dto.ReferansNo) + "'"))
                 {
-                    commBjk.kayitOku(logis.TOkumaTipi.oktCurrent, "");
+                    commBjk.kayitOku(NetOpenX50.TOkumaTipi.oktCurrent, "");
                     if (commBjk.OkunanKayit.isAssigned())
                     {
                         tra = commBjk.OkunanKayit;
@@ -181,7 +180,7 @@ namespace NetOpenX.Rest.Dorlevel
             }
             catch (Exception ex)
             {
-                return new TResult<r.BankRemittanceTransfer>(ErrorHelper.ErrorCode.SqlError, ex);
+                return new TResult<RestModel.BankRemittanceTransfer>(ErrorHelper.ErrorCode.SqlError, ex);
             }
             finally
             {
@@ -193,16 +192,16 @@ namespace NetOpenX.Rest.Dorlevel
         #region DELETE SERVICE
         public TResult<string> DeleteInternal()
         {
-            logis.BankaHavaleEftVirman commBjk = null;
-            logis.BankaLogTra tra = null;
-            r.BankRemittanceTransfer rsp = new r.BankRemittanceTransfer();
+            NetOpenX50.BankaHavaleEftVirman commBjk = null;
+            NetOpenX50.BankaLogTra tra = null;
+            RestModel.BankRemittanceTransfer rsp = new RestModel.BankRemittanceTransfer();
             try
             {
                 BankRemittanceTransferParam dto = GetParam();
-                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, (logis.TBankaHavaleEftTip)dto.BankaHavaleEftTip.Value, dto.GelGid, dto.BankaHesKodu);
-                if (commBjk.kayitOku(logis.TOkumaTipi.oktSingle, "REFERANSNO='" + EscapeSql(dto.ReferansNo) + "'"))
+                commBjk = Auth.NKernel.yeniBankaHavaleEftVirman(Auth.NSirket, (NetOpenX50.TBankaHavaleEftTip)dto.BankaHavaleEftTip.Value, dto.GelGid, dto.BankaHesKodu);
+                if (commBjk.kayitOku(NetOpenX50.TOkumaTipi.oktSingle, "REFERANSNO='" + EscapeSql(dto.ReferansNo) + "'"))
                 {
-                    commBjk.kayitOku(logis.TOkumaTipi.oktCurrent, "");
+                    commBjk.kayitOku(NetOpenX50.TOkumaTipi.oktCurrent, "");
                     if (commBjk.OkunanKayit.isAssigned())
                     {
                         commBjk.kayitSil();
@@ -254,9 +253,9 @@ namespace NetOpenX.Rest.Dorlevel
         }
         #endregion
 
-        public TResult<r.BankRemittanceTransfer> PatchInternal()
+        public TResult<RestModel.BankRemittanceTransfer> PatchInternal()
         {
-            return new TResult<r.BankRemittanceTransfer>(ErrorHelper.ErrorCode.NotSupported);
+            return new TResult<RestModel.BankRemittanceTransfer>(ErrorHelper.ErrorCode.NotSupported);
         }
     }
 }

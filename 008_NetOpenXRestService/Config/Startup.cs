@@ -7,7 +7,7 @@ using System.Linq;
 using System.Net.Http;
 using System.Web.Http;
 using System.Web.Http.Description;
-using xxp = NetOpenX.Rest.Model.NetOpenX;
+using RestModel = NetOpenX.Rest.Model.NetOpenX;
 using System.Web;
 using System.Net.Http.Formatting;
 using Microsoft.Owin.Extensions;

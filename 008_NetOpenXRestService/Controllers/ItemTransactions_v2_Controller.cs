@@ -16,14 +16,14 @@ using System.Net;
 using System.Net.Http;
 using System.Web.Http;
 using System.Web.Http.Description;
-using C = NetOpenX.Rest.Core.Models;
-using K = NetOpenX.Rest.Service.Helper.Extensions;
+using CoreModels = NetOpenX.Rest.Core.Models;
+using HelperExtensions = NetOpenX.Rest.Service.Helper.Extensions;
 
 namespace NetOpenX.Rest.Service.Controllers
 {
     public class ItemTransactions_v2_Controller : NetOpenX.Rest.Core.Base.BaseController
     {
-        [HttpGet, Authorize, Route("api/v2/ItemTransactions"), K.ActionSwaggerDescription("Lojistik/Satış|Stok Haraket|Kayıt", "")]
+        [HttpGet, Authorize, Route("api/v2/ItemTransactions"), HelperExtensions.ActionSwaggerDescription("Lojistik/Satış|Stok Haraket|Kayıt", "")]
         [SwaggerResponse(HttpStatusCode.InternalServerError)]
         [SwaggerResponse(HttpStatusCode.BadRequest)]
         [SwaggerResponse(HttpStatusCode.Unauthorized)]
@@ -42,7 +42,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 return this.ReturnInternalServerError(ex);
             }
         }
-        [HttpGet, Authorize, Route("api/v2/ItemTransactions/{id}"), K.ActionSwaggerDescription("Lojistik/Satış|Stok Haraket|Kayıt", "")]
+        [HttpGet, Authorize, Route("api/v2/ItemTransactions/{id}"), HelperExtensions.ActionSwaggerDescription("Lojistik/Satış|Stok Haraket|Kayıt", "")]
         [SwaggerResponse(HttpStatusCode.InternalServerError)]
         [SwaggerResponse(HttpStatusCode.BadRequest)]
         [SwaggerResponse(HttpStatusCode.Unauthorized)]
@@ -52,7 +52,7 @@ namespace NetOpenX.Rest.Service.Controllers
         {
             try
             {
-                C.TaskParams task = GetTaskParam;
+                CoreModels.TaskParams task = GetTaskParam;
                 task.Add("id", id);
                 var r = ThreadPoolManager.Self.QueueWorkItem(GetInternalById, task, task.Get("auth") as JLogin);
                 return r.GetResult() as HttpResponseMessage;
@@ -62,7 +62,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 return this.ReturnInternalServerError(ex);
             }
         }
-        [HttpPost, Authorize, Route("api/v2/ItemTransactions"), K.ActionSwaggerDescription("Lojistik/Satış|Stok Haraket|Kayıt", "")]
+        [HttpPost, Authorize, Route("api/v2/ItemTransactions"), HelperExtensions.ActionSwaggerDescription("Lojistik/Satış|Stok Haraket|Kayıt", "")]
         [SwaggerResponse(HttpStatusCode.InternalServerError)]
         [SwaggerResponse(HttpStatusCode.BadRequest)]
         [SwaggerResponse(HttpStatusCode.Unauthorized)]
@@ -72,7 +72,7 @@ namespace NetOpenX.Rest.Service.Controllers
         {
             try
             {
-                C.TaskParams task = GetTaskParam;
+                CoreModels.TaskParams task = GetTaskParam;
                 task.Add("dto", restRecord);
                 if (IsTransactionBegin)
                 {
@@ -96,7 +96,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 return this.ReturnInternalServerError(ex);
             }
         }
-        [HttpPut, Authorize, Route("api/v2/ItemTransactions/{id}"), K.ActionSwaggerDescription("Lojistik/Satış|Stok Haraket|Kayıt", "")]
+        [HttpPut, Authorize, Route("api/v2/ItemTransactions/{id}"), HelperExtensions.ActionSwaggerDescription("Lojistik/Satış|Stok Haraket|Kayıt", "")]
         [SwaggerResponse(HttpStatusCode.InternalServerError)]
         [SwaggerResponse(HttpStatusCode.BadRequest)]
         [SwaggerResponse(HttpStatusCode.Unauthorized)]
@@ -106,7 +106,7 @@ namespace NetOpenX.Rest.Service.Controllers
         {
             try
             {
-                C.TaskParams task = GetTaskParam;
+                CoreModels.TaskParams task = GetTaskParam;
                 task.Add("id", id);
                 task.Add("dto", restRecord);
                 if (IsTransactionBegin)
@@ -131,7 +131,7 @@ namespace NetOpenX.Rest.Service.Controllers
                 return this.ReturnInternalServerError(ex);
             }
         }
-        [HttpDelete, Authorize, Route("api/v2/ItemTransactions/{id}"), K.ActionSwaggerDescription("Lojistik/Satış|Stok Haraket|Kayıt", "")]
+        [HttpDelete, Authorize, Route("api/v2/ItemTransactions/{id}"), HelperExtensions.ActionSwaggerDescription("Lojistik/Satış|Stok Haraket|Kayıt", "")]
         [SwaggerResponse(HttpStatusCode.InternalServerError)]
         [SwaggerResponse(HttpStatusCode.BadRequest)]
         [SwaggerResponse(HttpStatusCode.Unauthorized)]
@@ -141,7 +141,7 @@ namespace NetOpenX.Rest.Service.Controllers
         {
             try
             {
-                C.TaskParams task = GetTaskParam;
+                CoreModels.TaskParams task = GetTaskParam;
                 task.Add("id", id);
                 if (IsTransactionBegin)
                 {
@@ -262,7 +262,7 @@ namespace NetOpenX.Rest.Service.Controllers
             }
         }
 
-        [HttpGet, Route("api/v2/definitions/ItemTransactions"), K.ActionSwaggerDescription("Swagger Dokümantasyon", "")]
+        [HttpGet, Route("api/v2/definitions/ItemTransactions"), HelperExtensions.ActionSwaggerDescription("Swagger Dokümantasyon", "")]
         [SwaggerResponse(HttpStatusCode.InternalServerError)]
         [SwaggerResponse(HttpStatusCode.BadRequest)]
         [SwaggerResponse(HttpStatusCode.Unauthorized)]
@@ -281,7 +281,7 @@ namespace NetOpenX.Rest.Service.Controllers
             }                
         }
 
-        [HttpGet, Route("api/v2/services/ItemTransactions"), K.ActionSwaggerDescription("Swagger Dokümantasyon", "")]
+        [HttpGet, Route("api/v2/services/ItemTransactions"), HelperExtensions.ActionSwaggerDescription("Swagger Dokümantasyon", "")]
         [SwaggerResponse(HttpStatusCode.InternalServerError)]
         [SwaggerResponse(HttpStatusCode.BadRequest)]
         [SwaggerResponse(HttpStatusCode.Unauthorized)]

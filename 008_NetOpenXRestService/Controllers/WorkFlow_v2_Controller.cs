@@ -16,7 +16,7 @@ using System.Net;
 using System.Net.Http;
 using System.Web.Http;
 using System.Web.Http.Description;
-using xxp = NetOpenX.Rest.Model.NetOpenX;
+using RestModel = NetOpenX.Rest.Model.NetOpenX;
 
 namespace NetOpenX.Rest.Service.Controllers
 {
@@ -31,7 +31,7 @@ namespace NetOpenX.Rest.Service.Controllers
 		[HttpGet]
 		[Authorize]
 		[Route("api/v2/WorkFlow")]
-		[ResponseType(typeof(TSelectData<xxp.WorkFlow>))]
+		[ResponseType(typeof(TSelectData<RestModel.WorkFlow>))]
 		[ActionSwaggerDescription("Genel|İş Akış|Kayıt", "")]
 		[SwaggerResponseAttribute(HttpStatusCode.InternalServerError)]
 		[SwaggerResponse(HttpStatusCode.BadRequest)]
@@ -65,7 +65,7 @@ namespace NetOpenX.Rest.Service.Controllers
 				}
 				catch (Exception e)
 				{
-					return base.Request.CreateResponse(HttpStatusCode.OK, new TSelectData<xxp.WorkFlow>(ErrorHelper.ErrorCode.Error_102_unhandled_exception, e));
+					return base.Request.CreateResponse(HttpStatusCode.OK, new TSelectData<RestModel.WorkFlow>(ErrorHelper.ErrorCode.Error_102_unhandled_exception, e));
 				}
 			}
 			else
@@ -81,14 +81,14 @@ namespace NetOpenX.Rest.Service.Controllers
 		[HttpPost]
 		[Authorize]
 		[Route("api/v2/WorkFlow")]
-		[ResponseType(typeof(TResult<xxp.WorkFlow>))]
+		[ResponseType(typeof(TResult<RestModel.WorkFlow>))]
 		[ActionSwaggerDescription("Genel|İş Akış|Kayıt", "")]
 		[SwaggerResponseAttribute(HttpStatusCode.InternalServerError)]
 		[SwaggerResponse(HttpStatusCode.BadRequest)]
 		[SwaggerResponse(HttpStatusCode.Unauthorized)]
 		[SwaggerResponse(HttpStatusCode.NotFound)]
 
-		public HttpResponseMessage Post(xxp.WorkFlow restRecord)
+		public HttpResponseMessage Post(RestModel.WorkFlow restRecord)
 		{
 			try
 			{
@@ -104,7 +104,7 @@ namespace NetOpenX.Rest.Service.Controllers
 						Param = myTaskParam,
 						ReturnValue = "TResult<WorkFlow>"
 					});
-					return Request.CreateResponse(HttpStatusCode.OK, new TResult<xxp.WorkFlow>(ErrorHelper.ErrorCode.Success_50_transacion_created, null));
+					return Request.CreateResponse(HttpStatusCode.OK, new TResult<RestModel.WorkFlow>(ErrorHelper.ErrorCode.Success_50_transacion_created, null));
 				}
 				else
 				{
@@ -127,7 +127,7 @@ namespace NetOpenX.Rest.Service.Controllers
 				}
 				catch (Exception e)
 				{
-					return base.Request.CreateResponse(HttpStatusCode.OK, new TResult<xxp.WorkFlow>(ErrorHelper.ErrorCode.Error_102_unhandled_exception, e));
+					return base.Request.CreateResponse(HttpStatusCode.OK, new TResult<RestModel.WorkFlow>(ErrorHelper.ErrorCode.Error_102_unhandled_exception, e));
 				}
 			}
 			else
@@ -155,7 +155,7 @@ namespace NetOpenX.Rest.Service.Controllers
 			{
 				var myTaskParam = base.GetUnAuthTaskParam;
 
-				return base.Request.CreateResponse<object>(HttpStatusCode.OK, ModelCommon.GetRestObjectDescription(typeof(xxp.WorkFlow)));
+				return base.Request.CreateResponse<object>(HttpStatusCode.OK, ModelCommon.GetRestObjectDescription(typeof(RestModel.WorkFlow)));
 			}
 			catch (Exception e)
 			{

@@ -8,7 +8,6 @@ using NetOpenX.Rest.Core.Models.DTO;
 using NetOpenX.Rest.Model.Enums;
 using NetOpenX.Rest.Utils;
 
-using JNet = NetOpenX50;
 
 namespace NetOpenX.Rest.Model.NetOpenX
 {
@@ -280,7 +279,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
         [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
         public double? SsdfOran { get; set; }
 
-        public void ToJson(JNet.Dekont dal)
+        public void ToJson(NetOpenX50.Dekont dal)
         {
             Name = dal.Name;
             TransactSupport = dal.TransactSupport;
@@ -383,7 +382,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             SsdfOran = dal.SsdfOran;
         }
 
-        public void ToCom(ref JNet.Dekont dal)
+        public void ToCom(ref NetOpenX50.Dekont dal)
         {
             if (TransactSupport.HasValue)
                 dal.TransactSupport = TransactSupport.Value;
@@ -509,7 +508,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
                 dal.SsdfOran = SsdfOran.Value;
         }
 
-        public void ToComUpdated(ref JNet.Dekont dal)
+        public void ToComUpdated(ref NetOpenX50.Dekont dal)
         {
             if (TransactSupport.HasValue)
             {
@@ -824,7 +823,7 @@ namespace NetOpenX.Rest.Model.NetOpenX
             }
         }
 
-        public void ToJson(JNet.NetRS rs)
+        public void ToJson(NetOpenX50.NetRS rs)
         {
             JXCLassPropertyAttribute attribute = null;
             var columns = ModelCommon.ColumnNames(rs);

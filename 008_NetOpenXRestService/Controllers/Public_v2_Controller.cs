@@ -53,11 +53,10 @@ namespace NetOpenX.Rest.Service.Controllers
             try
             {
                 var kernel = new NetOpenX50.KernelClass();
-                object listRef = null;
+                NetOpenX50.SirketList list = null;
                 try
                 {
-                    var list = kernel.KulYetkiliSube(company, username);
-                    listRef = list;
+                    list = kernel.KulYetkiliSube(company, username);
                     var branches = new List<BranchsInfo>();
                     for (int i = 0; i < list.SirketSayisi; i++)
                     {
@@ -73,8 +72,8 @@ namespace NetOpenX.Rest.Service.Controllers
                 }
                 finally
                 {
-                    if (listRef != null && Marshal.IsComObject(listRef))
-                        Marshal.ReleaseComObject(listRef);
+                    if (list != null && Marshal.IsComObject(list))
+                        Marshal.ReleaseComObject(list);
                     if (Marshal.IsComObject(kernel)) Marshal.ReleaseComObject(kernel);
                 }
             }

@@ -2,8 +2,10 @@ using NetOpenX.Rest.Core.Base;
 using NetOpenX.Rest.Core.Models;
 using NetOpenX.Rest.Core.Models.Attributes;
 using NetOpenX.Rest.Utils;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net.Http;
 
@@ -220,6 +222,10 @@ namespace NetOpenX.Rest.Core.BLL
         {
             if (Filter.isAssigned())
             {
+                // the filter stands inside the query's WHERE: it must be one condition and nothing more
+                new TSql110Parser(false).ParseBooleanExpression(new StringReader(Filter), out IList<ParseError> errors);
+                if (errors.Count != 0)
+                    throw new Exception($"Filter is invalid => {Filter}");
                 var newStr = Filter;
 
                 var strFix = Filter;

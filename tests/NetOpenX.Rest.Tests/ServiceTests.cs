@@ -75,6 +75,7 @@ namespace NetOpenX.Rest.Tests
             var list = service.Get("api/v2/ARPs?q=CARI_KOD='S001'");
             Assert.Equal(1, (int)list["TotalCount"]);
             Assert.Equal("Birinci Cari", (string)list["Data"][0]["CariTemelBilgi"]["CARI_ISIM"]);
+            ServiceFixture.Refused(service.Get("api/v2/ARPs?q=CARI_KOD='S001';"), "Filter is invalid");
 
             var put = service.Call(HttpMethod.Put, "api/v2/ARPs/S001", Account("S001", "Yeni Isim"));
             Assert.True((bool)put["IsSuccessful"], put.ToString());

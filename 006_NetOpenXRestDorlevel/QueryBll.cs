@@ -196,6 +196,13 @@ namespace NetOpenX.Rest.Dorlevel
                         {
                             string expectedString = queryString.ToUpper();
 
+                            // only a named procedure runs, and never a system one (sp_, xp_) nor a text run as SQL
+                            var procedure = (((ExecuteStatement)statement).ExecuteSpecification.ExecutableEntity as ExecutableProcedureReference)?.ProcedureReference?.ProcedureReference?.Name.BaseIdentifier.Value;
+                            if (procedure == null || procedure.StartsWith("sp_", StringComparison.OrdinalIgnoreCase) || procedure.StartsWith("xp_", StringComparison.OrdinalIgnoreCase))
+                            {
+                                return "QueryHelper: Critical Exec Method not allowed.";
+                            }
+
                             foreach (string item in UnWantedExecCommand)
                             {
                                 if (expectedString.Contains(item.ToUpper()))

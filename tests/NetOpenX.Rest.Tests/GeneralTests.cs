@@ -147,6 +147,16 @@ namespace NetOpenX.Rest.Tests
             ServiceFixture.Refused(service.Post("api/v2/Queries/NetRS", new { TSql = "SELEC KOD FROM" }), "errorTSQLParseFailure");
             ServiceFixture.Refused(service.Post("api/v2/Queries/NetRS", new { TSql = "SELECT 1; SELECT 2" }), "errorTSQLParseOneStatement");
             ServiceFixture.Refused(service.Post("api/v2/Queries/NetRS", new { TSql = "EXEC sp_who" }), "Exec Method not allowed");
+            Core.BLL.ServiceParamManager.Self.Param.RunExecQuery = true;
+            try
+            {
+                ServiceFixture.Refused(service.Post("api/v2/Queries/NetRS", new { TSql = "EXEC sp_who" }), "Critical Exec Method not allowed");
+                ServiceFixture.Refused(service.Post("api/v2/Queries/NetRS", new { TSql = "EXEC ('SELECT 1')" }), "Critical Exec Method not allowed");
+            }
+            finally
+            {
+                Core.BLL.ServiceParamManager.Self.Param.RunExecQuery = false;
+            }
             ServiceFixture.Refused(service.Post("api/v2/Queries/NetRS", new { TSql = "DROP TABLE QRYTEST" }), "not a valid data select statement");
             ServiceFixture.Refused(service.Post("api/v2/Queries", new { TSql = "SELECT 1" }), "Oracle not supported");
             ServiceFixture.Refused(service.Get("api/v2/Queries?tsql=SELECT%201"), "Oracle not supported");

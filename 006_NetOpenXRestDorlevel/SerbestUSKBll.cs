@@ -501,7 +501,7 @@ namespace NetOpenX.Rest.Dorlevel
                         }
                     }
 
-                    if (!_obj.KayitlaraGecilsin)
+                    if (res)
                     {
                         return new TResult<FinishedGoodsReceiptWChanges>(o, Query.qpm);
                     }

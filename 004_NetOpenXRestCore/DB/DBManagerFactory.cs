@@ -325,11 +325,16 @@ namespace NetOpenX.Rest.Core.DB
         /// </summary>
         /// <param name="providerType">Üretilmesi istenilen sýnýfýn türünü belirten obje.</param>
         /// <returns>Provider'a ait Transaction döner.</returns>
-        #region public static IDbTransaction GetTransaction(DataProvider providerType)
+        #region public static IDbTransaction GetTransaction(DataProvider providerType, string connectionString)
 
-        public static IDbTransaction GetTransaction(DataProvider providerType)
+        public static IDbTransaction GetTransaction(DataProvider providerType, string connectionString)
         {
-            return GetConnection(providerType).BeginTransaction();
+            // begun on its own opened connection: the caller keeps transaction.Connection and disposes it when done
+            IDbConnection conn = GetConnection(providerType);
+            if (conn == null) return null;
+            conn.ConnectionString = connectionString;
+            conn.Open();
+            return conn.BeginTransaction();
         }
         #endregion
 
